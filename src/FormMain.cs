@@ -1,0 +1,606 @@
+using System;
+using System.IO;
+using System.Xml.Schema;
+using System.Security.Permissions;
+using System.Windows.Forms;
+using System.Xml.XPath;
+using Janus.Windows.GridEX;
+using Janus.Windows.UI.Dock;
+using Localization = ZenveDor.Localization.Resources;
+
+namespace ZenveDor
+{
+	public partial class FormMain : System.Windows.Forms.Form, System.Windows.Forms.IMessageFilter
+	{
+		#region -GUIzeugs-
+
+    /// <summary>
+    /// Switches the ribbon to match the editing page now shown. When refreshGUI is false, only
+    /// activeUserControl, the input format of the RS232 and LAN pages and the help topic are
+    /// updated, and ribbon visibility stays untouched. Errors are shown in a message box and not
+    /// rethrown, so callers carry on after a failure.
+    /// </summary>
+    private void UserControlActivated(UserControlActive active, bool refreshGUI)
+    {
+      try
+      {
+        this.activeUserControl = active;
+        if (refreshGUI)
+        {
+          // A hidden tab cannot stay selected, so fall back to the File tab first. The cases below
+          // may then pick another tab.
+          if (!this.ribbonTop.SelectedTab.Visible)
+            this.ribbonTop.SelectedTab = this.ribbonTop.Tabs["File"];
+          if (active != UserControlActive.none && this.device != null)
+          {
+            // IR pages are recognised by the text "ir" anywhere in the lower-cased enum name, so
+            // renaming or adding enum members can change who counts as IR. Example: irVolume
+            // matches, rs232Volume does not.
+            bool isirControl = active.ToString().ToLower().Contains("ir");
+            // The feedback button needs a device version of at least 2.20. new Version throws on a
+            // null or malformed DeviceVersion, and that exception is caught by the general handler
+            // below.
+            this.buttonCommandAddFeedback.Visible = !isirControl && new Version(device.DeviceVersion) >= new Version("2.20");
+          }
+        }
+        switch (active)
+        {
+          case UserControlActive.deviceSettings:
+            this.ribbonTabDesign.Visible = false;
+            if (refreshGUI)
+            {
+              ribbonTop.SelectedTab = ribbonTop.Tabs["Edit"];
+              this.helpTopic = Localization.DeviceInfo;
+            }
+            break;
+          case UserControlActive.irControl:
+            if (refreshGUI)
+            {
+              this.ribbonTabDesign.Visible = true;
+              this.ribbonTabDesign.Groups["ribbonCharInfo"].Visible = true;
+              this.ribbonTabDesign.Groups["ribbonSpecialChars"].Visible = false;
+              this.ribbonTabDesign.Groups["ribbonSequences"].Visible = true;
+              this.ribbonTabDesign.Groups["ribbonVolume"].Visible = false;
+              this.ribbonTabDesign.Groups["ribbonInputFormat"].Visible = false;
+              this.ribbonTop.SelectedTab = this.ribbonTabDesign;
+              this.helpTopic = "IRControl";
+            }
+            break; 
+          case UserControlActive.irMute:
+            if (refreshGUI)
+            {
+              this.ribbonTabDesign.Visible = true;
+              this.ribbonTabDesign.Groups["ribbonCharInfo"].Visible = true;
+              this.ribbonTabDesign.Groups["ribbonSpecialChars"].Visible = false;
+              this.ribbonTabDesign.Groups["ribbonSequences"].Visible = true;
+              this.ribbonTabDesign.Groups["ribbonVolume"].Visible = false;
+              this.ribbonTabDesign.Groups["ribbonInputFormat"].Visible = false;
+              this.ribbonTop.SelectedTab = this.ribbonTabDesign;
+              this.helpTopic = "IRMute";
+            }
+            break; 
+          case UserControlActive.irPowerOff:
+            if (refreshGUI)
+            {
+              this.ribbonTabDesign.Visible = true;
+              this.ribbonTabDesign.Groups["ribbonCharInfo"].Visible = true;
+              this.ribbonTabDesign.Groups["ribbonSpecialChars"].Visible = false;
+              this.ribbonTabDesign.Groups["ribbonSequences"].Visible = true;
+              this.ribbonTabDesign.Groups["ribbonVolume"].Visible = false;
+              this.ribbonTabDesign.Groups["ribbonInputFormat"].Visible = false;
+              this.ribbonTop.SelectedTab = this.ribbonTabDesign;
+              this.helpTopic = "IRPowerOff";
+            }
+            break;
+          case UserControlActive.irPowerOn:
+            if (refreshGUI)
+            {
+              this.ribbonTabDesign.Visible = true;
+              this.ribbonTabDesign.Groups["ribbonCharInfo"].Visible = true;
+              this.ribbonTabDesign.Groups["ribbonSpecialChars"].Visible = false;
+              this.ribbonTabDesign.Groups["ribbonSequences"].Visible = true;
+              this.ribbonTabDesign.Groups["ribbonVolume"].Visible = false;
+              this.ribbonTabDesign.Groups["ribbonInputFormat"].Visible = false;
+              this.ribbonTop.SelectedTab = this.ribbonTabDesign;
+              this.helpTopic = "IRPowerOn";
+            }
+            break;
+          case UserControlActive.irRefresh:
+            if (refreshGUI)
+            {
+              this.ribbonTabDesign.Visible = true;
+              this.ribbonTabDesign.Groups["ribbonCharInfo"].Visible = true;
+              this.ribbonTabDesign.Groups["ribbonSpecialChars"].Visible = false;
+              this.ribbonTabDesign.Groups["ribbonSequences"].Visible = true;
+              this.ribbonTabDesign.Groups["ribbonVolume"].Visible = false;
+              this.ribbonTabDesign.Groups["ribbonInputFormat"].Visible = false;
+              this.ribbonTop.SelectedTab = this.ribbonTabDesign;
+              this.helpTopic = "IRRefresh";
+            }
+            break;
+          case UserControlActive.irSettings:
+            if (refreshGUI)
+            {
+              this.ribbonTabDesign.Visible = true;
+              this.ribbonTabDesign.Groups["ribbonCharInfo"].Visible = false;
+              this.ribbonTabDesign.Groups["ribbonSpecialChars"].Visible = false;
+              this.ribbonTabDesign.Groups["ribbonSequences"].Visible = true;
+              this.ribbonTabDesign.Groups["ribbonVolume"].Visible = false;
+              this.ribbonTabDesign.Groups["ribbonInputFormat"].Visible = false;
+              // irSettings hides the copy-sequences button. rs232Settings and lanSettings show it
+              // again, and the other cases leave it as it was, so its state depends on the page
+              // visited before.
+              this.buttonCommandCopySequences.Visible = false;
+              this.ribbonTop.SelectedTab = this.ribbonTabDesign;
+              this.helpTopic = "IRSettings";
+            }
+            break;
+          case UserControlActive.irSource:
+            if (refreshGUI)
+            {
+              this.ribbonTabDesign.Visible = true;
+              this.ribbonTabDesign.Groups["ribbonCharInfo"].Visible = true;
+              this.ribbonTabDesign.Groups["ribbonSpecialChars"].Visible = false;
+              this.ribbonTabDesign.Groups["ribbonSequences"].Visible = true;
+              this.ribbonTabDesign.Groups["ribbonVolume"].Visible = false;
+              this.ribbonTabDesign.Groups["ribbonInputFormat"].Visible = false;
+              this.ribbonTop.SelectedTab = this.ribbonTabDesign;
+              this.helpTopic = "IRSource";
+            }
+            break;
+          case UserControlActive.irVolume:
+            if (refreshGUI)
+            {
+              this.ribbonTabDesign.Visible = true;
+              this.ribbonTabDesign.Groups["ribbonCharInfo"].Visible = true;
+              this.ribbonTabDesign.Groups["ribbonSpecialChars"].Visible = false;
+              this.ribbonTabDesign.Groups["ribbonSequences"].Visible = true;
+              // The IR volume page hides the checksum, count and in/decrement controls.
+              // rs232Volume turns them back on only when in/decrement volume is available and
+              // selected.
+              this.dropDownCommandChecksum.Visible = false;
+              this.dropDownCommandCount.Visible = false;
+              this.separatorCommand3.Visible = false;
+              this.buttonCommandVolumeInDecrement.Visible = false;
+              this.ribbonTabDesign.Groups["ribbonVolume"].Visible = true;
+              this.ribbonTabDesign.Groups["ribbonInputFormat"].Visible = false;
+              this.ribbonTop.SelectedTab = this.ribbonTabDesign;
+              this.helpTopic = "IRVolume";
+            }
+            break;
+          case UserControlActive.rs232Control:
+            if (refreshGUI)
+            {
+              this.ribbonTabDesign.Visible = true;
+              this.ribbonTabDesign.Groups["ribbonCharInfo"].Visible = true;
+              this.ribbonTabDesign.Groups["ribbonSpecialChars"].Visible = true;
+              this.ribbonTabDesign.Groups["ribbonSequences"].Visible = true;
+              this.ribbonTabDesign.Groups["ribbonVolume"].Visible = false;
+              this.ribbonTabDesign.Groups["ribbonInputFormat"].Visible = true;
+              this.ribbonTabDesign.Groups["ribbonGroupFeedbackReply"].Visible = false;
+              this.ribbonTop.SelectedTab = this.ribbonTabDesign;
+            }
+            // SetInputFormat and helpTopic run outside the refreshGUI block on every RS232 and LAN
+            // case. This keeps the page in step with selectedInputFormat even when the ribbon is
+            // not refreshed.
+            rs232Control.SetInputFormat(this.selectedInputFormat);
+            this.helpTopic = "RS232Control";
+            break;
+          case UserControlActive.rs232Mute:
+            if (refreshGUI)
+            {
+              this.ribbonTabDesign.Visible = true;
+              this.ribbonTabDesign.Groups["ribbonCharInfo"].Visible = true;
+              this.ribbonTabDesign.Groups["ribbonSpecialChars"].Visible = true;
+              this.ribbonTabDesign.Groups["ribbonSequences"].Visible = true;
+              this.ribbonTabDesign.Groups["ribbonVolume"].Visible = false;
+              this.ribbonTabDesign.Groups["ribbonInputFormat"].Visible = true;
+              this.ribbonTabDesign.Groups["ribbonGroupFeedbackReply"].Visible = false;
+              this.ribbonTop.SelectedTab = this.ribbonTabDesign;
+            }
+            rs232Mute.SetInputFormat(this.selectedInputFormat);
+            this.helpTopic = "RS232Mute";
+            break;
+          case UserControlActive.rs232PowerOff:
+            if (refreshGUI)
+            {
+              this.ribbonTabDesign.Visible = true;
+              this.ribbonTabDesign.Groups["ribbonCharInfo"].Visible = true;
+              this.ribbonTabDesign.Groups["ribbonSpecialChars"].Visible = true;
+              this.ribbonTabDesign.Groups["ribbonSequences"].Visible = true;
+              this.ribbonTabDesign.Groups["ribbonVolume"].Visible = false;
+              this.ribbonTabDesign.Groups["ribbonInputFormat"].Visible = true;
+              this.ribbonTabDesign.Groups["ribbonGroupFeedbackReply"].Visible = false;
+              this.ribbonTop.SelectedTab = this.ribbonTabDesign;
+            }
+            this.rs232PowerOff.SetInputFormat(this.selectedInputFormat);
+            this.helpTopic = "RS232PowerOff";
+            break;
+          case UserControlActive.rs232PowerOn:
+            if (refreshGUI)
+            {
+              this.ribbonTabDesign.Visible = true;
+              this.ribbonTabDesign.Groups["ribbonCharInfo"].Visible = true;
+              this.ribbonTabDesign.Groups["ribbonSpecialChars"].Visible = true;
+              this.ribbonTabDesign.Groups["ribbonSequences"].Visible = true;
+              this.ribbonTabDesign.Groups["ribbonVolume"].Visible = false;
+              this.ribbonTabDesign.Groups["ribbonInputFormat"].Visible = true;
+              this.ribbonTabDesign.Groups["ribbonGroupFeedbackReply"].Visible = false;
+              this.ribbonTop.SelectedTab = this.ribbonTabDesign;
+            }
+            this.rs232PowerOn.SetInputFormat(this.selectedInputFormat);
+            this.helpTopic = "RS232PowerOn";
+            break;
+          case UserControlActive.rs232Refresh:
+            if (refreshGUI)
+            {
+              this.ribbonTabDesign.Visible = true;
+              this.ribbonTabDesign.Groups["ribbonCharInfo"].Visible = true;
+              this.ribbonTabDesign.Groups["ribbonSpecialChars"].Visible = true;
+              this.ribbonTabDesign.Groups["ribbonSequences"].Visible = true;
+              this.ribbonTabDesign.Groups["ribbonVolume"].Visible = false;
+              this.ribbonTabDesign.Groups["ribbonInputFormat"].Visible = true;
+              this.ribbonTabDesign.Groups["ribbonGroupFeedbackReply"].Visible = false;
+              this.ribbonTop.SelectedTab = this.ribbonTabDesign;
+            }
+            this.rs232Refresh.SetInputFormat(this.selectedInputFormat);
+            this.helpTopic = "RS232Refresh";
+            break;
+          case UserControlActive.rs232Reply:
+          // Both reply pages share the same ribbon layout. They differ only in which control gets
+          // the input format and which help topic is set.
+          case UserControlActive.rs232FilterLampReply:
+            if (refreshGUI)
+            {
+              this.ribbonTabDesign.Visible = true;
+              this.ribbonTabDesign.Groups["ribbonCharInfo"].Visible = true;
+              this.ribbonTabDesign.Groups["ribbonSpecialChars"].Visible = true;
+              this.ribbonTabDesign.Groups["ribbonSequences"].Visible = true;
+              this.ribbonTabDesign.Groups["ribbonVolume"].Visible = false;
+              this.ribbonTabDesign.Groups["ribbonInputFormat"].Visible = true;
+              this.ribbonTabDesign.Groups["ribbonGroupFeedbackReply"].Visible = false;
+              this.ribbonTop.SelectedTab = this.ribbonTabDesign;
+            }
+            if (active == UserControlActive.rs232FilterLampReply)
+            {
+              this.rs232FilterLampReply.SetInputFormat(this.selectedInputFormat);
+              this.helpTopic = "RS232FilterLampReply";
+            }
+            else
+            {
+              this.rs232Reply.SetInputFormat(this.selectedInputFormat);
+              this.helpTopic = "RS232Reply";
+            }
+            break; 
+          case UserControlActive.rs232Request:
+            if (refreshGUI)
+            {
+              this.ribbonTabDesign.Visible = true;
+              this.ribbonTabDesign.Groups["ribbonCharInfo"].Visible = true;
+              this.ribbonTabDesign.Groups["ribbonSpecialChars"].Visible = true;
+              this.ribbonTabDesign.Groups["ribbonSequences"].Visible = true;
+              this.ribbonTabDesign.Groups["ribbonVolume"].Visible = false;
+              this.ribbonTabDesign.Groups["ribbonInputFormat"].Visible = true;
+              this.ribbonTabDesign.Groups["ribbonGroupFeedbackReply"].Visible = false;
+              this.ribbonTop.SelectedTab = this.ribbonTabDesign;
+            }
+            rs232Request.SetInputFormat(this.selectedInputFormat);
+            this.helpTopic = "RS232Request";
+            break;
+          case UserControlActive.rs232Settings:
+            if (refreshGUI)
+            {
+              this.ribbonTabDesign.Visible = true;
+              this.ribbonTabDesign.Groups["ribbonCharInfo"].Visible = true;
+              this.ribbonTabDesign.Groups["ribbonSpecialChars"].Visible = true;
+              this.ribbonTabDesign.Groups["ribbonSequences"].Visible = true;
+              this.ribbonTabDesign.Groups["ribbonVolume"].Visible = false;
+              this.ribbonTabDesign.Groups["ribbonInputFormat"].Visible = true;
+              this.ribbonTabDesign.Groups["ribbonGroupFeedbackReply"].Visible = false;
+              this.buttonCommandCopySequences.Visible = true;
+              this.ribbonTop.SelectedTab = this.ribbonTabDesign;
+            }
+            this.rs232Settings.SetInputFormat(this.selectedInputFormat);
+            this.helpTopic = "RS232Settings";
+            break;
+          case UserControlActive.rs232Source:
+            if (refreshGUI)
+            {
+              this.ribbonTabDesign.Visible = true;
+              this.ribbonTabDesign.Groups["ribbonCharInfo"].Visible = true;
+              this.ribbonTabDesign.Groups["ribbonSpecialChars"].Visible = true;
+              this.ribbonTabDesign.Groups["ribbonSequences"].Visible = true;
+              this.ribbonTabDesign.Groups["ribbonVolume"].Visible = false;
+              this.ribbonTabDesign.Groups["ribbonInputFormat"].Visible = true;
+              this.ribbonTabDesign.Groups["ribbonGroupFeedbackReply"].Visible = false;
+              this.ribbonTop.SelectedTab = this.ribbonTabDesign;
+            }
+            this.rs232Source.SetInputFormat(this.selectedInputFormat);
+            this.helpTopic = "RS232Source";
+            break;
+          case UserControlActive.rs232Volume:
+            if (refreshGUI)
+            {
+              this.ribbonTabDesign.Visible = true;
+              this.ribbonTabDesign.Groups["ribbonCharInfo"].Visible = true;
+              this.ribbonTabDesign.Groups["ribbonSpecialChars"].Visible = true;
+              this.ribbonTabDesign.Groups["ribbonSequences"].Visible = true;
+              this.ribbonTabDesign.Groups["ribbonInputFormat"].Visible = true;
+              this.ribbonTabDesign.Groups["ribbonGroupFeedbackReply"].Visible = false;
+              // The checksum and count drop-downs make sense only for in/decrement volume. When
+              // InDecrementVisible is false, all in/decrement controls are hidden whatever
+              // VolumeType says.
+              if (rs232Volume.InDecrementVisible)
+              {
+                if (rs232Volume.VolumeType == VisualUserControls.RS232.RS232Volume.eSelectedType.InDecrement)
+                {
+                  this.dropDownCommandChecksum.Visible = true;
+                  if(device!=null)
+                    dropDownCommandCount.Commands[secondCountKey].Visible = new Version(device.DeviceVersion) >= new Version("2.30");
+                  this.dropDownCommandCount.Visible = true;
+                  this.separatorCommand3.Visible = true;
+                }
+                else
+                {
+                  this.dropDownCommandChecksum.Visible = false;
+                  this.dropDownCommandCount.Visible = false;
+                  this.separatorCommand3.Visible = false;
+                }
+                this.buttonCommandVolumeInDecrement.Visible = true;
+              }
+              else
+              {
+                this.dropDownCommandChecksum.Visible = false;
+                this.dropDownCommandCount.Visible = false;
+                this.separatorCommand3.Visible = false;
+                this.buttonCommandVolumeInDecrement.Visible = false;
+              }
+              // Only the button for the current volume type is checked. An unknown type leaves all
+              // three buttons as they were.
+              if (rs232Volume.VolumeType == VisualUserControls.RS232.RS232Volume.eSelectedType.Continuous)
+              {
+                this.buttonCommandVolumeContinuous.Checked = true;
+              }
+              else if (rs232Volume.VolumeType == VisualUserControls.RS232.RS232Volume.eSelectedType.StartStop)
+              {
+                this.buttonCommandVolumeStartStop.Checked = true;
+              }
+              else if (rs232Volume.VolumeType == VisualUserControls.RS232.RS232Volume.eSelectedType.InDecrement)
+              {
+                this.buttonCommandVolumeInDecrement.Checked = true;
+              }
+              this.ribbonTabDesign.Groups["ribbonVolume"].Visible = true;
+              this.ribbonTop.SelectedTab = this.ribbonTabDesign;
+            }
+            rs232Volume.SetInputFormat(this.selectedInputFormat);
+            this.helpTopic = "RS232Volume";
+            break;
+          case UserControlActive.rs232Feedback:
+            if (refreshGUI)
+            {
+              this.ribbonTabDesign.Visible = true;
+              this.ribbonTabDesign.Groups["ribbonCharInfo"].Visible = true;
+              this.ribbonTabDesign.Groups["ribbonSpecialChars"].Visible = true;
+              this.ribbonTabDesign.Groups["ribbonSequences"].Visible = true;
+              this.ribbonTabDesign.Groups["ribbonVolume"].Visible = false;
+              this.ribbonTabDesign.Groups["ribbonInputFormat"].Visible = true;
+              // The feedback-reply group applies only while a feedback sequence is selected.
+              this.ribbonTabDesign.Groups["ribbonGroupFeedbackReply"].Visible = rs232Feedback.SelectedFeedbackSequence != null;
+              this.ribbonTop.SelectedTab = this.ribbonTabDesign;
+            }
+            rs232Feedback.SetInputFormat(this.selectedInputFormat);
+            // RefreshSelectedItem runs on every activation, so the selection shown matches the
+            // input format set just before.
+            rs232Feedback.RefreshSelectedItem();
+            this.helpTopic = "RS232Feedback";
+            break;
+          case UserControlActive.lanSettings :
+            if (refreshGUI)
+            {
+              this.ribbonTabDesign.Visible = true;
+              // Unlike the other branches, this one uses device without a null check. If device is
+              // null, this throws, and the general catch below shows ApplicationError3.
+              this.ribbonTabDesign.Groups["ribbonCharInfo"].Visible = new Version(device.DeviceVersion) >= new Version("2.20");
+              this.ribbonTabDesign.Groups["ribbonSpecialChars"].Visible = new Version(device.DeviceVersion) >= new Version("2.20");
+              this.ribbonTabDesign.Groups["ribbonSequences"].Visible = true;
+              this.ribbonTabDesign.Groups["ribbonVolume"].Visible = false;
+              this.ribbonTabDesign.Groups["ribbonInputFormat"].Visible = new Version(device.DeviceVersion) >= new Version("2.20");
+              this.buttonCommandAddFeedback.Visible = new Version(device.DeviceVersion) >= new Version("2.20");
+              this.buttonCommandCopySequences.Visible = true;
+              this.ribbonTop.SelectedTab = this.ribbonTabDesign;
+            }
+            lanSettings.SetInputFormat(this.selectedInputFormat);
+            this.helpTopic = "LANSettings";
+            break;
+        }
+      }
+      catch (DalroriaException e)
+      {
+        MessageBox.Show(e.DalroriaMessage, e.Type.ToString());
+      }
+      catch (Exception)
+      {
+        MessageBox.Show(Localization.ApplicationError3, Localization.Error, MessageBoxButtons.OK, MessageBoxIcon.Error);
+      }
+    }
+    
+    /// <summary>
+    /// Turning the timer off and on again restarts its interval, so every new message stays visible
+    /// for a full period.
+    /// </summary>
+    private void WriteStatusMessage(string message)
+    {
+      timerStatusLabelUpdate.Enabled = false;
+      this.labelCommandStatus.Text = message;
+      timerStatusLabelUpdate.Enabled = true;
+    }
+
+		/// <summary>
+		/// CloseFile runs first, so unsaved changes of the open device are offered for saving
+		/// before the shared XMLDataHolder instance is reloaded.
+		/// </summary>
+		private void NewFile()
+    {
+      try
+      {
+        CloseFile();
+        device = XMLDataHolder.Instance;
+        device.LoadNew();
+        InitializeDevice(true);
+        this.IsAllowedToSave(true);
+        WriteStatusMessage(Localization.NewDeviceCreated);
+      }
+      catch (DalroriaException e)
+      {
+        MessageBox.Show(e.DalroriaMessage, e.Type.ToString());
+      }
+      catch (Exception)
+      {
+        MessageBox.Show(Localization.ApplicationError, Localization.Error, MessageBoxButtons.OK, MessageBoxIcon.Error);
+      }
+    }
+
+    private void NewFileFromTemplate(string filename, string name)
+    {
+      try
+      {
+        CloseFile();
+        device = XMLDataHolder.Instance;
+        // The second argument true loads the file as a template for a new device. When the load
+        // fails, nothing is initialised and the form stays in the closed state left by CloseFile.
+        bool result = device.LoadExisting(filename, true);
+
+        if (result)
+        {
+          InitializeDevice(true);
+
+          // device is checked again because InitializeDevice may leave it null, for example when
+          // it closes the file on error.
+          if (device != null)
+          {
+            this.IsAllowedToSave(true);
+            WriteStatusMessage(string.Format(Localization.NewDeviceCreatedTemplated, name));
+          }
+        }
+      }
+      catch (DalroriaException e)
+      {
+        MessageBox.Show(e.DalroriaMessage, e.Type.ToString());
+      }
+      catch (Exception)
+      {
+        MessageBox.Show(Localization.ApplicationError, Localization.Error, MessageBoxButtons.OK, MessageBoxIcon.Error);
+      }
+    }
+
+    private void OpenFile()
+    {
+      try
+      {
+        // The dialog always opens in the first configured device directory.
+        openFileDialog.InitialDirectory = Settings.Paths.DeviceDirectoryPath[0];
+        if (openFileDialog.ShowDialog() == DialogResult.OK)
+        {
+          string filePath = openFileDialog.FileName;
+          if (device != null)
+          {
+            // An open device is closed only if it has a file path or unsaved changes. A new, saved
+            // device without a path is replaced without passing through CloseFile.
+            if (device.DeviceFilenamePath != "" || !device.IsSaved)
+            {
+              // Aktuelle Datei schließen, nicht gespeicherte Daten nachfragen
+              CloseFile();
+            }
+          }
+
+          device = XMLDataHolder.Instance;
+          // false loads the file as an existing device rather than as a template.
+          bool result = device.LoadExisting(filePath, false);
+
+          if (result)
+          {
+            InitializeDevice(false);
+
+            if (device != null)
+            {
+              this.IsAllowedToSave(true);
+              WriteStatusMessage(string.Format(Localization.DeviceLoaded, device.DeviceFilenamePath));
+            }
+          }
+        }
+      }
+      catch (DalroriaException e)
+      {
+        MessageBox.Show(e.DalroriaMessage, e.Type.ToString());
+      }
+      catch (Exception e)
+      {
+        // Unlike the other handlers, this one adds the exception message and stack trace to the
+        // text shown.
+        MessageBox.Show(Localization.ApplicationError + e.Message + "\r\n" + e.StackTrace, Localization.Error, MessageBoxButtons.OK, MessageBoxIcon.Error);
+      }
+    }
+
+    /// <summary>
+    /// Offene Datei entladen
+    /// </summary>
+    private void CloseFile()
+    {
+      try
+      {
+        if (device != null)
+        {
+          // Answering No throws away the unsaved changes. There is no cancel, so the close always
+          // goes ahead.
+          if (!device.IsSaved)
+          {
+            if (MessageBox.Show(Localization.SaveDevice, Localization.DeviceNotSaved, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+            {
+              SaveFile();
+            }
+          }
+
+          rs232Feedback.IsInitialized = false;
+          // The document is reset before the event handler is removed and the reference dropped.
+          // Later, device is taken again from XMLDataHolder.Instance, so it is the same object
+          // reused, not a new one.
+          device.New();
+          ribbonTabDesign.Visible = false;
+          ribbonTop.SelectedTab = ribbonTop.Tabs["File"];
+          this.Text = ribbonTop.DocumentName = "";
+          // Removing the handler keeps the reused singleton from raising change events on this
+          // form for a document that is closed.
+          device.docChanged -= new XMLDataHolder.DeviceDocumentChanged(device_docChanged);
+          device = null;
+          openFileDialog.FileName = "";
+          helpTopic = Localization.Device;
+
+          this.IsAllowedToSave(false);
+          // Passing none removes the editing page, so no page stays bound to the document after it
+          // is unloaded.
+          ShowUserControlInPanel(UserControlActive.none);
+          
+          treeViewIR.Nodes.Clear();
+          treeViewRS232.Nodes.Clear();
+          treeViewLAN.Nodes.Clear();
+
+          // Navigation and clipboard commands stay disabled until a device is loaded again.
+          buttonBarLeft.Enabled = false;
+          buttonCommandCopy.Enabled = false;
+          buttonCommandCut.Enabled = false;
+          buttonCommandPaste.Enabled = false;
+          ribbonGroupConnectionDiagram.Visible = false;
+        }
+      }
+      catch (DalroriaException x)
+      {
+        MessageBox.Show(x.DalroriaMessage, x.Type.ToString());
+      }
+      catch (Exception)
+      {
+        MessageBox.Show(Localization.ApplicationError, Localization.Error, MessageBoxButtons.OK, MessageBoxIcon.Error);
+      }
+    }
+		#endregion
+	}
+}

@@ -1,0 +1,236 @@
+namespace ZenveDor.VisualUserControls.IR
+{
+    partial class IRPowerOff
+    {
+        private System.ComponentModel.IContainer components = null;
+        
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Component Designer generated code
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(IRPowerOff));
+            this.uiButtonTest2 = new Janus.Windows.EditControls.UIButton();
+            this.imageList1 = new System.Windows.Forms.ImageList(this.components);
+            this.uiButtonTest1 = new Janus.Windows.EditControls.UIButton();
+            this.uiTabHeadline = new Janus.Windows.UI.Tab.UITab();
+            this.labelHeadline2 = new System.Windows.Forms.Label();
+            this.label2 = new System.Windows.Forms.Label();
+            this.integerUpDownCooldownTime = new Janus.Windows.GridEX.EditControls.IntegerUpDown();
+            this.label4 = new System.Windows.Forms.Label();
+            this.editBoxDescription = new Janus.Windows.GridEX.EditControls.EditBox();
+            this.label5 = new System.Windows.Forms.Label();
+            this.label3 = new System.Windows.Forms.Label();
+            this.commandFieldControl2 = new ZenveDor.VisualUserControls.CommandFieldControl();
+            this.integerUpDownTimebetween = new Janus.Windows.GridEX.EditControls.IntegerUpDown();
+            this.label1 = new System.Windows.Forms.Label();
+            this.labelHeadline = new System.Windows.Forms.Label();
+            this.commandFieldControl1 = new ZenveDor.VisualUserControls.CommandFieldControl();
+            ((System.ComponentModel.ISupportInitialize)(this.uiTabHeadline)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // uiButtonTest2
+            // 
+            resources.ApplyResources(this.uiButtonTest2, "uiButtonTest2");
+            this.uiButtonTest2.Appearance = Janus.Windows.UI.Appearance.FlatBorderless;
+            this.uiButtonTest2.HighlightActiveButton = false;
+            this.uiButtonTest2.ImageList = this.imageList1;
+            this.uiButtonTest2.ImageVerticalAlignment = Janus.Windows.EditControls.ImageVerticalAlignment.Center;
+            this.uiButtonTest2.Name = "uiButtonTest2";
+            this.uiButtonTest2.StateStyles.FormatStyle.BackColor = System.Drawing.Color.Transparent;
+            this.uiButtonTest2.Click += new System.EventHandler(this.uiButtonTest_Click);
+            // 
+            // imageList1
+            // 
+            this.imageList1.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList1.ImageStream")));
+            this.imageList1.TransparentColor = System.Drawing.Color.Transparent;
+            this.imageList1.Images.SetKeyName(0, "IRlearn_hover48.png");
+            this.imageList1.Images.SetKeyName(1, "IRlearn_normal48.png");
+            // 
+            // uiButtonTest1
+            // 
+            resources.ApplyResources(this.uiButtonTest1, "uiButtonTest1");
+            this.uiButtonTest1.Appearance = Janus.Windows.UI.Appearance.FlatBorderless;
+            this.uiButtonTest1.HighlightActiveButton = false;
+            this.uiButtonTest1.ImageList = this.imageList1;
+            this.uiButtonTest1.ImageVerticalAlignment = Janus.Windows.EditControls.ImageVerticalAlignment.Center;
+            this.uiButtonTest1.Name = "uiButtonTest1";
+            this.uiButtonTest1.StateStyles.FormatStyle.BackColor = System.Drawing.Color.Transparent;
+            this.uiButtonTest1.Click += new System.EventHandler(this.uiButtonTest_Click);
+            // 
+            // uiTabHeadline
+            // 
+            resources.ApplyResources(this.uiTabHeadline, "uiTabHeadline");
+            this.uiTabHeadline.Name = "uiTabHeadline";
+            this.uiTabHeadline.TabStop = false;
+            this.uiTabHeadline.VisualStyle = Janus.Windows.UI.Tab.TabVisualStyle.OneNote2003;
+            // 
+            // labelHeadline2
+            // 
+            resources.ApplyResources(this.labelHeadline2, "labelHeadline2");
+            this.labelHeadline2.Name = "labelHeadline2";
+            // 
+            // label2
+            // 
+            resources.ApplyResources(this.label2, "label2");
+            this.label2.Name = "label2";
+            // 
+            // integerUpDownCooldownTime
+            // 
+            resources.ApplyResources(this.integerUpDownCooldownTime, "integerUpDownCooldownTime");
+            this.integerUpDownCooldownTime.Maximum = 65535;
+            this.integerUpDownCooldownTime.Name = "integerUpDownCooldownTime";
+            this.integerUpDownCooldownTime.TextAlignment = Janus.Windows.GridEX.TextAlignment.Center;
+            this.integerUpDownCooldownTime.Value = 90;
+            this.integerUpDownCooldownTime.VisualStyle = Janus.Windows.GridEX.VisualStyle.Standard;
+            this.integerUpDownCooldownTime.ValueChanged += new System.EventHandler(this.control_Changed);
+            // 
+            // label4
+            // 
+            resources.ApplyResources(this.label4, "label4");
+            this.label4.Name = "label4";
+            // 
+            // editBoxDescription
+            // 
+            resources.ApplyResources(this.editBoxDescription, "editBoxDescription");
+            this.editBoxDescription.Multiline = true;
+            this.editBoxDescription.Name = "editBoxDescription";
+            this.editBoxDescription.VisualStyle = Janus.Windows.GridEX.VisualStyle.Standard;
+            this.editBoxDescription.TextChanged += new System.EventHandler(this.control_Changed);
+            // 
+            // label5
+            // 
+            resources.ApplyResources(this.label5, "label5");
+            this.label5.Name = "label5";
+            // 
+            // label3
+            // 
+            resources.ApplyResources(this.label3, "label3");
+            this.label3.Name = "label3";
+            // 
+            // commandFieldControl2
+            // 
+            resources.ApplyResources(this.commandFieldControl2, "commandFieldControl2");
+            this.commandFieldControl2.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(101)))), ((int)(((byte)(147)))), ((int)(((byte)(207)))));
+            this.commandFieldControl2.ChecksumColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            this.commandFieldControl2.ChecksumStartIndex = 0;
+            this.commandFieldControl2.ChecksumStopIndex = 0;
+            this.commandFieldControl2.ChecksumTargetIndex = 0;
+            this.commandFieldControl2.ChecksumType = "";
+            this.commandFieldControl2.MaximumNumberOfTextBoxes = ((uint)(250u));
+            this.commandFieldControl2.Name = "commandFieldControl2";
+            this.commandFieldControl2.ShowToolTips = false;
+            this.commandFieldControl2.TextBoxBackgroundColor = System.Drawing.Color.White;
+            this.commandFieldControl2.TextBoxBackgroundColorActive = System.Drawing.Color.DarkGray;
+            this.commandFieldControl2.TextBoxesText = " ";
+            this.commandFieldControl2.TextBoxFont = null;
+            this.commandFieldControl2.TextBoxInputType = ZenveDor.VisualUserControls.CommandFieldControl.TextBoxInputFormat.IR;
+            this.commandFieldControl2.TextBoxTextColor = System.Drawing.Color.Empty;
+            this.commandFieldControl2.TextBoxTextColorActive = System.Drawing.Color.Empty;
+            this.commandFieldControl2.TextBoxFirstVolumeCountColor = System.Drawing.Color.Empty;
+            this.commandFieldControl2.TextBoxWidth = 15;
+            this.commandFieldControl2.OnTextChangedE += new ZenveDor.VisualUserControls.CommandFieldControl.TextChangedEventHandler(this.control_Changed);
+            // 
+            // integerUpDownTimebetween
+            // 
+            this.integerUpDownTimebetween.HoverMode = Janus.Windows.GridEX.HoverMode.Highlight;
+            this.integerUpDownTimebetween.Increment = 100;
+            resources.ApplyResources(this.integerUpDownTimebetween, "integerUpDownTimebetween");
+            this.integerUpDownTimebetween.Maximum = 25500;
+            this.integerUpDownTimebetween.Name = "integerUpDownTimebetween";
+            this.integerUpDownTimebetween.TextAlignment = Janus.Windows.GridEX.TextAlignment.Center;
+            this.integerUpDownTimebetween.Value = 500;
+            this.integerUpDownTimebetween.VisualStyle = Janus.Windows.GridEX.VisualStyle.Standard;
+            this.integerUpDownTimebetween.ValueChanged += new System.EventHandler(this.control_Changed);
+            // 
+            // label1
+            // 
+            resources.ApplyResources(this.label1, "label1");
+            this.label1.Name = "label1";
+            // 
+            // labelHeadline
+            // 
+            resources.ApplyResources(this.labelHeadline, "labelHeadline");
+            this.labelHeadline.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(31)))), ((int)(((byte)(73)))), ((int)(((byte)(125)))));
+            this.labelHeadline.Name = "labelHeadline";
+            // 
+            // commandFieldControl1
+            // 
+            resources.ApplyResources(this.commandFieldControl1, "commandFieldControl1");
+            this.commandFieldControl1.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(101)))), ((int)(((byte)(147)))), ((int)(((byte)(207)))));
+            this.commandFieldControl1.ChecksumColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            this.commandFieldControl1.ChecksumStartIndex = 0;
+            this.commandFieldControl1.ChecksumStopIndex = 0;
+            this.commandFieldControl1.ChecksumTargetIndex = 0;
+            this.commandFieldControl1.ChecksumType = "";
+            this.commandFieldControl1.MaximumNumberOfTextBoxes = ((uint)(250u));
+            this.commandFieldControl1.Name = "commandFieldControl1";
+            this.commandFieldControl1.ShowToolTips = false;
+            this.commandFieldControl1.TextBoxBackgroundColor = System.Drawing.Color.White;
+            this.commandFieldControl1.TextBoxBackgroundColorActive = System.Drawing.Color.DarkGray;
+            this.commandFieldControl1.TextBoxesText = " ";
+            this.commandFieldControl1.TextBoxFont = null;
+            this.commandFieldControl1.TextBoxInputType = ZenveDor.VisualUserControls.CommandFieldControl.TextBoxInputFormat.IR;
+            this.commandFieldControl1.TextBoxTextColor = System.Drawing.Color.Empty;
+            this.commandFieldControl1.TextBoxTextColorActive = System.Drawing.Color.Empty;
+            this.commandFieldControl1.TextBoxFirstVolumeCountColor = System.Drawing.Color.Empty;
+            this.commandFieldControl1.TextBoxWidth = 15;
+            this.commandFieldControl1.OnTextChangedE += new ZenveDor.VisualUserControls.CommandFieldControl.TextChangedEventHandler(this.control_Changed);
+            // 
+            // IRPowerOff
+            // 
+            resources.ApplyResources(this, "$this");
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.BackColor = System.Drawing.Color.Transparent;
+            this.Controls.Add(this.uiButtonTest2);
+            this.Controls.Add(this.uiButtonTest1);
+            this.Controls.Add(this.uiTabHeadline);
+            this.Controls.Add(this.labelHeadline2);
+            this.Controls.Add(this.label2);
+            this.Controls.Add(this.integerUpDownCooldownTime);
+            this.Controls.Add(this.label4);
+            this.Controls.Add(this.editBoxDescription);
+            this.Controls.Add(this.label5);
+            this.Controls.Add(this.label3);
+            this.Controls.Add(this.commandFieldControl2);
+            this.Controls.Add(this.integerUpDownTimebetween);
+            this.Controls.Add(this.label1);
+            this.Controls.Add(this.labelHeadline);
+            this.Controls.Add(this.commandFieldControl1);
+            this.DoubleBuffered = true;
+            this.Name = "IRPowerOff";
+            ((System.ComponentModel.ISupportInitialize)(this.uiTabHeadline)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+
+        private Janus.Windows.EditControls.UIButton uiButtonTest2;
+        private System.Windows.Forms.ImageList imageList1;
+        private Janus.Windows.EditControls.UIButton uiButtonTest1;
+        private Janus.Windows.UI.Tab.UITab uiTabHeadline;
+        private System.Windows.Forms.Label labelHeadline2;
+        private System.Windows.Forms.Label label2;
+        private Janus.Windows.GridEX.EditControls.IntegerUpDown integerUpDownCooldownTime;
+        private System.Windows.Forms.Label label4;
+        private Janus.Windows.GridEX.EditControls.EditBox editBoxDescription;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.Label label3;
+        private CommandFieldControl commandFieldControl2;
+        private Janus.Windows.GridEX.EditControls.IntegerUpDown integerUpDownTimebetween;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label labelHeadline;
+        private ZenveDor.VisualUserControls.CommandFieldControl commandFieldControl1;
+    }
+}
