@@ -4,10 +4,8 @@ using System.Drawing;
 using System.Xml;
 using System.Windows.Forms;
 
-using Bea.Welvitec;
 using Janus.Windows.Ribbon;
 
-using ZenveDor.VisualUserControls.General;
 using ZenveDor.VisualUserControls.RS232;
 using ZenveDor.VisualUserControls.LAN;
 using ZenveDor.VisualUserControls.IR;

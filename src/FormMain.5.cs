@@ -20,7 +20,6 @@ using Janus.Windows.UI.Tab.VisualStudio2005ColorSchemes;
 using Janus.Windows.UI.Tab.VisualStudio2008ColorSchemes;
 using Janus.Windows.UI.TabbedMdi.Office2010ColorSchemes;
 using Janus.Windows.UI.InteropServices;
-using ZenveDor.DLL;
 using ZenveDor.VisualUserControls;
 using ZenveDor.VisualUserControls.RS232;
 using System.Diagnostics;

@@ -1,17 +1,331 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Xml;
 using System.Xml.Schema;
 using System.Security.Permissions;
 using System.Windows.Forms;
 using System.Xml.XPath;
+using Janus.Windows.EditControls;
 using Janus.Windows.GridEX;
+using Janus.Windows.Ribbon;
 using Janus.Windows.UI.Dock;
+using ZenveDor.VisualUserControls;
+using ZenveDor.VisualUserControls.IR;
+using ZenveDor.VisualUserControls.LAN;
+using ZenveDor.VisualUserControls.RS232;
 using Localization = ZenveDor.Localization.Resources;
 
 namespace ZenveDor
 {
 	public partial class FormMain : System.Windows.Forms.Form, System.Windows.Forms.IMessageFilter
 	{
+        #region Fields and construction
+
+        /// <summary>
+        /// Key of the SecondCount command in the Count drop-down; a constant because
+        /// InitializeComponent assigns it.
+        /// </summary>
+        private const string secondCountKey = "SecondCount";
+
+        private XMLDataHolder device = null;
+        private UserControlActive activeUserControl = UserControlActive.none;
+        private string helpTopic = Localization.Resources.Device;
+        private CommandFieldControl.TextBoxInputFormat selectedInputFormat;
+        private bool isDrawing = false;
+        private bool scChange = false;
+        private GlobalHelperMethods methods = null;
+        private FormHelp help = null;
+
+        /// <summary>
+        /// The editing page shown for each UserControlActive value; none has no page.
+        /// </summary>
+        private Dictionary<UserControlActive, UserControl> pages = null;
+
+        private DeviceSettings deviceSettings;
+        private RS232Settings rs232Settings;
+        private LANSettings lanSettings;
+        private IRSettings irSettings;
+        private RS232Control rs232Control;
+        private RS232Mute rs232Mute;
+        private RS232PowerOff rs232PowerOff;
+        private RS232PowerOn rs232PowerOn;
+        private RS232Refresh rs232Refresh;
+        private RS232Reply rs232Reply;
+        private RS232FilterLampReply rs232FilterLampReply;
+        private RS232Request rs232Request;
+        private RS232Source rs232Source;
+        private RS232Volume rs232Volume;
+        private RS232Feedback rs232Feedback;
+        private IRControl irControl;
+        private IRMute irMute;
+        private IRPowerOff irPowerOff;
+        private IRPowerOn irPowerOn;
+        private IRRefresh irRefresh;
+        private IRSource irSource;
+        private IRVolume irVolume;
+
+        /// <summary>
+        /// Opens the editor with no device loaded: the save commands, the button bar, the
+        /// connection diagram group and the Design tab stay off until a device is loaded.
+        /// </summary>
+        public FormMain()
+        {
+            InitializeComponent();
+
+            methods = new GlobalHelperMethods();
+            help = new FormHelp();
+            pages = new Dictionary<UserControlActive, UserControl>
+            {
+                { UserControlActive.deviceSettings, deviceSettings = DeviceSettings.Instance },
+                { UserControlActive.rs232Settings, rs232Settings = RS232Settings.Instance },
+                { UserControlActive.lanSettings, lanSettings = LANSettings.Instance },
+                { UserControlActive.irSettings, irSettings = IRSettings.Instance },
+                { UserControlActive.rs232Control, rs232Control = RS232Control.Instance },
+                { UserControlActive.rs232Mute, rs232Mute = RS232Mute.Instance },
+                { UserControlActive.rs232PowerOff, rs232PowerOff = RS232PowerOff.Instance },
+                { UserControlActive.rs232PowerOn, rs232PowerOn = RS232PowerOn.Instance },
+                { UserControlActive.rs232Refresh, rs232Refresh = RS232Refresh.Instance },
+                { UserControlActive.rs232Reply, rs232Reply = RS232Reply.Instance },
+                { UserControlActive.rs232FilterLampReply, rs232FilterLampReply = RS232FilterLampReply.Instance },
+                { UserControlActive.rs232Request, rs232Request = RS232Request.Instance },
+                { UserControlActive.rs232Source, rs232Source = RS232Source.Instance },
+                { UserControlActive.rs232Volume, rs232Volume = RS232Volume.Instance },
+                { UserControlActive.rs232Feedback, rs232Feedback = RS232Feedback.Instance },
+                { UserControlActive.irControl, irControl = IRControl.Instance },
+                { UserControlActive.irMute, irMute = IRMute.Instance },
+                { UserControlActive.irPowerOff, irPowerOff = IRPowerOff.Instance },
+                { UserControlActive.irPowerOn, irPowerOn = IRPowerOn.Instance },
+                { UserControlActive.irRefresh, irRefresh = IRRefresh.Instance },
+                { UserControlActive.irSource, irSource = IRSource.Instance },
+                { UserControlActive.irVolume, irVolume = IRVolume.Instance },
+            };
+
+            // The ribbon shows the input format kept in the settings.
+            selectedInputFormat = Settings.GeneralSettings.CommandFieldInputFormat;
+            isDrawing = true;
+            buttonCommandChar.Checked = selectedInputFormat == CommandFieldControl.TextBoxInputFormat.Char;
+            buttonCommandHex.Checked = selectedInputFormat == CommandFieldControl.TextBoxInputFormat.Hex;
+            buttonCommandDec.Checked = selectedInputFormat == CommandFieldControl.TextBoxInputFormat.Decimal;
+            isDrawing = false;
+
+            IsAllowedToSave(false);
+            buttonBarLeft.Enabled = false;
+            ribbonGroupConnectionDiagram.Visible = false;
+            // The contextual tab stays shown; the code shows and hides its Design tab alone.
+            ribbonContextualTabDesign.Visible = true;
+            ribbonTabDesign.Visible = false;
+
+            // Ctrl+D reaches PreFilterMessage whichever control has the focus.
+            Application.AddMessageFilter(this);
+        }
+
+        /// <summary>
+        /// Opens the editor with the device file given on the command line.
+        /// </summary>
+        public FormMain(string path)
+            : this()
+        {
+            device = XMLDataHolder.Instance;
+            if (device.LoadExisting(path, false))
+            {
+                InitializeDevice(false);
+                IsAllowedToSave(true);
+            }
+        }
+
+        /// <summary>
+        /// The input format of the RS232 and LAN pages; it is kept in the settings and passed to
+        /// the page now shown.
+        /// </summary>
+        private CommandFieldControl.TextBoxInputFormat SelectedInputFormat
+        {
+            get { return selectedInputFormat; }
+            set
+            {
+                selectedInputFormat = value;
+                Settings.GeneralSettings.CommandFieldInputFormat = value;
+                UserControlActivated(activeUserControl, false);
+            }
+        }
+
+        /// <summary>
+        /// Shows a device just loaded: fills the trees, sets the title and turns on the commands
+        /// that need a device, then shows the device settings page. A new device (also one made
+        /// from a template) has no file yet, so saving asks for a name.
+        /// </summary>
+        private void InitializeDevice(bool isNew)
+        {
+            try
+            {
+                if (isNew) device.DeviceFilenamePath = "";
+                device.docChanged += new XMLDataHolder.DeviceDocumentChanged(device_docChanged);
+
+                device.FillTreeView(treeViewIR, XMLDataHolder.ConnectionType.IR);
+                device.FillTreeView(treeViewRS232, XMLDataHolder.ConnectionType.RS232);
+                device.FillTreeView(treeViewLAN, XMLDataHolder.ConnectionType.LAN);
+                ribbonTop.DocumentName = Text = device.DeviceFilenamePath != string.Empty ? device.DeviceFilename : Localization.Resources.NewDevice;
+
+                buttonBarLeft.Enabled = true;
+                buttonCommandCopy.Enabled = true;
+                buttonCommandCut.Enabled = true;
+                ribbonGroupConnectionDiagram.Visible = true;
+
+                buttonBarLeft.SelectedGroup = buttonBarLeft.Groups["GroupDevice"];
+                deviceSettings.InitializeUserControl(device);
+                ShowUserControlInPanel(UserControlActive.deviceSettings);
+            }
+            catch (DalroriaException e)
+            {
+                MessageBox.Show(e.DalroriaMessage, e.Type.ToString());
+                CloseFile();
+            }
+            catch (Exception)
+            {
+                MessageBox.Show(Localization.Resources.ApplicationError, Localization.Resources.Error, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                CloseFile();
+            }
+        }
+
+        /// <summary>
+        /// Shows the page of the given value alone in the main panel (none empties it) and sets
+        /// the ribbon for it.
+        /// </summary>
+        private void ShowUserControlInPanel(UserControlActive active)
+        {
+            uiGroupBoxPanelMain.Controls.Clear();
+            if (pages.ContainsKey(active))
+            {
+                pages[active].Dock = DockStyle.Fill;
+                uiGroupBoxPanelMain.Controls.Add(pages[active]);
+            }
+            UserControlActivated(active, true);
+        }
+
+        /// <summary>
+        /// Marks the title with an asterisk while the device has unsaved changes; saving writes
+        /// the title again without it.
+        /// </summary>
+        private void device_docChanged(object sender, EventArgs e)
+        {
+            ribbonTop.DocumentName = Text = (device.DeviceFilenamePath != string.Empty ? device.DeviceFilename : Localization.Resources.NewDevice) + " *";
+        }
+
+        /// <summary>
+        /// Closes the splash and fills what the designer leaves empty: the COM ports, the special
+        /// characters gallery and the "New from template" commands. The pages report the focused
+        /// character to the character info labels.
+        /// </summary>
+        private void FormMain_Load(object sender, EventArgs e)
+        {
+            Splash2.Splash().Close();
+
+            try
+            {
+                foreach (string port in RS232.Instance.GetAvailablePorts())
+                    comboBoxCommandComports.ComboBox.Items.Add(new UIComboBoxItem(port, port));
+                comboBoxCommandComports.ComboBox.SelectedValue = Settings.SerialPort.PortName;
+            }
+            catch (Exception)
+            {
+                MessageBox.Show(Localization.Resources.UpdateComportsError, Localization.Resources.Error, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+
+            XmlDocument chars = new XmlDocument();
+            chars.LoadXml(Properties.Resources.SpecialChars);
+            foreach (XmlNode n in chars.SelectNodes("//Chars/Char"))
+            {
+                GalleryItem item = new GalleryItem(n["Name"].InnerText, n["Name"].InnerText);
+                item.Tag = int.Parse(n["DecValue"].InnerText);
+                gallerySpecialChars.GalleryItems.Add(item);
+            }
+
+            // The command Key holds the template path and the Tag its caption, as
+            // newFromTemplate_Click passes them on.
+            foreach (FileInfo fi in new DirectoryInfo(Path.Combine(Application.StartupPath, "Templates")).GetFiles("*.dvct"))
+            {
+                XmlDocument template = new XmlDocument();
+                template.Load(fi.FullName);
+                DropDownCommand command = new DropDownCommand();
+                command.Key = fi.FullName;
+                command.Tag = command.Text = template.SelectSingleNode("Root/Device").Attributes["Caption"].Value;
+                command.Click += new CommandEventHandler(newFromTemplate_Click);
+                dropDownCommandNewfromtemp.Commands.Add(command);
+            }
+
+            rs232Control.OnTextBoxEnter += ShowCharacterInfo;
+            rs232Mute.OnTextBoxEnter += ShowCharacterInfo;
+            rs232PowerOff.OnTextBoxEnter += ShowCharacterInfo;
+            rs232PowerOn.OnTextBoxEnter += ShowCharacterInfo;
+            rs232Refresh.OnTextBoxEnter += ShowCharacterInfo;
+            rs232Reply.OnTextBoxEnter += ShowCharacterInfo;
+            rs232FilterLampReply.OnTextBoxEnter += ShowCharacterInfo;
+            rs232Request.OnTextBoxEnter += ShowCharacterInfo;
+            rs232Source.OnTextBoxEnter += ShowCharacterInfo;
+            rs232Volume.OnTextBoxEnter += ShowCharacterInfo;
+            rs232Feedback.OnTextBoxEnter += ShowCharacterInfo;
+            irControl.OnTextBoxEnter += ShowCharacterInfo;
+            irMute.OnTextBoxEnter += ShowCharacterInfo;
+            irPowerOff.OnTextBoxEnter += ShowCharacterInfo;
+            irPowerOn.OnTextBoxEnter += ShowCharacterInfo;
+            irRefresh.OnTextBoxEnter += ShowCharacterInfo;
+            irSource.OnTextBoxEnter += ShowCharacterInfo;
+            irVolume.OnTextBoxEnter += ShowCharacterInfo;
+
+            WriteStatusMessage(Localization.Resources.ApplicationLoaded);
+        }
+
+        /// <summary>
+        /// Shows the focused character of the page in the character info labels.
+        /// </summary>
+        private void ShowCharacterInfo(int pos, string ascii, string dec, string hex)
+        {
+            labelCommandCharNo.Text = Localization.Resources.CharNo + " " + pos;
+            labelCommandChar.Text = Localization.Resources.Char + " " + ascii;
+            labelCommandHex.Text = Localization.Resources.Hex + " " + hex;
+            labelCommandDecimal.Text = Localization.Resources.Decimal + " " + dec;
+        }
+
+        /// <summary>
+        /// Unsaved changes are offered for saving; Cancel, or a save that did not happen, keeps
+        /// the window open.
+        /// </summary>
+        private void FormMain_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            if (device != null && !device.IsSaved)
+            {
+                DialogResult result = MessageBox.Show(Localization.Resources.SaveDevice, Localization.Resources.DeviceNotSaved, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
+                if (result == DialogResult.Yes) SaveFile();
+                e.Cancel = result == DialogResult.Cancel || !device.IsSaved && result == DialogResult.Yes;
+            }
+        }
+
+        /// <summary>
+        /// A status message stays for one timer period, then the status bar is cleared.
+        /// </summary>
+        private void timerStatusLabelUpdate_Tick(object sender, EventArgs e)
+        {
+            timerStatusLabelUpdate.Enabled = false;
+            labelCommandStatus.Text = "";
+        }
+
+        /// <summary>
+        /// When the update interval set in the settings has passed since the last check, the
+        /// updater is started as "Update now" does.
+        /// </summary>
+        private void timerCheckForUpdate_Tick(object sender, EventArgs e)
+        {
+            Settings.GeneralSettings.UpdateInterval interval = Settings.GeneralSettings.UpdateCheckForUpdates;
+            if (interval != Settings.GeneralSettings.UpdateInterval.Never && DateTime.Now.Ticks - Settings.GeneralSettings.UpdateLastCheck > TimeSpan.FromDays((int)interval).Ticks)
+            {
+                // The setter stores the current time whatever value it is given.
+                Settings.GeneralSettings.UpdateLastCheck = 0;
+                dropDownCommandUpdateNow_Click(sender, null);
+            }
+        }
+
+        #endregion
+
 		#region -GUIzeugs-
 
     /// <summary>
@@ -50,7 +364,7 @@ namespace ZenveDor
             if (refreshGUI)
             {
               ribbonTop.SelectedTab = ribbonTop.Tabs["Edit"];
-              this.helpTopic = Localization.DeviceInfo;
+              this.helpTopic = Localization.Resources.DeviceInfo;
             }
             break;
           case UserControlActive.irControl:
@@ -420,7 +734,7 @@ namespace ZenveDor
       }
       catch (Exception)
       {
-        MessageBox.Show(Localization.ApplicationError3, Localization.Error, MessageBoxButtons.OK, MessageBoxIcon.Error);
+        MessageBox.Show(Localization.Resources.ApplicationError3, Localization.Resources.Error, MessageBoxButtons.OK, MessageBoxIcon.Error);
       }
     }
     
@@ -448,7 +762,7 @@ namespace ZenveDor
         device.LoadNew();
         InitializeDevice(true);
         this.IsAllowedToSave(true);
-        WriteStatusMessage(Localization.NewDeviceCreated);
+        WriteStatusMessage(Localization.Resources.NewDeviceCreated);
       }
       catch (DalroriaException e)
       {
@@ -456,7 +770,7 @@ namespace ZenveDor
       }
       catch (Exception)
       {
-        MessageBox.Show(Localization.ApplicationError, Localization.Error, MessageBoxButtons.OK, MessageBoxIcon.Error);
+        MessageBox.Show(Localization.Resources.ApplicationError, Localization.Resources.Error, MessageBoxButtons.OK, MessageBoxIcon.Error);
       }
     }
 
@@ -479,7 +793,7 @@ namespace ZenveDor
           if (device != null)
           {
             this.IsAllowedToSave(true);
-            WriteStatusMessage(string.Format(Localization.NewDeviceCreatedTemplated, name));
+            WriteStatusMessage(string.Format(Localization.Resources.NewDeviceCreatedTemplated, name));
           }
         }
       }
@@ -489,7 +803,7 @@ namespace ZenveDor
       }
       catch (Exception)
       {
-        MessageBox.Show(Localization.ApplicationError, Localization.Error, MessageBoxButtons.OK, MessageBoxIcon.Error);
+        MessageBox.Show(Localization.Resources.ApplicationError, Localization.Resources.Error, MessageBoxButtons.OK, MessageBoxIcon.Error);
       }
     }
 
@@ -524,7 +838,7 @@ namespace ZenveDor
             if (device != null)
             {
               this.IsAllowedToSave(true);
-              WriteStatusMessage(string.Format(Localization.DeviceLoaded, device.DeviceFilenamePath));
+              WriteStatusMessage(string.Format(Localization.Resources.DeviceLoaded, device.DeviceFilenamePath));
             }
           }
         }
@@ -537,7 +851,7 @@ namespace ZenveDor
       {
         // Unlike the other handlers, this one adds the exception message and stack trace to the
         // text shown.
-        MessageBox.Show(Localization.ApplicationError + e.Message + "\r\n" + e.StackTrace, Localization.Error, MessageBoxButtons.OK, MessageBoxIcon.Error);
+        MessageBox.Show(Localization.Resources.ApplicationError + e.Message + "\r\n" + e.StackTrace, Localization.Resources.Error, MessageBoxButtons.OK, MessageBoxIcon.Error);
       }
     }
 
@@ -554,7 +868,7 @@ namespace ZenveDor
           // goes ahead.
           if (!device.IsSaved)
           {
-            if (MessageBox.Show(Localization.SaveDevice, Localization.DeviceNotSaved, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+            if (MessageBox.Show(Localization.Resources.SaveDevice, Localization.Resources.DeviceNotSaved, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
               SaveFile();
             }
@@ -573,7 +887,7 @@ namespace ZenveDor
           device.docChanged -= new XMLDataHolder.DeviceDocumentChanged(device_docChanged);
           device = null;
           openFileDialog.FileName = "";
-          helpTopic = Localization.Device;
+          helpTopic = Localization.Resources.Device;
 
           this.IsAllowedToSave(false);
           // Passing none removes the editing page, so no page stays bound to the document after it
@@ -598,7 +912,7 @@ namespace ZenveDor
       }
       catch (Exception)
       {
-        MessageBox.Show(Localization.ApplicationError, Localization.Error, MessageBoxButtons.OK, MessageBoxIcon.Error);
+        MessageBox.Show(Localization.Resources.ApplicationError, Localization.Resources.Error, MessageBoxButtons.OK, MessageBoxIcon.Error);
       }
     }
 		#endregion
