@@ -1693,7 +1693,7 @@ namespace Janus.Windows.Ribbon
     /// <summary>
     /// Gives a form the Office look. Stored only; the form keeps its WinForms frame.
     /// </summary>
-    public class OfficeFormAdorner : Component
+    public class OfficeFormAdorner : Component, ISupportInitialize
     {
         /// <summary>
         /// Creates the adorner owned by the given container.
@@ -1718,6 +1718,20 @@ namespace Janus.Windows.Ribbon
         /// Base colour of the form. Stored only.
         /// </summary>
         public Color Office2007CustomColor { get; set; }
+
+        /// <summary>
+        /// Designer initialization bracket; nothing to defer.
+        /// </summary>
+        public void BeginInit()
+        {
+        }
+
+        /// <summary>
+        /// Designer initialization bracket; nothing to defer.
+        /// </summary>
+        public void EndInit()
+        {
+        }
     }
 }
 
