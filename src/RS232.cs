@@ -41,7 +41,10 @@ namespace ZenveDor
 
                 // A threshold of 1 raises DataReceived for every byte, so callers receive
                 // arbitrarily small chunks.
-                serialPort.ReceivedBytesThreshold = 1;
+                // Mono does not implement the threshold (it throws); PollReceivedBytes passes on
+                // every chunk there.
+                if (Type.GetType("Mono.Runtime") == null)
+                    serialPort.ReceivedBytesThreshold = 1;
                 serialPort.DataReceived += serialPort_DataReceived;
                 serialPort.ErrorReceived += serialPort_ErrorReceived;
             }
@@ -87,6 +90,26 @@ namespace ZenveDor
 				throw new DalroriaException(Localization.Resources.ErrorReceivingComPortData, DalroriaException.DalroriaExceptionType.Error);
 			}
 
+        }
+
+        /// <summary>
+        /// Stands in for the DataReceived event that Mono's SerialPort does not raise on Unix: while
+        /// the port is open, bytes that have arrived are read as the event would read them.
+        /// </summary>
+        void PollReceivedBytes()
+        {
+            try
+            {
+                while (serialPort.IsOpen)
+                {
+                    if (serialPort.BytesToRead > 0)
+                        serialPort_DataReceived(serialPort, null);
+                    Thread.Sleep(10);
+                }
+            }
+            catch (Exception)
+            {
+            }
         }
         #endregion EventHandlers
 
@@ -168,6 +191,9 @@ namespace ZenveDor
 				// is opened again.
 				System.Threading.Thread.Sleep(150);
                 serialPort.Open();
+                // Mono's SerialPort raises no DataReceived on Unix: a thread passes the bytes on.
+                if (Environment.OSVersion.Platform == PlatformID.Unix)
+                    new Thread(PollReceivedBytes) { IsBackground = true }.Start();
             }
             catch (System.IO.IOException)
             {
