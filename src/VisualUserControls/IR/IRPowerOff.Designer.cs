@@ -30,11 +30,11 @@ namespace ZenveDor.VisualUserControls.IR
             this.editBoxDescription = new Janus.Windows.GridEX.EditControls.EditBox();
             this.label5 = new System.Windows.Forms.Label();
             this.label3 = new System.Windows.Forms.Label();
-            this.commandFieldControl2 = new ZenveDor.VisualUserControls.CommandFieldControl();
+            this.commandFieldControl2 = new ZenveDor.CommandFieldControl();
             this.integerUpDownTimebetween = new Janus.Windows.GridEX.EditControls.IntegerUpDown();
             this.label1 = new System.Windows.Forms.Label();
             this.labelHeadline = new System.Windows.Forms.Label();
-            this.commandFieldControl1 = new ZenveDor.VisualUserControls.CommandFieldControl();
+            this.commandFieldControl1 = new ZenveDor.CommandFieldControl();
             ((System.ComponentModel.ISupportInitialize)(this.uiTabHeadline)).BeginInit();
             this.SuspendLayout();
             // 
@@ -133,12 +133,12 @@ namespace ZenveDor.VisualUserControls.IR
             this.commandFieldControl2.TextBoxBackgroundColorActive = System.Drawing.Color.DarkGray;
             this.commandFieldControl2.TextBoxesText = " ";
             this.commandFieldControl2.TextBoxFont = null;
-            this.commandFieldControl2.TextBoxInputType = ZenveDor.VisualUserControls.CommandFieldControl.TextBoxInputFormat.IR;
+            this.commandFieldControl2.TextBoxInputType = ZenveDor.CommandFieldControl.TextBoxInputFormat.IR;
             this.commandFieldControl2.TextBoxTextColor = System.Drawing.Color.Empty;
             this.commandFieldControl2.TextBoxTextColorActive = System.Drawing.Color.Empty;
             this.commandFieldControl2.TextBoxFirstVolumeCountColor = System.Drawing.Color.Empty;
             this.commandFieldControl2.TextBoxWidth = 15;
-            this.commandFieldControl2.OnTextChangedE += new ZenveDor.VisualUserControls.CommandFieldControl.TextChangedEventHandler(this.control_Changed);
+            this.commandFieldControl2.OnTextChangedE += new ZenveDor.CommandFieldControl.TextChangedEventHandler(this.control_Changed);
             // 
             // integerUpDownTimebetween
             // 
@@ -179,12 +179,12 @@ namespace ZenveDor.VisualUserControls.IR
             this.commandFieldControl1.TextBoxBackgroundColorActive = System.Drawing.Color.DarkGray;
             this.commandFieldControl1.TextBoxesText = " ";
             this.commandFieldControl1.TextBoxFont = null;
-            this.commandFieldControl1.TextBoxInputType = ZenveDor.VisualUserControls.CommandFieldControl.TextBoxInputFormat.IR;
+            this.commandFieldControl1.TextBoxInputType = ZenveDor.CommandFieldControl.TextBoxInputFormat.IR;
             this.commandFieldControl1.TextBoxTextColor = System.Drawing.Color.Empty;
             this.commandFieldControl1.TextBoxTextColorActive = System.Drawing.Color.Empty;
             this.commandFieldControl1.TextBoxFirstVolumeCountColor = System.Drawing.Color.Empty;
             this.commandFieldControl1.TextBoxWidth = 15;
-            this.commandFieldControl1.OnTextChangedE += new ZenveDor.VisualUserControls.CommandFieldControl.TextChangedEventHandler(this.control_Changed);
+            this.commandFieldControl1.OnTextChangedE += new ZenveDor.CommandFieldControl.TextChangedEventHandler(this.control_Changed);
             // 
             // IRPowerOff
             // 
@@ -231,6 +231,6 @@ namespace ZenveDor.VisualUserControls.IR
         private Janus.Windows.GridEX.EditControls.IntegerUpDown integerUpDownTimebetween;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Label labelHeadline;
-        private ZenveDor.VisualUserControls.CommandFieldControl commandFieldControl1;
+        private ZenveDor.CommandFieldControl commandFieldControl1;
     }
 }

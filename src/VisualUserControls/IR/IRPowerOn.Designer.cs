@@ -42,10 +42,10 @@ namespace ZenveDor.VisualUserControls.IR
             this.integerUpDownWarmupTime = new Janus.Windows.GridEX.EditControls.IntegerUpDown();
             this.label3 = new System.Windows.Forms.Label();
             this.label2 = new System.Windows.Forms.Label();
-            this.commandFieldControl2 = new ZenveDor.VisualUserControls.CommandFieldControl();
+            this.commandFieldControl2 = new ZenveDor.CommandFieldControl();
             this.integerUpDownTimebetween = new Janus.Windows.GridEX.EditControls.IntegerUpDown();
             this.label1 = new System.Windows.Forms.Label();
-            this.commandFieldControl1 = new ZenveDor.VisualUserControls.CommandFieldControl();
+            this.commandFieldControl1 = new ZenveDor.CommandFieldControl();
             this.uiButtonTest2 = new Janus.Windows.EditControls.UIButton();
             this.imageList1 = new System.Windows.Forms.ImageList(this.components);
             this.uiButtonTest1 = new Janus.Windows.EditControls.UIButton();
@@ -144,12 +144,12 @@ namespace ZenveDor.VisualUserControls.IR
             this.commandFieldControl2.TextBoxBackgroundColorActive = System.Drawing.Color.DarkGray;
             this.commandFieldControl2.TextBoxesText = " ";
             this.commandFieldControl2.TextBoxFont = null;
-            this.commandFieldControl2.TextBoxInputType = ZenveDor.VisualUserControls.CommandFieldControl.TextBoxInputFormat.IR;
+            this.commandFieldControl2.TextBoxInputType = ZenveDor.CommandFieldControl.TextBoxInputFormat.IR;
             this.commandFieldControl2.TextBoxTextColor = System.Drawing.Color.Empty;
             this.commandFieldControl2.TextBoxTextColorActive = System.Drawing.Color.Empty;
             this.commandFieldControl2.TextBoxFirstVolumeCountColor = System.Drawing.Color.Empty;
             this.commandFieldControl2.TextBoxWidth = 15;
-            this.commandFieldControl2.OnTextChangedE += new ZenveDor.VisualUserControls.CommandFieldControl.TextChangedEventHandler(this.control_Changed);
+            this.commandFieldControl2.OnTextChangedE += new ZenveDor.CommandFieldControl.TextChangedEventHandler(this.control_Changed);
             // 
             // integerUpDownTimebetween
             // 
@@ -184,12 +184,12 @@ namespace ZenveDor.VisualUserControls.IR
             this.commandFieldControl1.TextBoxBackgroundColorActive = System.Drawing.Color.DarkGray;
             this.commandFieldControl1.TextBoxesText = " ";
             this.commandFieldControl1.TextBoxFont = null;
-            this.commandFieldControl1.TextBoxInputType = ZenveDor.VisualUserControls.CommandFieldControl.TextBoxInputFormat.IR;
+            this.commandFieldControl1.TextBoxInputType = ZenveDor.CommandFieldControl.TextBoxInputFormat.IR;
             this.commandFieldControl1.TextBoxTextColor = System.Drawing.Color.Empty;
             this.commandFieldControl1.TextBoxTextColorActive = System.Drawing.Color.Empty;
             this.commandFieldControl1.TextBoxFirstVolumeCountColor = System.Drawing.Color.Empty;
             this.commandFieldControl1.TextBoxWidth = 15;
-            this.commandFieldControl1.OnTextChangedE += new ZenveDor.VisualUserControls.CommandFieldControl.TextChangedEventHandler(this.control_Changed);
+            this.commandFieldControl1.OnTextChangedE += new ZenveDor.CommandFieldControl.TextChangedEventHandler(this.control_Changed);
             // 
             // uiButtonTest2
             // 

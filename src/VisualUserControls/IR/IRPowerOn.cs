@@ -243,7 +243,7 @@ namespace ZenveDor.VisualUserControls.IR
                 
                 // Needs the node given to InitializeUserControl, and that node must have a Caption
                 // attribute.
-                ZenveDor.VisualUserControls.IR.FormLearnIR frmLearnIR = new ZenveDor.VisualUserControls.IR.FormLearnIR(commandFieldControl, xmlNode.Attributes["Caption"].Value, device);
+                ZenveDor.FormLearnIR frmLearnIR = new ZenveDor.FormLearnIR(commandFieldControl, xmlNode.Attributes["Caption"].Value, device);
 
                 if (frmLearnIR.ShowDialog() == DialogResult.OK)
                 {

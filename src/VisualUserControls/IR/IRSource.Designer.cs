@@ -37,10 +37,10 @@ namespace ZenveDor.VisualUserControls.IR {
             this.integerUpDownkeyboardlocktime = new Janus.Windows.GridEX.EditControls.IntegerUpDown();
             this.label3 = new System.Windows.Forms.Label();
             this.label2 = new System.Windows.Forms.Label();
-            this.commandFieldControl2 = new ZenveDor.VisualUserControls.IR.CommandFieldControl();
+            this.commandFieldControl2 = new ZenveDor.CommandFieldControl();
             this.integerUpDownTimebetween = new Janus.Windows.GridEX.EditControls.IntegerUpDown();
             this.label1 = new System.Windows.Forms.Label();
-            this.commandFieldControl1 = new ZenveDor.VisualUserControls.IR.CommandFieldControl();
+            this.commandFieldControl1 = new ZenveDor.CommandFieldControl();
             ((System.ComponentModel.ISupportInitialize)(this.uiTabHeadline)).BeginInit();
             this.SuspendLayout();
             // 
@@ -145,12 +145,12 @@ namespace ZenveDor.VisualUserControls.IR {
             this.commandFieldControl2.TextBoxBackgroundColorActive = System.Drawing.Color.DarkGray;
             this.commandFieldControl2.TextBoxesText = " ";
             this.commandFieldControl2.TextBoxFont = null;
-            this.commandFieldControl2.TextBoxInputType = ZenveDor.VisualUserControls.IR.CommandFieldControl.TextBoxInputFormat.IR;
+            this.commandFieldControl2.TextBoxInputType = ZenveDor.CommandFieldControl.TextBoxInputFormat.IR;
             this.commandFieldControl2.TextBoxTextColor = System.Drawing.Color.Empty;
             this.commandFieldControl2.TextBoxTextColorActive = System.Drawing.Color.Empty;
             this.commandFieldControl2.TextBoxFirstVolumeCountColor = System.Drawing.Color.Empty;
             this.commandFieldControl2.TextBoxWidth = ((short)(15));
-            this.commandFieldControl2.OnTextChangedE += new ZenveDor.VisualUserControls.IR.CommandFieldControl.TextChangedEventHandler(this.control_Changed);
+            this.commandFieldControl2.OnTextChangedE += new ZenveDor.CommandFieldControl.TextChangedEventHandler(this.control_Changed);
             // 
             // integerUpDownTimebetween
             // 
@@ -185,12 +185,12 @@ namespace ZenveDor.VisualUserControls.IR {
             this.commandFieldControl1.TextBoxBackgroundColorActive = System.Drawing.Color.DarkGray;
             this.commandFieldControl1.TextBoxesText = " ";
             this.commandFieldControl1.TextBoxFont = null;
-            this.commandFieldControl1.TextBoxInputType = ZenveDor.VisualUserControls.IR.CommandFieldControl.TextBoxInputFormat.IR;
+            this.commandFieldControl1.TextBoxInputType = ZenveDor.CommandFieldControl.TextBoxInputFormat.IR;
             this.commandFieldControl1.TextBoxTextColor = System.Drawing.Color.Empty;
             this.commandFieldControl1.TextBoxTextColorActive = System.Drawing.Color.Empty;
             this.commandFieldControl1.TextBoxFirstVolumeCountColor = System.Drawing.Color.Empty;
             this.commandFieldControl1.TextBoxWidth = ((short)(15));
-            this.commandFieldControl1.OnTextChangedE += new ZenveDor.VisualUserControls.IR.CommandFieldControl.TextChangedEventHandler(this.control_Changed);
+            this.commandFieldControl1.OnTextChangedE += new ZenveDor.CommandFieldControl.TextChangedEventHandler(this.control_Changed);
             // 
             // IRSource
             // 

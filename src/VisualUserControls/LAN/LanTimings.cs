@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Xml;
 using ZenveDor.Properties;
-using ZenveDor.VisualUserControls.UserControls;
 
 namespace ZenveDor.VisualUserControls.LAN
 {

@@ -44,7 +44,7 @@ namespace ZenveDor.VisualUserControls.RS232
             this.integerUpDownRequestIntervalInSec = new Janus.Windows.GridEX.EditControls.IntegerUpDown();
             this.labelCaption = new System.Windows.Forms.Label();
             this.uiButtonTestRequestCommand = new Janus.Windows.EditControls.UIButton();
-            this.commandFieldControlRequestData = new ZenveDor.VisualUserControls.RS232.CommandFieldControl();
+            this.commandFieldControlRequestData = new ZenveDor.CommandFieldControl();
             this.SuspendLayout();
             // 
             // uiComboBoxBehavior
@@ -113,17 +113,17 @@ namespace ZenveDor.VisualUserControls.RS232
             this.commandFieldControlRequestData.TextBoxBackgroundColorActive = System.Drawing.Color.FromArgb(((int)(((byte)(169)))), ((int)(((byte)(169)))), ((int)(((byte)(169)))));
             this.commandFieldControlRequestData.TextBoxesText = "";
             this.commandFieldControlRequestData.TextBoxFont = null;
-            this.commandFieldControlRequestData.TextBoxInputType = ZenveDor.VisualUserControls.RS232.CommandFieldControl.TextBoxInputFormat.Char;
+            this.commandFieldControlRequestData.TextBoxInputType = ZenveDor.CommandFieldControl.TextBoxInputFormat.Char;
             this.commandFieldControlRequestData.TextBoxTextColor = System.Drawing.Color.Empty;
             this.commandFieldControlRequestData.TextBoxTextColorActive = System.Drawing.Color.Empty;
             this.commandFieldControlRequestData.TextBoxFirstVolumeCountColor = System.Drawing.Color.FromArgb(((int)(((byte)(153)))), ((int)(((byte)(50)))), ((int)(((byte)(204)))));
             this.commandFieldControlRequestData.TextBoxWidth = 15;
-            this.commandFieldControlRequestData.OnTextBoxListFull += new ZenveDor.VisualUserControls.RS232.CommandFieldControl.TextBoxListFullEventHandler(this.commandFieldControlRequestData_OnTextBoxListFull);
-            this.commandFieldControlRequestData.OnTextBoxMouseDown += new ZenveDor.VisualUserControls.RS232.CommandFieldControl.TextBoxMouseDownEventHandler(this.commandFieldControlRequestData_OnTextBoxMouseDown);
-            this.commandFieldControlRequestData.OnTextChangedE += new ZenveDor.VisualUserControls.RS232.CommandFieldControl.TextChangedEventHandler(this.control_Changed);
+            this.commandFieldControlRequestData.OnTextBoxListFull += new ZenveDor.CommandFieldControl.TextBoxListFullEventHandler(this.commandFieldControlRequestData_OnTextBoxListFull);
+            this.commandFieldControlRequestData.OnTextBoxMouseDown += new ZenveDor.CommandFieldControl.TextBoxMouseDownEventHandler(this.commandFieldControlRequestData_OnTextBoxMouseDown);
+            this.commandFieldControlRequestData.OnTextChangedE += new ZenveDor.CommandFieldControl.TextChangedEventHandler(this.control_Changed);
             this.commandFieldControlRequestData.MouseDown += new System.Windows.Forms.MouseEventHandler(this.control_MouseDown);
-            this.commandFieldControlRequestData.OnWhiteSpaceMouseDown += new ZenveDor.VisualUserControls.RS232.CommandFieldControl.WhiteSpaceMouseDownEventHandler(this.commandFieldControlRequestData_OnWhiteSpaceMouseDown);
-            this.commandFieldControlRequestData.OnTextBoxEntered += new ZenveDor.VisualUserControls.RS232.CommandFieldControl.TextBoxEnterEventHandler(this.commandFieldControlRequestData_OnTextBoxEntered);
+            this.commandFieldControlRequestData.OnWhiteSpaceMouseDown += new ZenveDor.CommandFieldControl.WhiteSpaceMouseDownEventHandler(this.commandFieldControlRequestData_OnWhiteSpaceMouseDown);
+            this.commandFieldControlRequestData.OnTextBoxEntered += new ZenveDor.CommandFieldControl.TextBoxEnterEventHandler(this.commandFieldControlRequestData_OnTextBoxEntered);
             // 
             // FeedbackSequenceControl
             // 
@@ -149,7 +149,7 @@ namespace ZenveDor.VisualUserControls.RS232
         #endregion
 
         private Janus.Windows.EditControls.UIComboBox uiComboBoxBehavior;
-        private ZenveDor.VisualUserControls.RS232.CommandFieldControl commandFieldControlRequestData;
+        private ZenveDor.CommandFieldControl commandFieldControlRequestData;
         private Janus.Windows.GridEX.EditControls.IntegerUpDown integerUpDownRequestIntervalInSec;
         private System.Windows.Forms.Label labelCaption;
         private Janus.Windows.EditControls.UIButton uiButtonTestRequestCommand;

@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Xml;
 
-using ZenveDor.Settings;
+using static ZenveDor.Settings;
 using ZenveDor.VisualUserControls.RS232;
 
 namespace ZenveDor.VisualUserControls.RS232
@@ -486,8 +486,8 @@ namespace ZenveDor.VisualUserControls.RS232
             this.label6 = new System.Windows.Forms.Label();
             this.integerUpDownCustomByteDelay = new Janus.Windows.GridEX.EditControls.IntegerUpDown();
             this.uiCheckBoxUseCustomByteDelay = new Janus.Windows.EditControls.UICheckBox();
-            this.commandFieldControl2 = new ZenveDor.VisualUserControls.RS232.CommandFieldControl();
-            this.commandFieldControl1 = new ZenveDor.VisualUserControls.RS232.CommandFieldControl();
+            this.commandFieldControl2 = new ZenveDor.CommandFieldControl();
+            this.commandFieldControl1 = new ZenveDor.CommandFieldControl();
             ((System.ComponentModel.ISupportInitialize)(this.uiTabHeadline)).BeginInit();
             this.panelCustomByteDelay.SuspendLayout();
             this.SuspendLayout();
@@ -639,12 +639,12 @@ namespace ZenveDor.VisualUserControls.RS232
             this.commandFieldControl2.TextBoxBackgroundColorActive = System.Drawing.Color.DarkGray;
             this.commandFieldControl2.TextBoxesText = "";
             this.commandFieldControl2.TextBoxFont = null;
-            this.commandFieldControl2.TextBoxInputType = ZenveDor.VisualUserControls.RS232.CommandFieldControl.TextBoxInputFormat.Hex;
+            this.commandFieldControl2.TextBoxInputType = ZenveDor.CommandFieldControl.TextBoxInputFormat.Hex;
             this.commandFieldControl2.TextBoxTextColor = new System.Drawing.Color();
             this.commandFieldControl2.TextBoxTextColorActive = new System.Drawing.Color();
             this.commandFieldControl2.TextBoxFirstVolumeCountColor = new System.Drawing.Color();
             this.commandFieldControl2.TextBoxWidth = 20;
-            this.commandFieldControl2.OnTextChangedE += new ZenveDor.VisualUserControls.RS232.CommandFieldControl.TextChangedEventHandler(this.control_Changed);
+            this.commandFieldControl2.OnTextChangedE += new ZenveDor.CommandFieldControl.TextChangedEventHandler(this.control_Changed);
             // 
             // commandFieldControl1
             // 
@@ -662,12 +662,12 @@ namespace ZenveDor.VisualUserControls.RS232
             this.commandFieldControl1.TextBoxBackgroundColorActive = System.Drawing.Color.DarkGray;
             this.commandFieldControl1.TextBoxesText = "";
             this.commandFieldControl1.TextBoxFont = null;
-            this.commandFieldControl1.TextBoxInputType = ZenveDor.VisualUserControls.RS232.CommandFieldControl.TextBoxInputFormat.Hex;
+            this.commandFieldControl1.TextBoxInputType = ZenveDor.CommandFieldControl.TextBoxInputFormat.Hex;
             this.commandFieldControl1.TextBoxTextColor = new System.Drawing.Color();
             this.commandFieldControl1.TextBoxTextColorActive = new System.Drawing.Color();
             this.commandFieldControl1.TextBoxFirstVolumeCountColor = new System.Drawing.Color();
             this.commandFieldControl1.TextBoxWidth = 20;
-            this.commandFieldControl1.OnTextChangedE += new ZenveDor.VisualUserControls.RS232.CommandFieldControl.TextChangedEventHandler(this.control_Changed);
+            this.commandFieldControl1.OnTextChangedE += new ZenveDor.CommandFieldControl.TextChangedEventHandler(this.control_Changed);
             // 
             // RS232Control
             // 

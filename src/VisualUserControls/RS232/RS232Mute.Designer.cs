@@ -38,8 +38,8 @@ namespace ZenveDor.VisualUserControls.RS232
 			this.label4 = new System.Windows.Forms.Label();
 			this.integerUpDownReadyOn = new Janus.Windows.GridEX.EditControls.IntegerUpDown();
 			this.label2 = new System.Windows.Forms.Label();
-			this.commandFieldControl2 = new ZenveDor.VisualUserControls.RS232.CommandFieldControl();
-			this.commandFieldControl1 = new ZenveDor.VisualUserControls.RS232.CommandFieldControl();
+			this.commandFieldControl2 = new ZenveDor.CommandFieldControl();
+			this.commandFieldControl1 = new ZenveDor.CommandFieldControl();
 			this.label3 = new System.Windows.Forms.Label();
 			this.integerUpDownTimebetweenOn = new Janus.Windows.GridEX.EditControls.IntegerUpDown();
 			this.label1 = new System.Windows.Forms.Label();
@@ -49,8 +49,8 @@ namespace ZenveDor.VisualUserControls.RS232
 			this.label5 = new System.Windows.Forms.Label();
 			this.integerUpDownReadyOff = new Janus.Windows.GridEX.EditControls.IntegerUpDown();
 			this.label6 = new System.Windows.Forms.Label();
-			this.commandFieldControl3 = new ZenveDor.VisualUserControls.RS232.CommandFieldControl();
-			this.commandFieldControl4 = new ZenveDor.VisualUserControls.RS232.CommandFieldControl();
+			this.commandFieldControl3 = new ZenveDor.CommandFieldControl();
+			this.commandFieldControl4 = new ZenveDor.CommandFieldControl();
 			this.label7 = new System.Windows.Forms.Label();
 			this.integerUpDownTimebetweenOff = new Janus.Windows.GridEX.EditControls.IntegerUpDown();
 			this.label8 = new System.Windows.Forms.Label();
@@ -165,12 +165,12 @@ namespace ZenveDor.VisualUserControls.RS232
 			this.commandFieldControl2.TextBoxBackgroundColorActive = System.Drawing.Color.DarkGray;
 			this.commandFieldControl2.TextBoxesText = "";
 			this.commandFieldControl2.TextBoxFont = null;
-			this.commandFieldControl2.TextBoxInputType = ZenveDor.VisualUserControls.RS232.CommandFieldControl.TextBoxInputFormat.Hex;
+			this.commandFieldControl2.TextBoxInputType = ZenveDor.CommandFieldControl.TextBoxInputFormat.Hex;
 			this.commandFieldControl2.TextBoxTextColor = System.Drawing.Color.Empty;
 			this.commandFieldControl2.TextBoxTextColorActive = System.Drawing.Color.Empty;
             this.commandFieldControl2.TextBoxFirstVolumeCountColor = System.Drawing.Color.Empty;
 			this.commandFieldControl2.TextBoxWidth = 20;
-			this.commandFieldControl2.OnTextChangedE += new ZenveDor.VisualUserControls.RS232.CommandFieldControl.TextChangedEventHandler(this.control_Changed);
+			this.commandFieldControl2.OnTextChangedE += new ZenveDor.CommandFieldControl.TextChangedEventHandler(this.control_Changed);
 			// 
 			// commandFieldControl1
 			// 
@@ -188,12 +188,12 @@ namespace ZenveDor.VisualUserControls.RS232
 			this.commandFieldControl1.TextBoxBackgroundColorActive = System.Drawing.Color.DarkGray;
 			this.commandFieldControl1.TextBoxesText = "";
 			this.commandFieldControl1.TextBoxFont = null;
-			this.commandFieldControl1.TextBoxInputType = ZenveDor.VisualUserControls.RS232.CommandFieldControl.TextBoxInputFormat.Hex;
+			this.commandFieldControl1.TextBoxInputType = ZenveDor.CommandFieldControl.TextBoxInputFormat.Hex;
 			this.commandFieldControl1.TextBoxTextColor = System.Drawing.Color.Empty;
 			this.commandFieldControl1.TextBoxTextColorActive = System.Drawing.Color.Empty;
             this.commandFieldControl1.TextBoxFirstVolumeCountColor = System.Drawing.Color.Empty;
 			this.commandFieldControl1.TextBoxWidth = 20;
-			this.commandFieldControl1.OnTextChangedE += new ZenveDor.VisualUserControls.RS232.CommandFieldControl.TextChangedEventHandler(this.control_Changed);
+			this.commandFieldControl1.OnTextChangedE += new ZenveDor.CommandFieldControl.TextChangedEventHandler(this.control_Changed);
 			// 
 			// label3
 			// 
@@ -295,12 +295,12 @@ namespace ZenveDor.VisualUserControls.RS232
 			this.commandFieldControl3.TextBoxBackgroundColorActive = System.Drawing.Color.DarkGray;
 			this.commandFieldControl3.TextBoxesText = "";
 			this.commandFieldControl3.TextBoxFont = null;
-			this.commandFieldControl3.TextBoxInputType = ZenveDor.VisualUserControls.RS232.CommandFieldControl.TextBoxInputFormat.Hex;
+			this.commandFieldControl3.TextBoxInputType = ZenveDor.CommandFieldControl.TextBoxInputFormat.Hex;
 			this.commandFieldControl3.TextBoxTextColor = System.Drawing.Color.Empty;
 			this.commandFieldControl3.TextBoxTextColorActive = System.Drawing.Color.Empty;
             this.commandFieldControl3.TextBoxFirstVolumeCountColor = System.Drawing.Color.Empty;
 			this.commandFieldControl3.TextBoxWidth = 20;
-			this.commandFieldControl3.OnTextChangedE += new ZenveDor.VisualUserControls.RS232.CommandFieldControl.TextChangedEventHandler(this.control_Changed);
+			this.commandFieldControl3.OnTextChangedE += new ZenveDor.CommandFieldControl.TextChangedEventHandler(this.control_Changed);
 			// 
 			// commandFieldControl4
 			// 
@@ -318,12 +318,12 @@ namespace ZenveDor.VisualUserControls.RS232
 			this.commandFieldControl4.TextBoxBackgroundColorActive = System.Drawing.Color.DarkGray;
 			this.commandFieldControl4.TextBoxesText = "";
 			this.commandFieldControl4.TextBoxFont = null;
-			this.commandFieldControl4.TextBoxInputType = ZenveDor.VisualUserControls.RS232.CommandFieldControl.TextBoxInputFormat.Hex;
+			this.commandFieldControl4.TextBoxInputType = ZenveDor.CommandFieldControl.TextBoxInputFormat.Hex;
 			this.commandFieldControl4.TextBoxTextColor = System.Drawing.Color.Empty;
 			this.commandFieldControl4.TextBoxTextColorActive = System.Drawing.Color.Empty;
             this.commandFieldControl4.TextBoxFirstVolumeCountColor = System.Drawing.Color.Empty;
 			this.commandFieldControl4.TextBoxWidth = 20;
-			this.commandFieldControl4.OnTextChangedE += new ZenveDor.VisualUserControls.RS232.CommandFieldControl.TextChangedEventHandler(this.control_Changed);
+			this.commandFieldControl4.OnTextChangedE += new ZenveDor.CommandFieldControl.TextChangedEventHandler(this.control_Changed);
 			// 
 			// label7
 			// 

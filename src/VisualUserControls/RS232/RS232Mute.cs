@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using Settings;
+using static ZenveDor.Settings;
 using System.Xml;
 using ZenveDor.Localization;
 

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using System.Xml;
 using System.Xml.XPath;
 using Janus.Windows.UI.StateManagement;
-using Settings;
+using static ZenveDor.Settings;
 
 namespace ZenveDor.VisualUserControls.RS232
 {
@@ -248,7 +248,7 @@ namespace ZenveDor.VisualUserControls.RS232
             this.uiTabHeadline = new Janus.Windows.UI.Tab.UITab();
             this.labelHeadline2 = new System.Windows.Forms.Label();
             this.labelHeadline = new System.Windows.Forms.Label();
-            this.commandFieldControl1 = new ZenveDor.VisualUserControls.RS232.CommandFieldControl();
+            this.commandFieldControl1 = new ZenveDor.CommandFieldControl();
             this.imageList1 = new System.Windows.Forms.ImageList(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.uiTabHeadline)).BeginInit();
             this.SuspendLayout();
@@ -300,12 +300,12 @@ namespace ZenveDor.VisualUserControls.RS232
             this.commandFieldControl1.TextBoxBackgroundColorActive = System.Drawing.Color.DarkGray;
             this.commandFieldControl1.TextBoxesText = "";
             this.commandFieldControl1.TextBoxFont = null;
-            this.commandFieldControl1.TextBoxInputType = ZenveDor.VisualUserControls.RS232.CommandFieldControl.TextBoxInputFormat.Hex;
+            this.commandFieldControl1.TextBoxInputType = ZenveDor.CommandFieldControl.TextBoxInputFormat.Hex;
             this.commandFieldControl1.TextBoxTextColor = System.Drawing.Color.Empty;
             this.commandFieldControl1.TextBoxTextColorActive = System.Drawing.Color.Empty;
             this.commandFieldControl1.TextBoxFirstVolumeCountColor = System.Drawing.Color.Empty;
             this.commandFieldControl1.TextBoxWidth = 20;
-            this.commandFieldControl1.OnTextChangedE += new ZenveDor.VisualUserControls.RS232.CommandFieldControl.TextChangedEventHandler(this.control_Changed);
+            this.commandFieldControl1.OnTextChangedE += new ZenveDor.CommandFieldControl.TextChangedEventHandler(this.control_Changed);
             // 
             // imageList1
             // 

@@ -1,8 +1,7 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using Settings;
-using ZenveDor.VisualUserControls.Common;
+using static ZenveDor.Settings;
 
 namespace ZenveDor.VisualUserControls.RS232
 {

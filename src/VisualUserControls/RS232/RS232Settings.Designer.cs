@@ -73,7 +73,7 @@ namespace ZenveDor.VisualUserControls.RS232
 			this.panelRS232Feedback = new System.Windows.Forms.Panel();
 			this.panelRS232Separator = new System.Windows.Forms.Panel();
 			this.label1 = new System.Windows.Forms.Label();
-			this.commandFieldSeparator = new ZenveDor.VisualUserControls.CommandFieldControl();
+			this.commandFieldSeparator = new ZenveDor.CommandFieldControl();
 			this.labelSeparator = new System.Windows.Forms.Label();
 			this.label5 = new System.Windows.Forms.Label();
 			this.integerUpDownDelayBetweenRequests = new Janus.Windows.GridEX.EditControls.IntegerUpDown();
@@ -89,13 +89,13 @@ namespace ZenveDor.VisualUserControls.RS232
 			this.label15 = new System.Windows.Forms.Label();
 			this.label9 = new System.Windows.Forms.Label();
 			this.label14 = new System.Windows.Forms.Label();
-			this.commandFieldPassword = new ZenveDor.VisualUserControls.CommandFieldControl();
+			this.commandFieldPassword = new ZenveDor.CommandFieldControl();
 			this.labelPassword = new System.Windows.Forms.Label();
-			this.commandFieldPasswordSearch = new ZenveDor.VisualUserControls.CommandFieldControl();
+			this.commandFieldPasswordSearch = new ZenveDor.CommandFieldControl();
 			this.label12 = new System.Windows.Forms.Label();
-			this.commandFieldUsername = new ZenveDor.VisualUserControls.CommandFieldControl();
+			this.commandFieldUsername = new ZenveDor.CommandFieldControl();
 			this.labelUsername = new System.Windows.Forms.Label();
-			this.commandFieldUsernameSearch = new ZenveDor.VisualUserControls.CommandFieldControl();
+			this.commandFieldUsernameSearch = new ZenveDor.CommandFieldControl();
 			this.label10 = new System.Windows.Forms.Label();
 			this.uiTab3 = new Janus.Windows.UI.Tab.UITab();
 			this.label2 = new System.Windows.Forms.Label();
@@ -407,14 +407,14 @@ namespace ZenveDor.VisualUserControls.RS232
 			this.commandFieldSeparator.TextBoxesText = "";
 			this.commandFieldSeparator.TextBoxFirstVolumeCountColor = System.Drawing.Color.FromArgb(((int)(((byte)(153)))), ((int)(((byte)(50)))), ((int)(((byte)(204)))));
 			this.commandFieldSeparator.TextBoxFont = null;
-			this.commandFieldSeparator.TextBoxInputType = ZenveDor.VisualUserControls.CommandFieldControl.TextBoxInputFormat.Char;
+			this.commandFieldSeparator.TextBoxInputType = ZenveDor.CommandFieldControl.TextBoxInputFormat.Char;
 			this.commandFieldSeparator.TextBoxSecondVolumeCountColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(139)))), ((int)(((byte)(139)))));
 			this.commandFieldSeparator.TextBoxTextColor = System.Drawing.Color.Empty;
 			this.commandFieldSeparator.TextBoxTextColorActive = System.Drawing.Color.Empty;
 			this.commandFieldSeparator.TextBoxWidth = 15;
-			this.commandFieldSeparator.OnTextBoxListFull += new ZenveDor.VisualUserControls.CommandFieldControl.TextBoxListFullEventHandler(this.commandFieldSeparator_OnTextBoxListFull);
-			this.commandFieldSeparator.OnTextChangedE += new ZenveDor.VisualUserControls.CommandFieldControl.TextChangedEventHandler(this.control_Changed);
-			this.commandFieldSeparator.OnWhiteSpaceMouseDown += new ZenveDor.VisualUserControls.CommandFieldControl.WhiteSpaceMouseDownEventHandler(this.commandFieldSeparator_OnWhiteSpaceMouseDown);
+			this.commandFieldSeparator.OnTextBoxListFull += new ZenveDor.CommandFieldControl.TextBoxListFullEventHandler(this.commandFieldSeparator_OnTextBoxListFull);
+			this.commandFieldSeparator.OnTextChangedE += new ZenveDor.CommandFieldControl.TextChangedEventHandler(this.control_Changed);
+			this.commandFieldSeparator.OnWhiteSpaceMouseDown += new ZenveDor.CommandFieldControl.WhiteSpaceMouseDownEventHandler(this.commandFieldSeparator_OnWhiteSpaceMouseDown);
 			// 
 			// labelSeparator
 			// 
@@ -544,14 +544,14 @@ namespace ZenveDor.VisualUserControls.RS232
 			this.commandFieldPassword.TextBoxesText = "";
 			this.commandFieldPassword.TextBoxFirstVolumeCountColor = System.Drawing.Color.FromArgb(((int)(((byte)(153)))), ((int)(((byte)(50)))), ((int)(((byte)(204)))));
 			this.commandFieldPassword.TextBoxFont = null;
-			this.commandFieldPassword.TextBoxInputType = ZenveDor.VisualUserControls.CommandFieldControl.TextBoxInputFormat.Char;
+			this.commandFieldPassword.TextBoxInputType = ZenveDor.CommandFieldControl.TextBoxInputFormat.Char;
 			this.commandFieldPassword.TextBoxSecondVolumeCountColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(139)))), ((int)(((byte)(139)))));
 			this.commandFieldPassword.TextBoxTextColor = System.Drawing.Color.Empty;
 			this.commandFieldPassword.TextBoxTextColorActive = System.Drawing.Color.Empty;
 			this.commandFieldPassword.TextBoxWidth = 15;
-			this.commandFieldPassword.OnTextBoxListFull += new ZenveDor.VisualUserControls.CommandFieldControl.TextBoxListFullEventHandler(this.commandFieldSeparator_OnTextBoxListFull);
-			this.commandFieldPassword.OnTextChangedE += new ZenveDor.VisualUserControls.CommandFieldControl.TextChangedEventHandler(this.control_Changed);
-			this.commandFieldPassword.OnWhiteSpaceMouseDown += new ZenveDor.VisualUserControls.CommandFieldControl.WhiteSpaceMouseDownEventHandler(this.commandFieldPassword_OnWhiteSpaceMouseDown);
+			this.commandFieldPassword.OnTextBoxListFull += new ZenveDor.CommandFieldControl.TextBoxListFullEventHandler(this.commandFieldSeparator_OnTextBoxListFull);
+			this.commandFieldPassword.OnTextChangedE += new ZenveDor.CommandFieldControl.TextChangedEventHandler(this.control_Changed);
+			this.commandFieldPassword.OnWhiteSpaceMouseDown += new ZenveDor.CommandFieldControl.WhiteSpaceMouseDownEventHandler(this.commandFieldPassword_OnWhiteSpaceMouseDown);
 			// 
 			// labelPassword
 			// 
@@ -575,14 +575,14 @@ namespace ZenveDor.VisualUserControls.RS232
 			this.commandFieldPasswordSearch.TextBoxesText = "";
 			this.commandFieldPasswordSearch.TextBoxFirstVolumeCountColor = System.Drawing.Color.FromArgb(((int)(((byte)(153)))), ((int)(((byte)(50)))), ((int)(((byte)(204)))));
 			this.commandFieldPasswordSearch.TextBoxFont = null;
-			this.commandFieldPasswordSearch.TextBoxInputType = ZenveDor.VisualUserControls.CommandFieldControl.TextBoxInputFormat.Char;
+			this.commandFieldPasswordSearch.TextBoxInputType = ZenveDor.CommandFieldControl.TextBoxInputFormat.Char;
 			this.commandFieldPasswordSearch.TextBoxSecondVolumeCountColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(139)))), ((int)(((byte)(139)))));
 			this.commandFieldPasswordSearch.TextBoxTextColor = System.Drawing.Color.Empty;
 			this.commandFieldPasswordSearch.TextBoxTextColorActive = System.Drawing.Color.Empty;
 			this.commandFieldPasswordSearch.TextBoxWidth = 15;
-			this.commandFieldPasswordSearch.OnTextBoxListFull += new ZenveDor.VisualUserControls.CommandFieldControl.TextBoxListFullEventHandler(this.commandFieldSeparator_OnTextBoxListFull);
-			this.commandFieldPasswordSearch.OnTextChangedE += new ZenveDor.VisualUserControls.CommandFieldControl.TextChangedEventHandler(this.control_Changed);
-			this.commandFieldPasswordSearch.OnWhiteSpaceMouseDown += new ZenveDor.VisualUserControls.CommandFieldControl.WhiteSpaceMouseDownEventHandler(this.commandFieldPasswordSearch_OnWhiteSpaceMouseDown);
+			this.commandFieldPasswordSearch.OnTextBoxListFull += new ZenveDor.CommandFieldControl.TextBoxListFullEventHandler(this.commandFieldSeparator_OnTextBoxListFull);
+			this.commandFieldPasswordSearch.OnTextChangedE += new ZenveDor.CommandFieldControl.TextChangedEventHandler(this.control_Changed);
+			this.commandFieldPasswordSearch.OnWhiteSpaceMouseDown += new ZenveDor.CommandFieldControl.WhiteSpaceMouseDownEventHandler(this.commandFieldPasswordSearch_OnWhiteSpaceMouseDown);
 			// 
 			// label12
 			// 
@@ -606,14 +606,14 @@ namespace ZenveDor.VisualUserControls.RS232
 			this.commandFieldUsername.TextBoxesText = "";
 			this.commandFieldUsername.TextBoxFirstVolumeCountColor = System.Drawing.Color.FromArgb(((int)(((byte)(153)))), ((int)(((byte)(50)))), ((int)(((byte)(204)))));
 			this.commandFieldUsername.TextBoxFont = null;
-			this.commandFieldUsername.TextBoxInputType = ZenveDor.VisualUserControls.CommandFieldControl.TextBoxInputFormat.Char;
+			this.commandFieldUsername.TextBoxInputType = ZenveDor.CommandFieldControl.TextBoxInputFormat.Char;
 			this.commandFieldUsername.TextBoxSecondVolumeCountColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(139)))), ((int)(((byte)(139)))));
 			this.commandFieldUsername.TextBoxTextColor = System.Drawing.Color.Empty;
 			this.commandFieldUsername.TextBoxTextColorActive = System.Drawing.Color.Empty;
 			this.commandFieldUsername.TextBoxWidth = 15;
-			this.commandFieldUsername.OnTextBoxListFull += new ZenveDor.VisualUserControls.CommandFieldControl.TextBoxListFullEventHandler(this.commandFieldSeparator_OnTextBoxListFull);
-			this.commandFieldUsername.OnTextChangedE += new ZenveDor.VisualUserControls.CommandFieldControl.TextChangedEventHandler(this.control_Changed);
-			this.commandFieldUsername.OnWhiteSpaceMouseDown += new ZenveDor.VisualUserControls.CommandFieldControl.WhiteSpaceMouseDownEventHandler(this.commandFieldUsername_OnWhiteSpaceMouseDown);
+			this.commandFieldUsername.OnTextBoxListFull += new ZenveDor.CommandFieldControl.TextBoxListFullEventHandler(this.commandFieldSeparator_OnTextBoxListFull);
+			this.commandFieldUsername.OnTextChangedE += new ZenveDor.CommandFieldControl.TextChangedEventHandler(this.control_Changed);
+			this.commandFieldUsername.OnWhiteSpaceMouseDown += new ZenveDor.CommandFieldControl.WhiteSpaceMouseDownEventHandler(this.commandFieldUsername_OnWhiteSpaceMouseDown);
 			// 
 			// labelUsername
 			// 
@@ -637,14 +637,14 @@ namespace ZenveDor.VisualUserControls.RS232
 			this.commandFieldUsernameSearch.TextBoxesText = "";
 			this.commandFieldUsernameSearch.TextBoxFirstVolumeCountColor = System.Drawing.Color.FromArgb(((int)(((byte)(153)))), ((int)(((byte)(50)))), ((int)(((byte)(204)))));
 			this.commandFieldUsernameSearch.TextBoxFont = null;
-			this.commandFieldUsernameSearch.TextBoxInputType = ZenveDor.VisualUserControls.CommandFieldControl.TextBoxInputFormat.Char;
+			this.commandFieldUsernameSearch.TextBoxInputType = ZenveDor.CommandFieldControl.TextBoxInputFormat.Char;
 			this.commandFieldUsernameSearch.TextBoxSecondVolumeCountColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(139)))), ((int)(((byte)(139)))));
 			this.commandFieldUsernameSearch.TextBoxTextColor = System.Drawing.Color.Empty;
 			this.commandFieldUsernameSearch.TextBoxTextColorActive = System.Drawing.Color.Empty;
 			this.commandFieldUsernameSearch.TextBoxWidth = 15;
-			this.commandFieldUsernameSearch.OnTextBoxListFull += new ZenveDor.VisualUserControls.CommandFieldControl.TextBoxListFullEventHandler(this.commandFieldSeparator_OnTextBoxListFull);
-			this.commandFieldUsernameSearch.OnTextChangedE += new ZenveDor.VisualUserControls.CommandFieldControl.TextChangedEventHandler(this.control_Changed);
-			this.commandFieldUsernameSearch.OnWhiteSpaceMouseDown += new ZenveDor.VisualUserControls.CommandFieldControl.WhiteSpaceMouseDownEventHandler(this.commandFieldUsernameSearch_OnWhiteSpaceMouseDown);
+			this.commandFieldUsernameSearch.OnTextBoxListFull += new ZenveDor.CommandFieldControl.TextBoxListFullEventHandler(this.commandFieldSeparator_OnTextBoxListFull);
+			this.commandFieldUsernameSearch.OnTextChangedE += new ZenveDor.CommandFieldControl.TextChangedEventHandler(this.control_Changed);
+			this.commandFieldUsernameSearch.OnWhiteSpaceMouseDown += new ZenveDor.CommandFieldControl.WhiteSpaceMouseDownEventHandler(this.commandFieldUsernameSearch_OnWhiteSpaceMouseDown);
 			// 
 			// label10
 			// 
@@ -739,7 +739,7 @@ namespace ZenveDor.VisualUserControls.RS232
 		private System.Windows.Forms.Panel panel2;
 		private System.Windows.Forms.Label labelSeparator;
 		private System.Windows.Forms.Label label1;
-		private ZenveDor.VisualUserControls.CommandFieldControl commandFieldSeparator;
+		private ZenveDor.CommandFieldControl commandFieldSeparator;
 		private System.Windows.Forms.Panel panelRS232Separator;
 		private System.Windows.Forms.Panel panelLoginTCPUDPTelnet;
 		private System.Windows.Forms.PictureBox pictureBox2;

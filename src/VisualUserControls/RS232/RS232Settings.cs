@@ -2,7 +2,7 @@ using System;
 using System.IO.Ports;
 using System.Xml;
 using System.Windows.Forms;
-using Settings;
+using static ZenveDor.Settings;
 
 namespace ZenveDor.VisualUserControls.RS232
 {

@@ -37,28 +37,28 @@ namespace ZenveDor.VisualUserControls.RS232
             this.label3 = new System.Windows.Forms.Label();
             this.integerUpDownContVolumeUpRepeat = new Janus.Windows.GridEX.EditControls.IntegerUpDown();
             this.label4 = new System.Windows.Forms.Label();
-            this.commandFieldControlContVolumeUp = new ZenveDor.VisualUserControls.Generic.CommandFieldControl();
+            this.commandFieldControlContVolumeUp = new ZenveDor.CommandFieldControl();
             this.uiTabPageContDown = new Janus.Windows.UI.Tab.UITabPage();
             this.uiButtonTestContinuousDown = new Janus.Windows.EditControls.UIButton();
             this.label2 = new System.Windows.Forms.Label();
             this.integerUpDownContVolumeDownRepeat = new Janus.Windows.GridEX.EditControls.IntegerUpDown();
             this.label1 = new System.Windows.Forms.Label();
-            this.commandFieldControlContVolumeDown = new ZenveDor.VisualUserControls.Generic.CommandFieldControl();
+            this.commandFieldControlContVolumeDown = new ZenveDor.CommandFieldControl();
             this.uiTabPageStartStopVolume = new Janus.Windows.UI.Tab.UITab();
             this.uiTabPageStartStopVolumeUp = new Janus.Windows.UI.Tab.UITabPage();
             this.uiButtonTestStartStopUp2 = new Janus.Windows.EditControls.UIButton();
             this.uiButtonTestStartStopUp1 = new Janus.Windows.EditControls.UIButton();
             this.label5 = new System.Windows.Forms.Label();
-            this.commandFieldControlStartStopVolumeUp2 = new ZenveDor.VisualUserControls.Generic.CommandFieldControl();
+            this.commandFieldControlStartStopVolumeUp2 = new ZenveDor.CommandFieldControl();
             this.label7 = new System.Windows.Forms.Label();
-            this.commandFieldControlStartStopVolumeUp1 = new ZenveDor.VisualUserControls.Generic.CommandFieldControl();
+            this.commandFieldControlStartStopVolumeUp1 = new ZenveDor.CommandFieldControl();
             this.uiTabPageStartStopVolumeDown = new Janus.Windows.UI.Tab.UITabPage();
             this.uiButtonTestStartStopDown2 = new Janus.Windows.EditControls.UIButton();
             this.uiButtonTestStartStopDown1 = new Janus.Windows.EditControls.UIButton();
             this.label6 = new System.Windows.Forms.Label();
-            this.commandFieldControlStartStopVolumeDown2 = new ZenveDor.VisualUserControls.Generic.CommandFieldControl();
+            this.commandFieldControlStartStopVolumeDown2 = new ZenveDor.CommandFieldControl();
             this.label8 = new System.Windows.Forms.Label();
-            this.commandFieldControlStartStopVolumeDown1 = new ZenveDor.VisualUserControls.Generic.CommandFieldControl();
+            this.commandFieldControlStartStopVolumeDown1 = new ZenveDor.CommandFieldControl();
             this.uiButtonTestInDecrement = new Janus.Windows.EditControls.UIButton();
             this.integerUpDownInDecrementInDecrease = new Janus.Windows.GridEX.EditControls.IntegerUpDown();
             this.integerUpDownInDecrementMaximum = new Janus.Windows.GridEX.EditControls.IntegerUpDown();
@@ -74,7 +74,7 @@ namespace ZenveDor.VisualUserControls.RS232
             this.uiComboBoxCountType = new Janus.Windows.EditControls.UIComboBox();
             this.labelCountFormat = new System.Windows.Forms.Label();
             this.labelCountType = new System.Windows.Forms.Label();
-            this.commandFieldControlInDecrement = new ZenveDor.VisualUserControls.Generic.CommandFieldControl();
+            this.commandFieldControlInDecrement = new ZenveDor.CommandFieldControl();
             this.labelChecksum = new System.Windows.Forms.Label();
             this.editBoxDescription = new Janus.Windows.GridEX.EditControls.EditBox();
             this.uiTabHeadline = new Janus.Windows.UI.Tab.UITab();
@@ -212,12 +212,12 @@ namespace ZenveDor.VisualUserControls.RS232
             this.commandFieldControlContVolumeUp.TextBoxesText = "";
             this.commandFieldControlContVolumeUp.TextBoxFirstVolumeCountColor = System.Drawing.Color.Empty;
             this.commandFieldControlContVolumeUp.TextBoxFont = null;
-            this.commandFieldControlContVolumeUp.TextBoxInputType = ZenveDor.VisualUserControls.Generic.CommandFieldControl.TextBoxInputFormat.Hex;
+            this.commandFieldControlContVolumeUp.TextBoxInputType = ZenveDor.CommandFieldControl.TextBoxInputFormat.Hex;
             this.commandFieldControlContVolumeUp.TextBoxSecondVolumeCountColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(139)))), ((int)(((byte)(139)))));
             this.commandFieldControlContVolumeUp.TextBoxTextColor = System.Drawing.Color.Empty;
             this.commandFieldControlContVolumeUp.TextBoxTextColorActive = System.Drawing.Color.Empty;
             this.commandFieldControlContVolumeUp.TextBoxWidth = 20;
-            this.commandFieldControlContVolumeUp.OnTextChangedE += new ZenveDor.VisualUserControls.Generic.CommandFieldControl.TextChangedEventHandler(this.control_Changed);
+            this.commandFieldControlContVolumeUp.OnTextChangedE += new ZenveDor.CommandFieldControl.TextChangedEventHandler(this.control_Changed);
             // 
             // uiTabPageContDown
             // 
@@ -282,12 +282,12 @@ namespace ZenveDor.VisualUserControls.RS232
             this.commandFieldControlContVolumeDown.TextBoxesText = "";
             this.commandFieldControlContVolumeDown.TextBoxFirstVolumeCountColor = System.Drawing.Color.Empty;
             this.commandFieldControlContVolumeDown.TextBoxFont = null;
-            this.commandFieldControlContVolumeDown.TextBoxInputType = ZenveDor.VisualUserControls.Generic.CommandFieldControl.TextBoxInputFormat.Hex;
+            this.commandFieldControlContVolumeDown.TextBoxInputType = ZenveDor.CommandFieldControl.TextBoxInputFormat.Hex;
             this.commandFieldControlContVolumeDown.TextBoxSecondVolumeCountColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(139)))), ((int)(((byte)(139)))));
             this.commandFieldControlContVolumeDown.TextBoxTextColor = System.Drawing.Color.Empty;
             this.commandFieldControlContVolumeDown.TextBoxTextColorActive = System.Drawing.Color.Empty;
             this.commandFieldControlContVolumeDown.TextBoxWidth = 20;
-            this.commandFieldControlContVolumeDown.OnTextChangedE += new ZenveDor.VisualUserControls.Generic.CommandFieldControl.TextChangedEventHandler(this.control_Changed);
+            this.commandFieldControlContVolumeDown.OnTextChangedE += new ZenveDor.CommandFieldControl.TextChangedEventHandler(this.control_Changed);
             // 
             // uiTabPageStartStopVolume
             // 
@@ -356,12 +356,12 @@ namespace ZenveDor.VisualUserControls.RS232
             this.commandFieldControlStartStopVolumeUp2.TextBoxesText = "";
             this.commandFieldControlStartStopVolumeUp2.TextBoxFirstVolumeCountColor = System.Drawing.Color.Empty;
             this.commandFieldControlStartStopVolumeUp2.TextBoxFont = null;
-            this.commandFieldControlStartStopVolumeUp2.TextBoxInputType = ZenveDor.VisualUserControls.Generic.CommandFieldControl.TextBoxInputFormat.Hex;
+            this.commandFieldControlStartStopVolumeUp2.TextBoxInputType = ZenveDor.CommandFieldControl.TextBoxInputFormat.Hex;
             this.commandFieldControlStartStopVolumeUp2.TextBoxSecondVolumeCountColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(139)))), ((int)(((byte)(139)))));
             this.commandFieldControlStartStopVolumeUp2.TextBoxTextColor = System.Drawing.Color.Empty;
             this.commandFieldControlStartStopVolumeUp2.TextBoxTextColorActive = System.Drawing.Color.Empty;
             this.commandFieldControlStartStopVolumeUp2.TextBoxWidth = 20;
-            this.commandFieldControlStartStopVolumeUp2.OnTextChangedE += new ZenveDor.VisualUserControls.Generic.CommandFieldControl.TextChangedEventHandler(this.control_Changed);
+            this.commandFieldControlStartStopVolumeUp2.OnTextChangedE += new ZenveDor.CommandFieldControl.TextChangedEventHandler(this.control_Changed);
             // 
             // label7
             // 
@@ -386,12 +386,12 @@ namespace ZenveDor.VisualUserControls.RS232
             this.commandFieldControlStartStopVolumeUp1.TextBoxesText = "";
             this.commandFieldControlStartStopVolumeUp1.TextBoxFirstVolumeCountColor = System.Drawing.Color.Empty;
             this.commandFieldControlStartStopVolumeUp1.TextBoxFont = null;
-            this.commandFieldControlStartStopVolumeUp1.TextBoxInputType = ZenveDor.VisualUserControls.Generic.CommandFieldControl.TextBoxInputFormat.Hex;
+            this.commandFieldControlStartStopVolumeUp1.TextBoxInputType = ZenveDor.CommandFieldControl.TextBoxInputFormat.Hex;
             this.commandFieldControlStartStopVolumeUp1.TextBoxSecondVolumeCountColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(139)))), ((int)(((byte)(139)))));
             this.commandFieldControlStartStopVolumeUp1.TextBoxTextColor = System.Drawing.Color.Empty;
             this.commandFieldControlStartStopVolumeUp1.TextBoxTextColorActive = System.Drawing.Color.Empty;
             this.commandFieldControlStartStopVolumeUp1.TextBoxWidth = 20;
-            this.commandFieldControlStartStopVolumeUp1.OnTextChangedE += new ZenveDor.VisualUserControls.Generic.CommandFieldControl.TextChangedEventHandler(this.control_Changed);
+            this.commandFieldControlStartStopVolumeUp1.OnTextChangedE += new ZenveDor.CommandFieldControl.TextChangedEventHandler(this.control_Changed);
             // 
             // uiTabPageStartStopVolumeDown
             // 
@@ -450,12 +450,12 @@ namespace ZenveDor.VisualUserControls.RS232
             this.commandFieldControlStartStopVolumeDown2.TextBoxesText = "";
             this.commandFieldControlStartStopVolumeDown2.TextBoxFirstVolumeCountColor = System.Drawing.Color.Empty;
             this.commandFieldControlStartStopVolumeDown2.TextBoxFont = null;
-            this.commandFieldControlStartStopVolumeDown2.TextBoxInputType = ZenveDor.VisualUserControls.Generic.CommandFieldControl.TextBoxInputFormat.Hex;
+            this.commandFieldControlStartStopVolumeDown2.TextBoxInputType = ZenveDor.CommandFieldControl.TextBoxInputFormat.Hex;
             this.commandFieldControlStartStopVolumeDown2.TextBoxSecondVolumeCountColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(139)))), ((int)(((byte)(139)))));
             this.commandFieldControlStartStopVolumeDown2.TextBoxTextColor = System.Drawing.Color.Empty;
             this.commandFieldControlStartStopVolumeDown2.TextBoxTextColorActive = System.Drawing.Color.Empty;
             this.commandFieldControlStartStopVolumeDown2.TextBoxWidth = 20;
-            this.commandFieldControlStartStopVolumeDown2.OnTextChangedE += new ZenveDor.VisualUserControls.Generic.CommandFieldControl.TextChangedEventHandler(this.control_Changed);
+            this.commandFieldControlStartStopVolumeDown2.OnTextChangedE += new ZenveDor.CommandFieldControl.TextChangedEventHandler(this.control_Changed);
             // 
             // label8
             // 
@@ -480,12 +480,12 @@ namespace ZenveDor.VisualUserControls.RS232
             this.commandFieldControlStartStopVolumeDown1.TextBoxesText = "";
             this.commandFieldControlStartStopVolumeDown1.TextBoxFirstVolumeCountColor = System.Drawing.Color.Empty;
             this.commandFieldControlStartStopVolumeDown1.TextBoxFont = null;
-            this.commandFieldControlStartStopVolumeDown1.TextBoxInputType = ZenveDor.VisualUserControls.Generic.CommandFieldControl.TextBoxInputFormat.Hex;
+            this.commandFieldControlStartStopVolumeDown1.TextBoxInputType = ZenveDor.CommandFieldControl.TextBoxInputFormat.Hex;
             this.commandFieldControlStartStopVolumeDown1.TextBoxSecondVolumeCountColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(139)))), ((int)(((byte)(139)))));
             this.commandFieldControlStartStopVolumeDown1.TextBoxTextColor = System.Drawing.Color.Empty;
             this.commandFieldControlStartStopVolumeDown1.TextBoxTextColorActive = System.Drawing.Color.Empty;
             this.commandFieldControlStartStopVolumeDown1.TextBoxWidth = 20;
-            this.commandFieldControlStartStopVolumeDown1.OnTextChangedE += new ZenveDor.VisualUserControls.Generic.CommandFieldControl.TextChangedEventHandler(this.control_Changed);
+            this.commandFieldControlStartStopVolumeDown1.OnTextChangedE += new ZenveDor.CommandFieldControl.TextChangedEventHandler(this.control_Changed);
             // 
             // uiButtonTestInDecrement
             // 
@@ -657,12 +657,12 @@ namespace ZenveDor.VisualUserControls.RS232
             this.commandFieldControlInDecrement.TextBoxesText = "";
             this.commandFieldControlInDecrement.TextBoxFirstVolumeCountColor = System.Drawing.Color.DarkOrchid;
             this.commandFieldControlInDecrement.TextBoxFont = null;
-            this.commandFieldControlInDecrement.TextBoxInputType = ZenveDor.VisualUserControls.Generic.CommandFieldControl.TextBoxInputFormat.Hex;
+            this.commandFieldControlInDecrement.TextBoxInputType = ZenveDor.CommandFieldControl.TextBoxInputFormat.Hex;
             this.commandFieldControlInDecrement.TextBoxSecondVolumeCountColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(139)))), ((int)(((byte)(139)))));
             this.commandFieldControlInDecrement.TextBoxTextColor = System.Drawing.Color.Empty;
             this.commandFieldControlInDecrement.TextBoxTextColorActive = System.Drawing.Color.Empty;
             this.commandFieldControlInDecrement.TextBoxWidth = 20;
-            this.commandFieldControlInDecrement.OnTextChangedE += new ZenveDor.VisualUserControls.Generic.CommandFieldControl.TextChangedEventHandler(this.control_Changed);
+            this.commandFieldControlInDecrement.OnTextChangedE += new ZenveDor.CommandFieldControl.TextChangedEventHandler(this.control_Changed);
             // 
             // labelChecksum
             // 
@@ -942,24 +942,24 @@ namespace ZenveDor.VisualUserControls.RS232
         private System.Windows.Forms.Label label2;
         private Janus.Windows.GridEX.EditControls.IntegerUpDown integerUpDownContVolumeDownRepeat;
         private System.Windows.Forms.Label label1;
-        private ZenveDor.VisualUserControls.Generic.CommandFieldControl commandFieldControlContVolumeDown;
+        private ZenveDor.CommandFieldControl commandFieldControlContVolumeDown;
         private Janus.Windows.GridEX.EditControls.EditBox editBoxDescription;
         private System.Windows.Forms.Label label3;
         private Janus.Windows.GridEX.EditControls.IntegerUpDown integerUpDownContVolumeUpRepeat;
         private System.Windows.Forms.Label label4;
-        private ZenveDor.VisualUserControls.Generic.CommandFieldControl commandFieldControlContVolumeUp;
+        private ZenveDor.CommandFieldControl commandFieldControlContVolumeUp;
         private Janus.Windows.UI.Tab.UITab uiTabPageStartStopVolume;
         private Janus.Windows.UI.Tab.UITabPage uiTabPageStartStopVolumeUp;
         private System.Windows.Forms.Label label7;
         private Janus.Windows.UI.Tab.UITabPage uiTabPageStartStopVolumeDown;
-        private ZenveDor.VisualUserControls.Generic.CommandFieldControl commandFieldControlStartStopVolumeUp1;
+        private ZenveDor.CommandFieldControl commandFieldControlStartStopVolumeUp1;
         private System.Windows.Forms.Label label5;
-        private ZenveDor.VisualUserControls.Generic.CommandFieldControl commandFieldControlStartStopVolumeUp2;
+        private ZenveDor.CommandFieldControl commandFieldControlStartStopVolumeUp2;
         private System.Windows.Forms.Label label6;
-        private ZenveDor.VisualUserControls.Generic.CommandFieldControl commandFieldControlStartStopVolumeDown2;
+        private ZenveDor.CommandFieldControl commandFieldControlStartStopVolumeDown2;
         private System.Windows.Forms.Label label8;
-        private ZenveDor.VisualUserControls.Generic.CommandFieldControl commandFieldControlStartStopVolumeDown1;
-        private ZenveDor.VisualUserControls.Generic.CommandFieldControl commandFieldControlInDecrement;
+        private ZenveDor.CommandFieldControl commandFieldControlStartStopVolumeDown1;
+        private ZenveDor.CommandFieldControl commandFieldControlInDecrement;
         private System.Windows.Forms.Label labelChecksum;
         private Janus.Windows.EditControls.UIComboBox uiComboBoxCountFormat;
         private Janus.Windows.EditControls.UIComboBox uiComboBoxCountType;

@@ -6,8 +6,7 @@ using System.Xml;
 using System.Security.Cryptography;
 using System.IO;
 using ZenveDor.VisualUserControls.RS232;
-using ZenveDor.VisualUserControls.Generic;
-using Serial = Settings.SerialPort;
+using Serial = ZenveDor.Settings.SerialPort;
 
 namespace ZenveDor.VisualUserControls.RS232
 {
@@ -378,9 +377,9 @@ namespace ZenveDor.VisualUserControls.RS232
                         commandFieldControlInDecrement.RemoveTextBoxSelection();
                     }
 
-                    commandFieldControlInDecrement.ChecksumStartIndex = ChecksumFromByte;
-                    commandFieldControlInDecrement.ChecksumStopIndex = ChecksumToByte;
-                    commandFieldControlInDecrement.ChecksumTargetIndex = ChecksumTargetByte;
+                    commandFieldControlInDecrement.ChecksumStartIndex = (uint)ChecksumFromByte;
+                    commandFieldControlInDecrement.ChecksumStopIndex = (uint)ChecksumToByte;
+                    commandFieldControlInDecrement.ChecksumTargetIndex = (uint)ChecksumTargetByte;
                     commandFieldControlInDecrement.ChecksumType = ChecksumTypeCaption;
                     commandFieldControlInDecrement.ReIndexTextBoxes(0, true, false);
 
