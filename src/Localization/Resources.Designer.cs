@@ -61,6 +61,18 @@ namespace ZenveDor.Localization {
             }
         }
         
+        internal static string AddDeviceManufacturer {
+            get {
+                return ResourceManager.GetString("AddDeviceManufacturer", resourceCulture);
+            }
+        }
+        
+        internal static string AddDeviceType {
+            get {
+                return ResourceManager.GetString("AddDeviceType", resourceCulture);
+            }
+        }
+        
         internal static string AddLeadingZerosRemoved {
             get {
                 return ResourceManager.GetString("AddLeadingZerosRemoved", resourceCulture);
@@ -457,6 +469,12 @@ namespace ZenveDor.Localization {
             }
         }
         
+        internal static string DeviceManufacturerName {
+            get {
+                return ResourceManager.GetString("DeviceManufacturerName", resourceCulture);
+            }
+        }
+        
         internal static string DeviceNotSaved {
             get {
                 return ResourceManager.GetString("DeviceNotSaved", resourceCulture);
@@ -478,6 +496,12 @@ namespace ZenveDor.Localization {
         internal static string DeviceSaved {
             get {
                 return ResourceManager.GetString("DeviceSaved", resourceCulture);
+            }
+        }
+        
+        internal static string DeviceTypeName {
+            get {
+                return ResourceManager.GetString("DeviceTypeName", resourceCulture);
             }
         }
         
