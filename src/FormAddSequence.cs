@@ -48,6 +48,7 @@ namespace ZenveDor
                     if (!IllegalNames.Contains(editBox1.Text.ToLower()))
                     {
                         allowClose = true;
+                        DialogResult = DialogResult.OK;
                         Close();
                     }
                     else

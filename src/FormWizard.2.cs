@@ -601,10 +601,8 @@ namespace ZenveDor
                 ListView.SelectedListViewItemCollection list = listViewIRNotAdded.SelectedItems;
                 if (list != null && list.Count > 0)
                 {
-                    // Iterating the selected items while moving them between lists can change the
-                    // collection during the loop; an exception from that ends the loop through the
-                    // outer catch.
-                    foreach (ListViewItem lvi in list)
+                    // The loop runs over a copy, since moving the items changes the selection.
+                    foreach (ListViewItem lvi in new System.Collections.ArrayList(list))
                     {
                         try
                         {
@@ -693,7 +691,7 @@ namespace ZenveDor
                 ListView.SelectedListViewItemCollection list = listViewIRAdded.SelectedItems;
                 if (list != null && list.Count > 0)
                 {
-                    foreach (ListViewItem lvi in list)
+                    foreach (ListViewItem lvi in new System.Collections.ArrayList(list))
                     {
                         string sequenceType = "";
 						//Could be the device command sequence-element or the child element for the up/down command
@@ -819,11 +817,9 @@ namespace ZenveDor
                 ListView.ListViewItemCollection list = listViewIRNotAdded.Items;
                 if (list != null && list.Count > 0)
                 {
-                    foreach (ListViewItem lvi in list)
+                    foreach (ListViewItem lvi in new System.Collections.ArrayList(list))
                     {
-                        // Removing items from the collection being enumerated throws
-                        // InvalidOperationException after the first move. The empty catch swallows
-                        // it, so one click may move only part of the list.
+                        // The loop runs over a copy, since each move changes the list.
                         listViewIRNotAdded.Items.Remove(lvi);
                         listViewIRAdded.Items.Add(lvi);
                     }
@@ -841,9 +837,8 @@ namespace ZenveDor
                 ListView.ListViewItemCollection list = listViewIRAdded.Items;
                 if (list != null && list.Count > 0)
                 {
-                    // The same rule applies here: changing the collection during the foreach stops
-                    // the loop, and the exception is swallowed.
-                    foreach (ListViewItem lvi in list)
+                    // The loop runs over a copy, since each move changes the list.
+                    foreach (ListViewItem lvi in new System.Collections.ArrayList(list))
                     {
                         if (lvi.ForeColor != Color.FromKnownColor(KnownColor.GrayText))
                         {

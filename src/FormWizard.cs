@@ -388,7 +388,7 @@ namespace ZenveDor
 							// "Acme - X1.dvc". An existing file blocks this step.
 							string filename = uiComboBoxManufacturer.SelectedItem.Text + " - " +
 								editBoxModelName.Text + ".dvc";
-							string filepath = Settings.Paths.DeviceDirectoryPath + "\\" + filename;
+							string filepath = Settings.Paths.DeviceDirectoryPath[0] + "\\" + filename;
 							FileInfo info = new FileInfo(filepath);
 
 							if (info.Exists)
