@@ -198,8 +198,21 @@ namespace ZenveDor
             {
                 pages[active].Dock = DockStyle.Fill;
                 uiGroupBoxPanelMain.Controls.Add(pages[active]);
+                LayoutControls(pages[active]);
             }
             UserControlActivated(active, true);
+        }
+
+        /// <summary>
+        /// Lays out a page and all controls in it. Mono leaves panels that the designer resumes
+        /// without layout at their first place until something changes their size, so docked
+        /// panels of a page shown for the first time would lie on top of each other.
+        /// </summary>
+        private static void LayoutControls(Control control)
+        {
+            foreach (Control child in control.Controls)
+                LayoutControls(child);
+            control.PerformLayout();
         }
 
         /// <summary>
@@ -272,7 +285,26 @@ namespace ZenveDor
             irSource.OnTextBoxEnter += ShowCharacterInfo;
             irVolume.OnTextBoxEnter += ShowCharacterInfo;
 
+            // The feedback page asks the window to add a sequence and reports the selected
+            // sequence or reply; the LAN page asks for the tree again after the PJLink sequences
+            // were rebuilt.
+            rs232Feedback.OnAddFeedbackSequenceRequested += SequenceAddFeedback;
+            rs232Feedback.OnFeedbackSequenceSelected += ShowReplyCommands;
+            lanSettings.OnRefreshLanTree += () => device.FillTreeView(treeViewLAN, XMLDataHolder.ConnectionType.LAN);
+
             WriteStatusMessage(Localization.Resources.ApplicationLoaded);
+        }
+
+        /// <summary>
+        /// Shows the reply commands while a feedback sequence is selected and enables those the
+        /// feedback page allows for the selection.
+        /// </summary>
+        private void ShowReplyCommands(XmlNode feedbackSequenceNode, bool showRename, bool showDelete, bool showAdd, bool showHeaderFooter)
+        {
+            ribbonTabDesign.Groups["ribbonGroupFeedbackReply"].Visible = feedbackSequenceNode != null;
+            buttonCommandAddReply.Enabled = showAdd;
+            buttonCommandRenameReply.Enabled = showRename;
+            buttonCommandDeleteReply.Enabled = showDelete;
         }
 
         /// <summary>

@@ -198,8 +198,9 @@ namespace Janus.Windows.GridEX.EditControls
             set
             {
                 textAlignment = value;
-                TextAlign = value == TextAlignment.Center ? HorizontalAlignment.Center
-                    : value == TextAlignment.Far ? HorizontalAlignment.Right : HorizontalAlignment.Left;
+                // Mono lays right-aligned text out under the spin buttons (a short number is hidden
+                // or cut); centred text stays clear of them, so Far is shown centred too.
+                TextAlign = value == TextAlignment.Center || value == TextAlignment.Far ? HorizontalAlignment.Center : HorizontalAlignment.Left;
             }
         }
 

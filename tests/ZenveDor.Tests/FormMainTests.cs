@@ -43,6 +43,9 @@ namespace ZenveDor.Tests
 
         public FormMainTests()
         {
+            TestEnvironment.DataBesideProgram();
+            // As Program.Main does before any window: data folders and the type and manufacturer lists.
+            typeof(Program).GetMethod("CheckPrerequisites", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
             // XMLDataHolder is one shared instance; a device left by another test is dropped.
             XMLDataHolder.Instance.New();
             form = Program.MainForm = new FormMain();
@@ -97,7 +100,7 @@ namespace ZenveDor.Tests
         {
             string path = Path.Combine(folder, name);
             string xml = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Templates", "Projector.dvct"));
-            File.WriteAllText(path, xml.Replace("[NewGuid]", Guid.NewGuid().ToString()));
+            File.WriteAllText(path, System.Text.RegularExpressions.Regex.Replace(xml, @"\[NewGuid\]", m => Guid.NewGuid().ToString()));
             return path;
         }
 
@@ -213,6 +216,27 @@ namespace ZenveDor.Tests
         }
 
         [Fact]
+        public void TreeNodes_OfEachConnection_OpenTheirPagesWithoutError()
+        {
+            Open("pages.dvc");
+            foreach (string connection in new[] { "IR", "RS232", "LAN" })
+            {
+                ButtonBar bar = Get<ButtonBar>("buttonBarLeft");
+                SelectGroup("Group" + connection);
+                Call("buttonBarLeft_GroupClick", bar, new GroupEventArgs(bar.SelectedGroup));
+                TreeView tree = Get<TreeView>("treeView" + connection);
+                foreach (TreeNode group in tree.Nodes)
+                    foreach (TreeNode sequence in group.Nodes)
+                    {
+                        tree.SelectedNode = sequence;
+                        foreach (TreeNode reply in sequence.Nodes)
+                            tree.SelectedNode = reply;
+                    }
+            }
+            Assert.DoesNotContain(shown, f => f.Text == Localization.Resources.Error);
+        }
+
+        [Fact]
         public void ConnectionDiagram_ShowOpensIt_RemoveDropsItAfterYes()
         {
             Call("buttonCommandNew_Click", null, null);
@@ -232,7 +256,8 @@ namespace ZenveDor.Tests
         [Fact]
         public void Sequences_AddRenameDuplicateDelete_OnRS232()
         {
-            Open("sequences.dvc");
+            // A new device has the current format, which duplicating needs (2.30 and later).
+            Call("buttonCommandNew_Click", null, null);
             SelectGroup("GroupRS232");
 
             sequenceName = "Input 2";

@@ -196,7 +196,7 @@ namespace ZenveDor.VisualUserControls.LAN
                     ApplyCredentialsToControl();
                 }
 
-                ApplySelectedProtocol(uiComboBoxProtocol.SelectedValue.ToString());
+                ApplySelectedProtocol(Convert.ToString(uiComboBoxProtocol.SelectedValue));
 
                 if (new Version(device.DeviceVersion) >= new Version("2.20"))
                 {
