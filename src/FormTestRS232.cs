@@ -21,8 +21,9 @@ namespace ZenveDor
         private RS232 rs232 = RS232.Instance;
 
         /// <summary>
-        /// text is the command as hex bytes (e.g. "504F57523D31"); byteDelay is the pause in ms
-        /// between bytes, 0 for the application's test delay.
+        /// text is the command as hex bytes (e.g. "504F57523D31"), sent between the device's RS232
+        /// header and footer; byteDelay is the pause in ms between bytes, 0 for the application's
+        /// test delay.
         /// </summary>
         public FormTestRS232(string text, int byteDelay, CommandFieldControl.TextBoxInputFormat inputFormat, XMLDataHolder device)
         {
@@ -31,6 +32,8 @@ namespace ZenveDor
             this.inputFormat = inputFormat;
             this.device = device;
 
+            // The device's RS232 header and footer frame the command, as in use.
+            text = device.DeviceHeader(XMLDataHolder.ConnectionType.RS232) + text + device.DeviceFooter(XMLDataHolder.ConnectionType.RS232);
             List<byte> bytes = new List<byte>();
             for (int i = 0; i + 1 < text.Length; i += 2)
                 bytes.Add(byte.Parse(text.Substring(i, 2), NumberStyles.HexNumber, CultureInfo.InvariantCulture));

@@ -152,15 +152,20 @@ namespace ZenveDor.Tests
         }
 
         [Fact]
-        public void TestSendReachesTheDevice()
+        public void TestSendReachesTheDeviceBetweenHeaderAndFooter()
         {
             StartDevice(null);
-            RS232.Instance.Open();
-            RS232.Instance.Send(new byte[] { 0x50, 0x57, 0x52, 0x3D, 0x31, 0x0D }, 20);
-            WaitFor(() => Printed == "50 57 52 3D 31 0D", 3000);
-            RS232.Instance.Close();
+            XMLDataHolder device = XMLDataHolder.Instance;
+            device.New();
+            device.LoadNew();
+            device.SelectSingleNode("Root/Device/Connections/RS232/Settings/Footer").InnerText = "0D";
 
-            Assert.Equal("50 57 52 3D 31 0D", Printed);
+            FormTestRS232 test = new FormTestRS232("505752", 20, CommandFieldControl.TextBoxInputFormat.Char, device);
+            test.Show();
+            WaitFor(() => Printed == "50 57 52 0D", 3000);
+            test.Close();
+
+            Assert.Equal("50 57 52 0D", Printed);
         }
     }
 }
