@@ -233,6 +233,11 @@ namespace ZenveDor
         {
             Splash2.Splash().Close();
 
+            // The window comes back as it was left; a width of 0 was never stored.
+            if (Settings.FormSettings.FormWidth > 0)
+                SetBounds(Settings.FormSettings.FormLeft, Settings.FormSettings.FormTop, Settings.FormSettings.FormWidth, Settings.FormSettings.FormHeight);
+            WindowState = Settings.FormSettings.FormWindowState;
+
             try
             {
                 foreach (string port in RS232.Instance.GetAvailablePorts())
@@ -320,7 +325,7 @@ namespace ZenveDor
 
         /// <summary>
         /// Unsaved changes are offered for saving; Cancel, or a save that did not happen, keeps
-        /// the window open.
+        /// the window open. A window that closes keeps its place and size in the settings.
         /// </summary>
         private void FormMain_FormClosing(object sender, FormClosingEventArgs e)
         {
@@ -330,6 +335,12 @@ namespace ZenveDor
                 if (result == DialogResult.Yes) SaveFile();
                 e.Cancel = result == DialogResult.Cancel || !device.IsSaved && result == DialogResult.Yes;
             }
+            if (e.Cancel) return;
+            Settings.FormSettings.FormWindowState = WindowState == FormWindowState.Minimized ? FormWindowState.Normal : WindowState;
+            Settings.FormSettings.FormLeft = RestoreBounds.Left;
+            Settings.FormSettings.FormTop = RestoreBounds.Top;
+            Settings.FormSettings.FormWidth = RestoreBounds.Width;
+            Settings.FormSettings.FormHeight = RestoreBounds.Height;
         }
 
         /// <summary>
