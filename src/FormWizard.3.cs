@@ -112,6 +112,7 @@ namespace ZenveDor
                 toggleLearningStatus = IRConverting.ToggleLearningProgress.LearnSecondIRCode;
                 System.Threading.Thread.Sleep(100);
                 LearnNext();
+                return;
               }
             }
             else if (isValidToggleCodeResult == IRConverting.IRFeedback.CodeIsNotRepeat)

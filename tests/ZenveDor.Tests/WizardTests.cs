@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -73,7 +74,22 @@ namespace ZenveDor.Tests
         {
             answerer.Dispose();
             wizard.Dispose();
+            if (device != null)
+            {
+                device.Kill();
+                device.WaitForExit();
+                File.Delete(Port);
+                Settings.SerialPort.PortName = portName;
+            }
         }
+
+        /// <summary>
+        /// The serial device stand-in (see SerialDeviceTests), its link and the port setting it
+        /// replaced.
+        /// </summary>
+        private Process device;
+        private const string Port = "/tmp/zenvedor-tests/serial/COM1";
+        private string portName;
 
         private T Get<T>(string field)
         {
@@ -176,6 +192,54 @@ namespace ZenveDor.Tests
             Assert.Equal(Localization.Resources.SelectControlType, errors.GetError(Get<Panel>("panelBasicInformationControlTypes")));
             Assert.Equal("", errors.GetError(Get<UIComboBox>("uiComboBoxType")));
             Assert.False(XMLDataHolder.Instance.IsLoaded);
+        }
+
+        [Fact]
+        public void IrDevice_LearnsEachAddedSequenceWithTwoPressesIntoTheSavedFile()
+        {
+            // The device answers every request with the same repeating capture, so each sequence
+            // takes a second press that matches the first.
+            Directory.CreateDirectory(Path.GetDirectoryName(Port));
+            device = Process.Start(new ProcessStartInfo("python3", "\"" + Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory,
+                "..", "..", "..", "..", "..", "stubs", "serialdevice", "device.py")) + "\" --port " + Port
+                + " --capture GC-IRL,40000,100,50,10,10,10,900,100,50,10,10,10,900") { UseShellExecute = false, RedirectStandardOutput = true });
+            // After its first line (the link) it prints the hex of each request it answers.
+            List<string> printed = new List<string>();
+            device.OutputDataReceived += (s, e) => { lock (printed) if (e.Data != null && !e.Data.Contains("->")) printed.Add(e.Data); };
+            device.BeginOutputReadLine();
+            string path = Path.Combine(devices, "Generic - I1.dvc");
+            File.Delete(path);
+
+            Click("Next >");
+            EnterBasicInformation("I1", false);
+            Get<UICheckBox>("uiCheckBoxIR").Checked = true;
+            Click("Next >");
+            foreach (ListViewItem item in Get<ListView>("listViewIRNotAdded").Items)
+                item.Selected = item.Text == "HDMI 1" || item.Text == "On";
+            Get<UIButton>("uiButtonIRToAdd").PerformClick();
+            Click("Next >");
+            Assert.Equal(3, Wizard.CurrentStepIndex);
+            for (DateTime end = DateTime.Now.AddSeconds(5); !File.Exists(Port) && DateTime.Now < end; )
+                System.Threading.Thread.Sleep(10);
+            // The port list holds this machine's ports; the stand-in's link is not among them.
+            portName = Settings.SerialPort.PortName;
+            Settings.SerialPort.PortName = Port;
+            Get<UIButton>("uiButtonStartIRLearning").PerformClick();
+            ListBox learned = Get<ListBox>("listBoxLearnedIRSequences");
+            for (DateTime end = DateTime.Now.AddSeconds(15); learned.Items.Count < 2 && DateTime.Now < end; )
+                Application.DoEvents();
+            Click("Next >");
+            Click("Next >");
+            Click("Finish");
+
+            // Two presses (requests "e4\r") for each sequence.
+            lock (printed)
+                Assert.Equal(string.Join(" ", Enumerable.Repeat("65 34 0D", 4)), string.Join(" ", printed));
+            XmlDocument saved = new XmlDocument();
+            saved.Load(path);
+            foreach (string caption in new[] { "HDMI 1", "On" })
+                Assert.Equal("0000 0067 0000 0003 0064 0032 000A 000A 000A 0384", saved.SelectSingleNode(
+                    "Root/Device/Connections/IR/Sequences/Group/Sequence[@Caption='" + caption + "']/Command/Data1").InnerText.Trim());
         }
     }
 }
