@@ -3,7 +3,6 @@
 // container control) below its header.
 
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
@@ -150,9 +149,8 @@ namespace Janus.Windows.ButtonBar
     /// <summary>
     /// The items of a group, also found by key.
     /// </summary>
-    public class ButtonBarItemCollection : IEnumerable
+    public class ButtonBarItemCollection : JanusCollection<ButtonBarItem>
     {
-        private readonly List<ButtonBarItem> items = new List<ButtonBarItem>();
         private readonly ButtonBarGroup group;
 
         internal ButtonBarItemCollection(ButtonBarGroup group)
@@ -165,7 +163,7 @@ namespace Janus.Windows.ButtonBar
         /// </summary>
         public ButtonBarItem this[string key]
         {
-            get { return items.Find(item => string.Equals(item.Key, key, StringComparison.OrdinalIgnoreCase)); }
+            get { return Find(key, item => item.Key); }
         }
 
         /// <summary>
@@ -176,18 +174,10 @@ namespace Janus.Windows.ButtonBar
             foreach (ButtonBarItem item in items)
             {
                 item.Group = group;
-                this.items.Add(item);
+                List.Add(item);
             }
             if (group.Bar != null)
                 group.Bar.BuildGroups();
-        }
-
-        /// <summary>
-        /// Enumerates the items.
-        /// </summary>
-        public IEnumerator GetEnumerator()
-        {
-            return items.GetEnumerator();
         }
     }
 
@@ -243,9 +233,8 @@ namespace Janus.Windows.ButtonBar
     /// <summary>
     /// The groups of a bar, also found by key.
     /// </summary>
-    public class ButtonBarGroupCollection : IEnumerable
+    public class ButtonBarGroupCollection : JanusCollection<ButtonBarGroup>
     {
-        private readonly List<ButtonBarGroup> groups = new List<ButtonBarGroup>();
         private readonly ButtonBar bar;
 
         internal ButtonBarGroupCollection(ButtonBar bar)
@@ -258,7 +247,7 @@ namespace Janus.Windows.ButtonBar
         /// </summary>
         public ButtonBarGroup this[string key]
         {
-            get { return groups.Find(group => string.Equals(group.Key, key, StringComparison.OrdinalIgnoreCase)); }
+            get { return Find(key, group => group.Key); }
         }
 
         /// <summary>
@@ -266,7 +255,7 @@ namespace Janus.Windows.ButtonBar
         /// </summary>
         public int Count
         {
-            get { return groups.Count; }
+            get { return List.Count; }
         }
 
         /// <summary>
@@ -274,7 +263,7 @@ namespace Janus.Windows.ButtonBar
         /// </summary>
         public ButtonBarGroup this[int index]
         {
-            get { return groups[index]; }
+            get { return List[index]; }
         }
 
         /// <summary>
@@ -285,17 +274,9 @@ namespace Janus.Windows.ButtonBar
             foreach (ButtonBarGroup group in groups)
             {
                 group.Bar = bar;
-                this.groups.Add(group);
+                List.Add(group);
             }
             bar.BuildGroups();
-        }
-
-        /// <summary>
-        /// Enumerates the groups.
-        /// </summary>
-        public IEnumerator GetEnumerator()
-        {
-            return groups.GetEnumerator();
         }
     }
 

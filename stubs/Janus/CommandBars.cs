@@ -2,8 +2,6 @@
 // program's callers. The context menu is a WinForms ContextMenuStrip.
 
 using System;
-using System.Collections;
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -75,9 +73,8 @@ namespace Janus.Windows.UI.CommandBars
     /// <summary>
     /// The commands of a manager or context menu.
     /// </summary>
-    public class UICommandCollection : IEnumerable
+    public class UICommandCollection : JanusCollection<UICommand>
     {
-        private readonly List<UICommand> commands = new List<UICommand>();
         private readonly UIContextMenu menu;
 
         internal UICommandCollection(UIContextMenu menu)
@@ -90,7 +87,7 @@ namespace Janus.Windows.UI.CommandBars
         /// </summary>
         public void Add(UICommand command)
         {
-            commands.Add(command);
+            List.Add(command);
             if (menu != null)
                 menu.AddItem(command);
         }
@@ -102,14 +99,6 @@ namespace Janus.Windows.UI.CommandBars
         {
             foreach (UICommand command in commands)
                 Add(command);
-        }
-
-        /// <summary>
-        /// Enumerates the commands.
-        /// </summary>
-        public IEnumerator GetEnumerator()
-        {
-            return commands.GetEnumerator();
         }
     }
 
@@ -188,24 +177,15 @@ namespace Janus.Windows.UI.CommandBars
     /// <summary>
     /// The context menus of a manager.
     /// </summary>
-    public class UIContextMenuCollection : IEnumerable
+    public class UIContextMenuCollection : JanusCollection<UIContextMenu>
     {
-        private readonly List<UIContextMenu> menus = new List<UIContextMenu>();
 
         /// <summary>
         /// Adds several context menus.
         /// </summary>
         public void AddRange(UIContextMenu[] menus)
         {
-            this.menus.AddRange(menus);
-        }
-
-        /// <summary>
-        /// Enumerates the context menus.
-        /// </summary>
-        public IEnumerator GetEnumerator()
-        {
-            return menus.GetEnumerator();
+            List.AddRange(menus);
         }
     }
 

@@ -2,7 +2,6 @@
 // the visual style manager); written from the program's callers. The super tip is a WinForms ToolTip.
 
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
@@ -194,24 +193,15 @@ namespace Janus.Windows.Common
     /// <summary>
     /// The colour schemes of a visual style manager.
     /// </summary>
-    public class JanusColorSchemeCollection : IEnumerable
+    public class JanusColorSchemeCollection : JanusCollection<JanusColorScheme>
     {
-        private readonly List<JanusColorScheme> schemes = new List<JanusColorScheme>();
 
         /// <summary>
         /// Adds a scheme.
         /// </summary>
         public void Add(JanusColorScheme scheme)
         {
-            schemes.Add(scheme);
-        }
-
-        /// <summary>
-        /// Enumerates the schemes.
-        /// </summary>
-        public IEnumerator GetEnumerator()
-        {
-            return schemes.GetEnumerator();
+            List.Add(scheme);
         }
     }
 

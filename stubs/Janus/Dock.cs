@@ -2,7 +2,6 @@
 // program's callers. Panels are plain WinForms panels docked in their form.
 
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
@@ -196,9 +195,8 @@ namespace Janus.Windows.UI.Dock
     /// <summary>
     /// The panels of a manager or of a group.
     /// </summary>
-    public class UIPanelCollection : IEnumerable
+    public class UIPanelCollection : JanusCollection<UIPanelBase>
     {
-        private readonly List<UIPanelBase> panels = new List<UIPanelBase>();
         private readonly UIPanelGroup group;
 
         internal UIPanelCollection(UIPanelGroup group)
@@ -211,17 +209,9 @@ namespace Janus.Windows.UI.Dock
         /// </summary>
         public void Add(UIPanelBase panel)
         {
-            panels.Add(panel);
+            List.Add(panel);
             if (group != null)
                 group.OnPanelAdded(panel);
-        }
-
-        /// <summary>
-        /// Enumerates the panels.
-        /// </summary>
-        public IEnumerator GetEnumerator()
-        {
-            return panels.GetEnumerator();
         }
     }
 

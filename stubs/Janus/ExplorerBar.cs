@@ -3,7 +3,6 @@
 // flat buttons for their items.
 
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
@@ -59,24 +58,15 @@ namespace Janus.Windows.ExplorerBar
     /// <summary>
     /// The items of a group.
     /// </summary>
-    public class ExplorerBarItemCollection : IEnumerable
+    public class ExplorerBarItemCollection : JanusCollection<ExplorerBarItem>
     {
-        private readonly List<ExplorerBarItem> items = new List<ExplorerBarItem>();
 
         /// <summary>
         /// Adds several items.
         /// </summary>
         public void AddRange(ExplorerBarItem[] items)
         {
-            this.items.AddRange(items);
-        }
-
-        /// <summary>
-        /// Enumerates the items.
-        /// </summary>
-        public IEnumerator GetEnumerator()
-        {
-            return items.GetEnumerator();
+            List.AddRange(items);
         }
     }
 
@@ -122,9 +112,8 @@ namespace Janus.Windows.ExplorerBar
     /// <summary>
     /// The groups of an explorer bar.
     /// </summary>
-    public class ExplorerBarGroupCollection : IEnumerable
+    public class ExplorerBarGroupCollection : JanusCollection<ExplorerBarGroup>
     {
-        private readonly List<ExplorerBarGroup> groups = new List<ExplorerBarGroup>();
         private readonly ExplorerBar bar;
 
         internal ExplorerBarGroupCollection(ExplorerBar bar)
@@ -137,16 +126,8 @@ namespace Janus.Windows.ExplorerBar
         /// </summary>
         public void AddRange(ExplorerBarGroup[] groups)
         {
-            this.groups.AddRange(groups);
+            List.AddRange(groups);
             bar.BuildItems();
-        }
-
-        /// <summary>
-        /// Enumerates the groups.
-        /// </summary>
-        public IEnumerator GetEnumerator()
-        {
-            return groups.GetEnumerator();
         }
     }
 

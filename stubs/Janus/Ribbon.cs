@@ -3,7 +3,6 @@
 // selected tab's groups; commands show as flat buttons, labels and drop-down menus.
 
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
@@ -442,9 +441,8 @@ namespace Janus.Windows.Ribbon
     /// <summary>
     /// The items of a gallery.
     /// </summary>
-    public class GalleryItemCollection : IEnumerable
+    public class GalleryItemCollection : JanusCollection<GalleryItem>
     {
-        private readonly List<GalleryItem> items = new List<GalleryItem>();
         private readonly Gallery gallery;
 
         internal GalleryItemCollection(Gallery gallery)
@@ -458,7 +456,7 @@ namespace Janus.Windows.Ribbon
         public void Add(GalleryItem item)
         {
             item.Gallery = gallery;
-            items.Add(item);
+            List.Add(item);
             gallery.OnItemsChanged();
         }
 
@@ -470,17 +468,9 @@ namespace Janus.Windows.Ribbon
             foreach (GalleryItem item in items)
             {
                 item.Gallery = gallery;
-                this.items.Add(item);
+                List.Add(item);
             }
             gallery.OnItemsChanged();
-        }
-
-        /// <summary>
-        /// Enumerates the items.
-        /// </summary>
-        public IEnumerator GetEnumerator()
-        {
-            return items.GetEnumerator();
         }
     }
 
@@ -576,9 +566,8 @@ namespace Janus.Windows.Ribbon
     /// <summary>
     /// The commands of a group, menu or bar, also found by key.
     /// </summary>
-    public class CommandCollection : IEnumerable
+    public class CommandCollection : JanusCollection<CommandBase>
     {
-        private readonly List<CommandBase> commands = new List<CommandBase>();
 
         /// <summary>
         /// Raised when commands are added.
@@ -590,7 +579,7 @@ namespace Janus.Windows.Ribbon
         /// </summary>
         public CommandBase this[string key]
         {
-            get { return commands.Find(command => string.Equals(command.Key, key, StringComparison.OrdinalIgnoreCase)); }
+            get { return Find(key, command => command.Key); }
         }
 
         /// <summary>
@@ -598,7 +587,7 @@ namespace Janus.Windows.Ribbon
         /// </summary>
         public int Count
         {
-            get { return commands.Count; }
+            get { return List.Count; }
         }
 
         /// <summary>
@@ -606,7 +595,7 @@ namespace Janus.Windows.Ribbon
         /// </summary>
         public void Add(CommandBase command)
         {
-            commands.Add(command);
+            List.Add(command);
             command.Owners.Add(this);
             if (Changed != null)
                 Changed(this, EventArgs.Empty);
@@ -619,14 +608,6 @@ namespace Janus.Windows.Ribbon
         {
             foreach (CommandBase command in commands)
                 Add(command);
-        }
-
-        /// <summary>
-        /// Enumerates the commands.
-        /// </summary>
-        public IEnumerator GetEnumerator()
-        {
-            return commands.GetEnumerator();
         }
     }
 
@@ -714,16 +695,15 @@ namespace Janus.Windows.Ribbon
     /// <summary>
     /// The groups of a tab, also found by key.
     /// </summary>
-    public class RibbonGroupCollection : IEnumerable
+    public class RibbonGroupCollection : JanusCollection<RibbonGroup>
     {
-        private readonly List<RibbonGroup> groups = new List<RibbonGroup>();
 
         /// <summary>
         /// The first group with the given key (any case), or null.
         /// </summary>
         public RibbonGroup this[string key]
         {
-            get { return groups.Find(group => string.Equals(group.Key, key, StringComparison.OrdinalIgnoreCase)); }
+            get { return Find(key, group => group.Key); }
         }
 
         /// <summary>
@@ -731,15 +711,7 @@ namespace Janus.Windows.Ribbon
         /// </summary>
         public void AddRange(RibbonGroup[] groups)
         {
-            this.groups.AddRange(groups);
-        }
-
-        /// <summary>
-        /// Enumerates the groups.
-        /// </summary>
-        public IEnumerator GetEnumerator()
-        {
-            return groups.GetEnumerator();
+            List.AddRange(groups);
         }
     }
 
@@ -827,9 +799,8 @@ namespace Janus.Windows.Ribbon
     /// <summary>
     /// The tabs of a ribbon or contextual tab, also found by key.
     /// </summary>
-    public class RibbonTabCollection : IEnumerable
+    public class RibbonTabCollection : JanusCollection<RibbonTab>
     {
-        private readonly List<RibbonTab> tabs = new List<RibbonTab>();
         private readonly RibbonContextualTab contextualTab;
 
         internal RibbonTabCollection(RibbonContextualTab contextualTab)
@@ -842,7 +813,7 @@ namespace Janus.Windows.Ribbon
         /// </summary>
         public RibbonTab this[string key]
         {
-            get { return tabs.Find(tab => string.Equals(tab.Key, key, StringComparison.OrdinalIgnoreCase)); }
+            get { return Find(key, tab => tab.Key); }
         }
 
         /// <summary>
@@ -850,7 +821,7 @@ namespace Janus.Windows.Ribbon
         /// </summary>
         public int Count
         {
-            get { return tabs.Count; }
+            get { return List.Count; }
         }
 
         /// <summary>
@@ -858,7 +829,7 @@ namespace Janus.Windows.Ribbon
         /// </summary>
         public RibbonTab this[int index]
         {
-            get { return tabs[index]; }
+            get { return List[index]; }
         }
 
         /// <summary>
@@ -869,16 +840,8 @@ namespace Janus.Windows.Ribbon
             foreach (RibbonTab tab in tabs)
             {
                 tab.ContextualTab = contextualTab;
-                this.tabs.Add(tab);
+                List.Add(tab);
             }
-        }
-
-        /// <summary>
-        /// Enumerates the tabs.
-        /// </summary>
-        public IEnumerator GetEnumerator()
-        {
-            return tabs.GetEnumerator();
         }
     }
 
@@ -945,24 +908,15 @@ namespace Janus.Windows.Ribbon
     /// <summary>
     /// The contextual tabs of a ribbon.
     /// </summary>
-    public class RibbonContextualTabCollection : IEnumerable
+    public class RibbonContextualTabCollection : JanusCollection<RibbonContextualTab>
     {
-        private readonly List<RibbonContextualTab> tabs = new List<RibbonContextualTab>();
 
         /// <summary>
         /// Adds several contextual tabs.
         /// </summary>
         public void AddRange(RibbonContextualTab[] tabs)
         {
-            this.tabs.AddRange(tabs);
-        }
-
-        /// <summary>
-        /// Enumerates the contextual tabs.
-        /// </summary>
-        public IEnumerator GetEnumerator()
-        {
-            return tabs.GetEnumerator();
+            List.AddRange(tabs);
         }
     }
 
