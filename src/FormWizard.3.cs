@@ -24,6 +24,8 @@ namespace ZenveDor
       uiButtonStartIRLearning.Enabled = false;
       uiComboBoxComports.Enabled = false;
       listBoxLearnedIRSequences.Items.Clear();
+      itemIndex = 0;
+      ResetToggleLearning();
       irLearner.IRReceived = new IRConverting.EventHandlerStringArray(IRReceived);
       irLearner.ErrorReceived = new IRConverting.EventHandlerString(ErrorReceived);
       irLearner.StatusChanged = new IRConverting.EventHandlerString(StatusChanged);

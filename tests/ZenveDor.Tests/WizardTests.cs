@@ -224,17 +224,21 @@ namespace ZenveDor.Tests
             // The port list holds this machine's ports; the stand-in's link is not among them.
             portName = Settings.SerialPort.PortName;
             Settings.SerialPort.PortName = Port;
-            Get<UIButton>("uiButtonStartIRLearning").PerformClick();
             ListBox learned = Get<ListBox>("listBoxLearnedIRSequences");
-            for (DateTime end = DateTime.Now.AddSeconds(15); learned.Items.Count < 2 && DateTime.Now < end; )
-                Application.DoEvents();
+            // Learning a second time starts over from the first sequence.
+            for (int run = 0; run < 2; run++)
+            {
+                Get<UIButton>("uiButtonStartIRLearning").PerformClick();
+                for (DateTime end = DateTime.Now.AddSeconds(15); learned.Items.Count < 2 && DateTime.Now < end; )
+                    Application.DoEvents();
+            }
             Click("Next >");
             Click("Next >");
             Click("Finish");
 
-            // Two presses (requests "e4\r") for each sequence.
+            // Two presses (requests "e4\r") for each sequence in each run.
             lock (printed)
-                Assert.Equal(string.Join(" ", Enumerable.Repeat("65 34 0D", 4)), string.Join(" ", printed));
+                Assert.Equal(string.Join(" ", Enumerable.Repeat("65 34 0D", 8)), string.Join(" ", printed));
             XmlDocument saved = new XmlDocument();
             saved.Load(path);
             foreach (string caption in new[] { "HDMI 1", "On" })
