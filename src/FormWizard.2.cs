@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.IO.Ports;
 using System.Windows.Forms;
 using System.Xml.XPath;
 using System.Xml;
@@ -246,6 +247,11 @@ namespace ZenveDor
                                 #endregion
                                 Settings.GeneralSettings.CommandFieldInputFormat = selectedInputFormat;
                             }
+
+                            device.DeviceRS232BaudRate = int.Parse(uiComboBoxBaudrate.SelectedItem.Text);
+                            device.DeviceRS232Databits = (Settings.SerialPort.eDataBits)int.Parse(uiComboBoxDatabit.SelectedItem.Text);
+                            device.DeviceRS232Parity = (Parity)Enum.Parse(typeof(Parity), uiComboBoxParity.SelectedItem.Text);
+                            device.DeviceRS232Stopbits = (StopBits)int.Parse(uiComboBoxStopbit.SelectedItem.Text);
                         }
                         break;
 
@@ -349,6 +355,8 @@ namespace ZenveDor
                         }
                         else
                         {
+                            device.SelectSingleNode("Root/Device/Connections/LAN/Settings/PortNumber").Attributes["Value"].Value = integerUpDown1.Value.ToString();
+
                             //Check if the user want to use the same sequences as RS232
                             if (checkBoxLANUseSameAsRS232.Checked)
                             {

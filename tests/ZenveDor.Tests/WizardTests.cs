@@ -146,6 +146,9 @@ namespace ZenveDor.Tests
 
             Click("Next >");
             EnterBasicInformation("X1", true);
+            // 19200 baud, even parity.
+            Get<UIComboBox>("uiComboBoxBaudrate").SelectedIndex = 5;
+            Get<UIComboBox>("uiComboBoxParity").SelectedIndex = 2;
             Click("Next >");
             // RS232 only: the IR pages are skipped.
             Assert.Equal(4, Wizard.CurrentStepIndex);
@@ -172,6 +175,8 @@ namespace ZenveDor.Tests
             Assert.Equal("", saved.SelectSingleNode(rs232 + "[@SequenceType='PowerOff']/Command/Data1").InnerText);
             Assert.Equal("30", saved.SelectSingleNode(rs232 + "[@SequenceType='PowerOn']/Command/WarmUpTime").Attributes["Value"].Value);
             Assert.Equal("5", saved.SelectSingleNode(rs232 + "[@Caption='HDMI 1']/Command/Lock2").Attributes["Value"].Value);
+            Assert.Equal("5", saved.SelectSingleNode("Root/Device/Connections/RS232/Settings/BaudRate").Attributes["Value"].Value);
+            Assert.Equal("32", saved.SelectSingleNode("Root/Device/Connections/RS232/Settings/Parity").Attributes["Value"].Value);
             // Saved, then asked whether to make another device (answered No: the wizard closed).
             Assert.Equal(new[] { Localization.Resources.Finish, Localization.Resources.NewDeviceFile }, messages);
             Assert.False(wizard.Visible);
