@@ -171,6 +171,10 @@ namespace ZenveDor
                             //This occurs when we want to use an existing device as a base for a new device
                             if (device != null && device.IsLoaded)
                             {
+                                device.DeviceCaption = editBoxModelName.Text;
+                                device.DeviceManufacturerName = uiComboBoxManufacturer.SelectedItem.Text;
+                                device.DeviceManufacturerGUID = uiComboBoxManufacturer.SelectedValue.ToString();
+
                                 if (IRSelected)
                                 {
                                     e.Cancel = true;
