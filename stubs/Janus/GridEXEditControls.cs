@@ -154,11 +154,21 @@ namespace Janus.Windows.GridEX.EditControls
         private TextAlignment textAlignment;
 
         /// <summary>
-        /// The number shown.
+        /// The number shown. A typed text is taken first: Mono takes it by itself only from the
+        /// second keystroke on (its mark of a text it set stays up when that text was unchanged).
         /// </summary>
         public new int Value
         {
-            get { return (int)base.Value; }
+            get
+            {
+                foreach (Control c in Controls)
+                    if (c is TextBox box && box.Modified)
+                    {
+                        box.Modified = false;
+                        UserEdit = true;
+                    }
+                return (int)base.Value;
+            }
             set { base.Value = Math.Min(Math.Max(value, Minimum), Maximum); }
         }
 
