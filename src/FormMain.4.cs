@@ -199,7 +199,7 @@ namespace ZenveDor
                     // if the image is too big, scale it
                     if (image.Width > 500 && image.Height > 500)
                     {
-                        methods.ScaleImage(image, new Size(400, 400), true);
+                        image = methods.ScaleImage(image, new Size(400, 400), true);
                     }
 
                     device.DeviceConnectionDiagram = image;

@@ -695,7 +695,7 @@ namespace ZenveDor
           Image image = Image.FromFile(path);
           if (image.Width > 500 && image.Height > 500)
           {
-            methods.ScaleImage(image, new Size(400, 400), true);
+            image = methods.ScaleImage(image, new Size(400, 400), true);
           }
           device.DeviceConnectionDiagram = image;
           pictureBoxConnectionDiagram.Image = image;
