@@ -24,6 +24,8 @@ namespace ZenveDor
       uiButtonStartIRLearning.Enabled = false;
       uiComboBoxComports.Enabled = false;
       listBoxLearnedIRSequences.Items.Clear();
+      itemIndex = 0;
+      ResetToggleLearning();
       irLearner.IRReceived = new IRConverting.EventHandlerStringArray(IRReceived);
       irLearner.ErrorReceived = new IRConverting.EventHandlerString(ErrorReceived);
       irLearner.StatusChanged = new IRConverting.EventHandlerString(StatusChanged);
@@ -693,7 +695,7 @@ namespace ZenveDor
           Image image = Image.FromFile(path);
           if (image.Width > 500 && image.Height > 500)
           {
-            methods.ScaleImage(image, new Size(400, 400), true);
+            image = methods.ScaleImage(image, new Size(400, 400), true);
           }
           device.DeviceConnectionDiagram = image;
           pictureBoxConnectionDiagram.Image = image;

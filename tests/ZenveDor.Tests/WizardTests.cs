@@ -146,6 +146,9 @@ namespace ZenveDor.Tests
 
             Click("Next >");
             EnterBasicInformation("X1", true);
+            // 19200 baud, even parity.
+            Get<UIComboBox>("uiComboBoxBaudrate").SelectedIndex = 5;
+            Get<UIComboBox>("uiComboBoxParity").SelectedIndex = 2;
             Click("Next >");
             // RS232 only: the IR pages are skipped.
             Assert.Equal(4, Wizard.CurrentStepIndex);
@@ -172,6 +175,8 @@ namespace ZenveDor.Tests
             Assert.Equal("", saved.SelectSingleNode(rs232 + "[@SequenceType='PowerOff']/Command/Data1").InnerText);
             Assert.Equal("30", saved.SelectSingleNode(rs232 + "[@SequenceType='PowerOn']/Command/WarmUpTime").Attributes["Value"].Value);
             Assert.Equal("5", saved.SelectSingleNode(rs232 + "[@Caption='HDMI 1']/Command/Lock2").Attributes["Value"].Value);
+            Assert.Equal("5", saved.SelectSingleNode("Root/Device/Connections/RS232/Settings/BaudRate").Attributes["Value"].Value);
+            Assert.Equal("32", saved.SelectSingleNode("Root/Device/Connections/RS232/Settings/Parity").Attributes["Value"].Value);
             // Saved, then asked whether to make another device (answered No: the wizard closed).
             Assert.Equal(new[] { Localization.Resources.Finish, Localization.Resources.NewDeviceFile }, messages);
             Assert.False(wizard.Visible);
@@ -224,17 +229,21 @@ namespace ZenveDor.Tests
             // The port list holds this machine's ports; the stand-in's link is not among them.
             portName = Settings.SerialPort.PortName;
             Settings.SerialPort.PortName = Port;
-            Get<UIButton>("uiButtonStartIRLearning").PerformClick();
             ListBox learned = Get<ListBox>("listBoxLearnedIRSequences");
-            for (DateTime end = DateTime.Now.AddSeconds(15); learned.Items.Count < 2 && DateTime.Now < end; )
-                Application.DoEvents();
+            // Learning a second time starts over from the first sequence.
+            for (int run = 0; run < 2; run++)
+            {
+                Get<UIButton>("uiButtonStartIRLearning").PerformClick();
+                for (DateTime end = DateTime.Now.AddSeconds(15); learned.Items.Count < 2 && DateTime.Now < end; )
+                    Application.DoEvents();
+            }
             Click("Next >");
             Click("Next >");
             Click("Finish");
 
-            // Two presses (requests "e4\r") for each sequence.
+            // Two presses (requests "e4\r") for each sequence in each run.
             lock (printed)
-                Assert.Equal(string.Join(" ", Enumerable.Repeat("65 34 0D", 4)), string.Join(" ", printed));
+                Assert.Equal(string.Join(" ", Enumerable.Repeat("65 34 0D", 8)), string.Join(" ", printed));
             XmlDocument saved = new XmlDocument();
             saved.Load(path);
             foreach (string caption in new[] { "HDMI 1", "On" })
