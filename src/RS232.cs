@@ -93,7 +93,7 @@ namespace ZenveDor
         }
 
         /// <summary>
-        /// Stands in for the DataReceived event that Mono's SerialPort does not raise on Unix: while
+        /// Stands in for the DataReceived event that Mono's SerialPort does not raise: while
         /// the port is open, bytes that have arrived are read as the event would read them.
         /// </summary>
         void PollReceivedBytes()
@@ -191,8 +191,8 @@ namespace ZenveDor
 				// is opened again.
 				System.Threading.Thread.Sleep(150);
                 serialPort.Open();
-                // Mono's SerialPort raises no DataReceived on Unix: a thread passes the bytes on.
-                if (Environment.OSVersion.Platform == PlatformID.Unix)
+                // Mono's SerialPort raises no DataReceived: a thread passes the bytes on.
+                if (Type.GetType("Mono.Runtime") != null)
                     new Thread(PollReceivedBytes) { IsBackground = true }.Start();
             }
             catch (System.IO.IOException)

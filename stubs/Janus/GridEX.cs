@@ -281,11 +281,6 @@ namespace Janus.Windows.GridEX
         public VisualStyle VisualStyle { get; set; }
 
         /// <summary>
-        /// The manager of the colour schemes. Stored only.
-        /// </summary>
-        public VisualStyleManager VisualStyleManager { get; set; }
-
-        /// <summary>
         /// The selected rows.
         /// </summary>
         [Browsable(false)]

@@ -223,10 +223,5 @@ namespace Janus.Windows.GridEX.EditControls
         /// Look of the box. Stored only.
         /// </summary>
         public VisualStyle VisualStyle { get; set; }
-
-        /// <summary>
-        /// The manager of the colour schemes. Stored only.
-        /// </summary>
-        public VisualStyleManager VisualStyleManager { get; set; }
     }
 }

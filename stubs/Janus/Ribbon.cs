@@ -70,9 +70,6 @@ namespace Janus.Windows.Ribbon
     public abstract class CommandBase : Component
     {
         private string text;
-        private Image image;
-        private string imageKey;
-        private string largeImageKey;
         private bool visible = true;
         private bool enabled = true;
         private bool isChecked;
@@ -124,45 +121,6 @@ namespace Janus.Windows.Ribbon
             set
             {
                 text = value;
-                OnChanged();
-            }
-        }
-
-        /// <summary>
-        /// The image shown; when not set, ImageKey and LargeImageKey name one in the ribbon's lists.
-        /// </summary>
-        public Image Image
-        {
-            get { return image; }
-            set
-            {
-                image = value;
-                OnChanged();
-            }
-        }
-
-        /// <summary>
-        /// Key of the small image in the ribbon's ImageList.
-        /// </summary>
-        public string ImageKey
-        {
-            get { return imageKey; }
-            set
-            {
-                imageKey = value;
-                OnChanged();
-            }
-        }
-
-        /// <summary>
-        /// Key of the large image in the ribbon's LargeImageList.
-        /// </summary>
-        public string LargeImageKey
-        {
-            get { return largeImageKey; }
-            set
-            {
-                largeImageKey = value;
                 OnChanged();
             }
         }
@@ -372,13 +330,6 @@ namespace Janus.Windows.Ribbon
         private bool isChecked;
 
         /// <summary>
-        /// Creates an empty item.
-        /// </summary>
-        public GalleryItem()
-        {
-        }
-
-        /// <summary>
         /// Creates an item with the given key and text.
         /// </summary>
         public GalleryItem(string key, string text)
@@ -396,11 +347,6 @@ namespace Janus.Windows.Ribbon
         /// The text shown.
         /// </summary>
         public string Text { get; set; }
-
-        /// <summary>
-        /// The image shown.
-        /// </summary>
-        public Image Image { get; set; }
 
         /// <summary>
         /// Any object the program keeps with the item.
@@ -457,19 +403,6 @@ namespace Janus.Windows.Ribbon
         {
             item.Gallery = gallery;
             List.Add(item);
-            gallery.OnItemsChanged();
-        }
-
-        /// <summary>
-        /// Adds several items.
-        /// </summary>
-        public void AddRange(GalleryItem[] items)
-        {
-            foreach (GalleryItem item in items)
-            {
-                item.Gallery = gallery;
-                List.Add(item);
-            }
             gallery.OnItemsChanged();
         }
     }
@@ -1023,12 +956,12 @@ namespace Janus.Windows.Ribbon
         public JanusSuperTip SuperTipComponent { get; private set; }
 
         /// <summary>
-        /// Small images of the commands (by ImageKey).
+        /// Small images of the commands. Stored only.
         /// </summary>
         public ImageList ImageList { get; set; }
 
         /// <summary>
-        /// Large images of the commands (by LargeImageKey).
+        /// Large images of the commands. Stored only.
         /// </summary>
         public ImageList LargeImageList { get; set; }
 
@@ -1119,7 +1052,7 @@ namespace Janus.Windows.Ribbon
             FillApplicationMenu();
             foreach (CommandBase command in QuickAccessCommands)
             {
-                headerStrip.Items.Add(CommandViews.CreateItem(command, this, true));
+                headerStrip.Items.Add(CommandViews.CreateItem(command, true));
             }
             headerStrip.Items.Add(new ToolStripSeparator());
 
@@ -1216,24 +1149,10 @@ namespace Janus.Windows.Ribbon
             ToolStripItemCollection items = applicationButton.DropDownItems;
             CommandViews.ClearItems(items);
             foreach (CommandBase command in ControlBoxMenu.LeftCommands)
-                items.Add(CommandViews.CreateItem(command, this, false));
+                items.Add(CommandViews.CreateItem(command, false));
             items.Add(new ToolStripSeparator());
             foreach (CommandBase command in ControlBoxMenu.BottomCommands)
-                items.Add(CommandViews.CreateItem(command, this, false));
-        }
-
-        /// <summary>
-        /// The image of a command: its Image, or the one its keys name in the ribbon's lists.
-        /// </summary>
-        internal Image GetImage(CommandBase command, bool large)
-        {
-            if (command.Image != null)
-                return command.Image;
-            if (large && LargeImageList != null && command.LargeImageKey != null && LargeImageList.Images.ContainsKey(command.LargeImageKey))
-                return LargeImageList.Images[command.LargeImageKey];
-            if (ImageList != null && command.ImageKey != null && ImageList.Images.ContainsKey(command.ImageKey))
-                return ImageList.Images[command.ImageKey];
-            return null;
+                items.Add(CommandViews.CreateItem(command, false));
         }
 
         /// <summary>
@@ -1263,13 +1182,11 @@ namespace Janus.Windows.Ribbon
         internal const int ContentHeight = 72;
         internal const int PanelHeight = ContentHeight + 20;
 
-        private readonly RibbonGroup group;
         private readonly Label caption = new Label();
         private readonly List<KeyValuePair<CommandBase, Control>> views = new List<KeyValuePair<CommandBase, Control>>();
 
         internal RibbonGroupPanel(RibbonGroup group, Ribbon ribbon)
         {
-            this.group = group;
             caption.Text = group.Text;
             caption.TextAlign = ContentAlignment.MiddleCenter;
             caption.Dock = DockStyle.Bottom;
@@ -1357,7 +1274,7 @@ namespace Janus.Windows.Ribbon
             }
             else if (command is Gallery)
             {
-                view = CreateGalleryControl((Gallery)command, ribbon);
+                view = CreateGalleryControl((Gallery)command);
             }
             else if (command is LabelCommand)
             {
@@ -1374,7 +1291,7 @@ namespace Janus.Windows.Ribbon
                 button.Click += (sender, e) =>
                 {
                     command.PerformClick();
-                    ShowDropDown((DropDownCommand)command, button, ribbon);
+                    ShowDropDown((DropDownCommand)command, button);
                 };
                 view = button;
             }
@@ -1402,13 +1319,13 @@ namespace Janus.Windows.Ribbon
         /// <summary>
         /// Shows the sub-commands of a drop-down command in a menu under its button.
         /// </summary>
-        private static void ShowDropDown(DropDownCommand command, Control button, Ribbon ribbon)
+        private static void ShowDropDown(DropDownCommand command, Control button)
         {
             if (command.Commands.Count == 0)
                 return;
             ContextMenuStrip menu = new ContextMenuStrip();
             foreach (CommandBase sub in command.Commands)
-                menu.Items.Add(CreateItem(sub, ribbon, false));
+                menu.Items.Add(CreateItem(sub, false));
             menu.Closed += (sender, e) => button.BeginInvoke((MethodInvoker)menu.Dispose);
             menu.Show(button, new Point(0, button.Height));
         }
@@ -1442,21 +1359,11 @@ namespace Janus.Windows.Ribbon
                 text += " \u25BE";
                 textSize = TextRenderer.MeasureText(text, view.Font);
             }
-            bool large = !command.IsSmall;
-            Image image = ribbon.GetImage(command, large);
             button.Text = text;
-            button.Image = image;
-            int imageWidth = image == null ? 0 : image.Width;
-            if (large)
-            {
-                button.TextImageRelation = TextImageRelation.ImageAboveText;
-                button.Size = new Size(Math.Max(Math.Min(textSize.Width, LargeTextWidth), imageWidth) + 12, LargeHeight);
-            }
+            if (!command.IsSmall)
+                button.Size = new Size(Math.Min(textSize.Width, LargeTextWidth) + 12, LargeHeight);
             else
-            {
-                button.TextImageRelation = TextImageRelation.ImageBeforeText;
-                button.Size = new Size(textSize.Width + imageWidth + 16, SmallHeight);
-            }
+                button.Size = new Size(textSize.Width + 16, SmallHeight);
             if (button is CheckBox)
             {
                 ((CheckBox)button).Checked = command.Checked;
@@ -1468,7 +1375,7 @@ namespace Janus.Windows.Ribbon
         /// <summary>
         /// Makes the grid of a gallery's items; it is rebuilt when items are added.
         /// </summary>
-        private static Control CreateGalleryControl(Gallery gallery, Ribbon ribbon)
+        private static Control CreateGalleryControl(Gallery gallery)
         {
             FlowLayoutPanel panel = new FlowLayoutPanel();
             panel.AutoScroll = true;
@@ -1494,7 +1401,6 @@ namespace Janus.Windows.Ribbon
                     box.AutoCheck = false;
                     box.FlatStyle = FlatStyle.Flat;
                     box.Text = item.Text;
-                    box.Image = item.Image;
                     box.Checked = item.Checked;
                     box.TextAlign = ContentAlignment.MiddleCenter;
                     box.Size = new Size(itemWidth, SmallHeight);
@@ -1523,7 +1429,7 @@ namespace Janus.Windows.Ribbon
         /// follow later changes of the command; menu items are made afresh each time a menu
         /// opens.
         /// </summary>
-        internal static ToolStripItem CreateItem(CommandBase command, Ribbon ribbon, bool tracked)
+        internal static ToolStripItem CreateItem(CommandBase command, bool tracked)
         {
             ToolStripItem item;
             if (command is SeparatorCommand)
@@ -1545,34 +1451,32 @@ namespace Janus.Windows.Ribbon
                 if (command is DropDownCommand)
                 {
                     foreach (CommandBase sub in ((DropDownCommand)command).Commands)
-                        menuItem.DropDownItems.Add(CreateItem(sub, ribbon, false));
+                        menuItem.DropDownItems.Add(CreateItem(sub, false));
                 }
                 menuItem.Click += (sender, e) => command.PerformClick();
                 item = menuItem;
             }
-            UpdateItem(command, item, ribbon);
+            UpdateItem(command, item);
             if (tracked)
-                command.Changed += (sender, e) => UpdateItem(command, item, ribbon);
+                command.Changed += (sender, e) => UpdateItem(command, item);
             return item;
         }
 
         /// <summary>
         /// Brings a strip item in line with its command.
         /// </summary>
-        private static void UpdateItem(CommandBase command, ToolStripItem item, Ribbon ribbon)
+        private static void UpdateItem(CommandBase command, ToolStripItem item)
         {
             item.Available = command.Visible;
             item.Enabled = command.Enabled;
             if (item is ToolStripSeparator)
                 return;
             item.Text = command.Text;
-            item.Image = ribbon == null ? command.Image : ribbon.GetImage(command, false);
             item.ToolTipText = command.SuperTipSettings.ToToolTipText();
             if (item is ToolStripButton)
             {
                 ToolStripButton button = (ToolStripButton)item;
                 button.Checked = command.Checked;
-                button.DisplayStyle = item.Image != null ? ToolStripItemDisplayStyle.Image : ToolStripItemDisplayStyle.Text;
             }
             if (item is ToolStripMenuItem)
                 ((ToolStripMenuItem)item).Checked = command.Checked;
@@ -1640,7 +1544,7 @@ namespace Janus.Windows.Ribbon
         {
             CommandViews.ClearItems(Items);
             foreach (CommandBase command in LeftPanelCommands)
-                Items.Add(CommandViews.CreateItem(command, null, true));
+                Items.Add(CommandViews.CreateItem(command, true));
         }
     }
 
