@@ -1109,35 +1109,44 @@ namespace Janus.Windows.Ribbon
         }
 
         /// <summary>
-        /// Puts the visible groups of the selected tab side by side and hides all others.
+        /// Puts the visible groups of the selected tab side by side and hides all others. While
+        /// they are wider than the ribbon, groups shrink from the right, as the real ribbon's do.
         /// </summary>
         private void LayoutGroups()
         {
             RibbonTab selected = SelectedTab;
-            List<RibbonGroup> shown = new List<RibbonGroup>();
+            List<RibbonGroupPanel> shown = new List<RibbonGroupPanel>();
             if (selected != null && IsShown(selected))
             {
                 foreach (RibbonGroup group in selected.Groups)
                 {
-                    if (group.Visible)
-                        shown.Add(group);
+                    RibbonGroupPanel panel;
+                    if (group.Visible && groupPanels.TryGetValue(group, out panel))
+                        shown.Add(panel);
                 }
             }
-            int left = groupsPanel.AutoScrollPosition.X + 2;
-            foreach (RibbonGroup group in shown)
+            int width = 2;
+            foreach (RibbonGroupPanel panel in shown)
+                width += panel.MeasureWidth(false) + 2;
+            for (int i = shown.Count - 1; i >= 0; i--)
             {
-                RibbonGroupPanel panel;
-                if (!groupPanels.TryGetValue(group, out panel))
-                    continue;
+                bool shrink = width > groupsPanel.ClientSize.Width;
+                if (shrink)
+                    width += shown[i].MeasureWidth(true) - shown[i].MeasureWidth(false);
+                shown[i].Shrunk = shrink;
+            }
+            int left = groupsPanel.AutoScrollPosition.X + 2;
+            foreach (RibbonGroupPanel panel in shown)
+            {
                 panel.Location = new Point(left, groupsPanel.AutoScrollPosition.Y);
                 panel.Height = groupsPanel.ClientSize.Height;
                 panel.Visible = true;
                 left += panel.Width + 2;
             }
-            foreach (KeyValuePair<RibbonGroup, RibbonGroupPanel> pair in groupPanels)
+            foreach (RibbonGroupPanel panel in groupPanels.Values)
             {
-                if (!shown.Contains(pair.Key))
-                    pair.Value.Visible = false;
+                if (!shown.Contains(panel))
+                    panel.Visible = false;
             }
         }
 
@@ -1184,6 +1193,7 @@ namespace Janus.Windows.Ribbon
 
         private readonly Label caption = new Label();
         private readonly List<KeyValuePair<CommandBase, Control>> views = new List<KeyValuePair<CommandBase, Control>>();
+        private bool shrunk;
 
         internal RibbonGroupPanel(RibbonGroup group, Ribbon ribbon)
         {
@@ -1209,12 +1219,35 @@ namespace Janus.Windows.Ribbon
         }
 
         /// <summary>
-        /// Puts the visible commands top-down in columns of the content height, and sizes the
-        /// panel to fit them and the caption.
+        /// Whether the group's large buttons show as small ones and its gallery with half its
+        /// columns, to leave room for other groups.
         /// </summary>
-        protected override void OnLayout(LayoutEventArgs levent)
+        internal bool Shrunk
         {
-            base.OnLayout(levent);
+            get { return shrunk; }
+            set
+            {
+                if (shrunk == value)
+                    return;
+                shrunk = value;
+                PerformLayout();
+            }
+        }
+
+        /// <summary>
+        /// The width the group takes, shrunk or not.
+        /// </summary>
+        internal int MeasureWidth(bool shrunk)
+        {
+            return Arrange(shrunk, false);
+        }
+
+        /// <summary>
+        /// Puts the visible commands top-down in columns of the content height (when place is
+        /// set), and returns the width of the panel that fits them and the caption.
+        /// </summary>
+        private int Arrange(bool shrunk, bool place)
+        {
             int left = 3;
             int top = 2;
             int columnWidth = 0;
@@ -1222,24 +1255,35 @@ namespace Janus.Windows.Ribbon
             {
                 if (!pair.Key.Visible)
                     continue;
-                Size size = pair.Value.Size;
+                Size size = CommandViews.GetSize(pair.Key, pair.Value, shrunk);
                 if (top > 2 && top + size.Height > ContentHeight)
                 {
                     left += columnWidth + 2;
                     top = 2;
                     columnWidth = 0;
                 }
-                pair.Value.Location = new Point(left, top);
+                if (place)
+                    pair.Value.Bounds = new Rectangle(new Point(left, top), size);
                 top += size.Height + 1;
                 columnWidth = Math.Max(columnWidth, size.Width);
             }
-            int width = Math.Max(left + columnWidth + 3, TextRenderer.MeasureText(caption.Text ?? "", caption.Font).Width + 10);
+            return Math.Max(left + columnWidth + 3, TextRenderer.MeasureText(caption.Text ?? "", caption.Font).Width + 10);
+        }
+
+        /// <summary>
+        /// Lays out the commands, sizes the panel to fit them and the caption, then docks the
+        /// caption to the new width.
+        /// </summary>
+        protected override void OnLayout(LayoutEventArgs levent)
+        {
+            int width = Arrange(shrunk, true);
             if (Width != width)
             {
                 Width = width;
                 if (Parent != null)
                     Parent.PerformLayout();
             }
+            base.OnLayout(levent);
         }
 
         /// <summary>
@@ -1258,7 +1302,8 @@ namespace Janus.Windows.Ribbon
     internal static class CommandViews
     {
         private const int LargeHeight = RibbonGroupPanel.ContentHeight - 4;
-        private const int SmallHeight = 23;
+        // Three small commands stack in a column of the content height.
+        private const int SmallHeight = 22;
         private const int LargeTextWidth = 80;
 
         /// <summary>
@@ -1355,21 +1400,48 @@ namespace Janus.Windows.Ribbon
 
             ButtonBase button = (ButtonBase)view;
             if (command is DropDownCommand && ((DropDownCommand)command).Commands.Count > 0)
-            {
                 text += " \u25BE";
-                textSize = TextRenderer.MeasureText(text, view.Font);
-            }
             button.Text = text;
-            if (!command.IsSmall)
-                button.Size = new Size(Math.Min(textSize.Width, LargeTextWidth) + 12, LargeHeight);
-            else
-                button.Size = new Size(textSize.Width + 16, SmallHeight);
             if (button is CheckBox)
             {
                 ((CheckBox)button).Checked = command.Checked;
                 button.BackColor = command.Checked ? SystemColors.GradientActiveCaption : Color.Empty;
             }
             ribbon.ToolTip.SetToolTip(view, command.SuperTipSettings.ToToolTipText());
+        }
+
+        /// <summary>
+        /// The size of a command's control in a group: a button's follows its text, and a large
+        /// button takes a small one's size while the group is shrunk; a gallery shows half its
+        /// columns then. Other controls keep their size.
+        /// </summary>
+        internal static Size GetSize(CommandBase command, Control view, bool shrunk)
+        {
+            if (command is Gallery)
+            {
+                Gallery gallery = (Gallery)command;
+                int columns = Math.Max(1, gallery.MaxGalleryColumns);
+                if (shrunk)
+                    columns = (columns + 1) / 2;
+                return new Size(columns * (GetItemWidth(gallery, view.Font) + 2) + SystemInformation.VerticalScrollBarWidth + 4, LargeHeight);
+            }
+            if (!(view is ButtonBase))
+                return view.Size;
+            Size textSize = TextRenderer.MeasureText(view.Text, view.Font);
+            if (command.IsSmall || shrunk)
+                return new Size(textSize.Width + 16, SmallHeight);
+            return new Size(Math.Min(textSize.Width, LargeTextWidth) + 12, LargeHeight);
+        }
+
+        /// <summary>
+        /// The width of a gallery's items: the widest text's.
+        /// </summary>
+        private static int GetItemWidth(Gallery gallery, Font font)
+        {
+            int itemWidth = 30;
+            foreach (GalleryItem item in gallery.GalleryItems)
+                itemWidth = Math.Max(itemWidth, TextRenderer.MeasureText(item.Text ?? "", font).Width + 10);
+            return itemWidth;
         }
 
         /// <summary>
@@ -1390,9 +1462,7 @@ namespace Janus.Windows.Ribbon
                     old.Dispose();
                 }
                 boxes.Clear();
-                int itemWidth = 30;
-                foreach (GalleryItem item in gallery.GalleryItems)
-                    itemWidth = Math.Max(itemWidth, TextRenderer.MeasureText(item.Text ?? "", panel.Font).Width + 10);
+                int itemWidth = GetItemWidth(gallery, panel.Font);
                 foreach (GalleryItem item in gallery.GalleryItems)
                 {
                     GalleryItem clicked = item;
@@ -1409,8 +1479,6 @@ namespace Janus.Windows.Ribbon
                     boxes[item] = box;
                     panel.Controls.Add(box);
                 }
-                int columns = Math.Max(1, gallery.MaxGalleryColumns);
-                panel.Size = new Size(columns * (itemWidth + 2) + SystemInformation.VerticalScrollBarWidth + 4, LargeHeight);
                 if (panel.Parent != null)
                     panel.Parent.PerformLayout();
             };
