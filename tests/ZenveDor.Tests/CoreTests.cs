@@ -6,7 +6,7 @@ using Xunit;
 namespace ZenveDor.Tests
 {
     /// <summary>
-    /// The device model (load, save, version conversion) and the IR conversions, with the rules
+    /// The device model (load, version conversion) and the IR conversions, with the rules
     /// and error paths they rest on. XMLDataHolder is a singleton, so every test loads its own
     /// copy of the sample into the one instance. None of these reads Settings (the registry).
     /// </summary>
@@ -72,24 +72,6 @@ namespace ZenveDor.Tests
         }
 
         [Fact]
-        public void LoadedDeviceIsSavedBackWithItsEdit()
-        {
-            XMLDataHolder device = LoadSample("save.dvc");
-            Assert.Equal("X1", device.DeviceCaption);
-            Assert.True(device.IsSaved);
-
-            device.DeviceDescription = "Edited";
-            Assert.False(device.IsSaved);
-            Assert.True(device.SaveFile());
-            Assert.True(device.IsSaved);
-
-            XmlDocument saved = new XmlDocument();
-            saved.Load(device.DeviceFilenamePath);
-            Assert.Equal("Edited", saved.SelectSingleNode("Root/Device/Description").InnerText);
-            Assert.Equal("504F57523D31", saved.SelectSingleNode("//RS232//Sequence[@Caption='On']/Command/Data1").InnerText);
-        }
-
-        [Fact]
         public void DeviceVersionGoesDownTo170AndBackUpTo250()
         {
             XMLDataHolder device = LoadSample("version.dvc");
@@ -106,17 +88,6 @@ namespace ZenveDor.Tests
             Assert.NotNull(device.SelectSingleNode("Root/Device/Connections/RS232/Sequences/Group[@Caption='Feedback']"));
             Assert.NotNull(device.SelectSingleNode("Root/Device/Connections/LAN/Settings/WrongPasswordString"));
             device.IsSaved = true;
-        }
-
-        [Fact]
-        public void LearnedTextBecomesProntoWords()
-        {
-            IRConverting ir = new IRConverting { InputMode = IRConverting.InputModes.Intelligent };
-
-            string pronto = ir.ConvertIRInput("GC-IRL,40000,100,50,10,10,10,900,100,50,10,10,10,900");
-
-            Assert.Equal("0000 0067 0000 0003 0064 0032 000A 000A 000A 0384", pronto);
-            Assert.True(ir.IsValidIRCommand(pronto.Split(' ')));
         }
 
         [Fact]

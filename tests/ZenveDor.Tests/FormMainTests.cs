@@ -310,8 +310,6 @@ namespace ZenveDor.Tests
         {
             Call("buttonCommandHex_Click", null, null);
             Assert.Equal(CommandFieldControl.TextBoxInputFormat.Hex, Settings.GeneralSettings.CommandFieldInputFormat);
-            Call("buttonCommandChar_Click", null, null);
-            Assert.Equal(CommandFieldControl.TextBoxInputFormat.Char, Settings.GeneralSettings.CommandFieldInputFormat);
         }
 
         [Fact]

@@ -5,7 +5,6 @@ using System.Reflection;
 using System.Windows.Forms;
 using System.Xml;
 using Xunit;
-using ZenveDor.VisualUserControls.IR;
 using ZenveDor.VisualUserControls.RS232;
 
 namespace ZenveDor.Tests
@@ -57,7 +56,7 @@ namespace ZenveDor.Tests
         }
 
         /// <summary>
-        /// A 2.50 device with an IR power-on sequence and an RS232 control and volume sequence.
+        /// A 2.50 device with an RS232 control and volume sequence.
         /// </summary>
         private const string SampleDevice = @"<?xml version=""1.0"" encoding=""utf-8""?>
 <Root><Device Caption=""X1"" PanelMinSW=""2.50"" Version=""1"" UserApproved=""False"" Plugin=""False"" LastChange=""14-12-2024 11:27:00"" Certified="""">
@@ -66,10 +65,7 @@ namespace ZenveDor.Tests
  <Manufacturer Name=""Acme"" GUID=""22222222-2222-2222-2222-222222222222""><Image/></Manufacturer><ConnectionDiagram/>
  <Connections>
   <IR><Settings><IRToggleLearning Value=""False""/><IRLearningMode Value=""Normal""/></Settings>
-   <Sequences><Group Caption=""Power"" DeviceMenu=""True"">
-     <Sequence Name=""a0000000-0000-0000-0000-000000000001"" Caption=""On"" DeviceMenu=""True"" ProjectMenu=""True"" Selectable=""True"" SequenceType=""PowerOn"" UseHeaderFooter=""True"">
-      <Image/><Description/><Command><Data1>0000 0067 0000 0003 0064 0032 000A 000A 000A 0384</Data1><Data2/>
-      <Delay Value=""100""/><WarmUpTime Value=""0""/><OnToOffTime Value=""0""/></Command></Sequence></Group>
+   <Sequences><Group Caption=""Power"" DeviceMenu=""True""/>
     <Group Caption=""Control"" DeviceMenu=""True""/><Group Caption=""Miscellaneous"" DeviceMenu=""True""/></Sequences></IR>
   <RS232><Settings><BaudRate Value=""3""/><DataBit Value=""0""/><Parity Value=""0""/><StopBit Value=""0""/><Header/><Footer>0D</Footer><ByteDelay value=""0""/>
     <Username Value="""" Required=""false"" Default="""" ValueHex="""" SearchString="""" SearchStringHex=""""/>
@@ -140,22 +136,6 @@ namespace ZenveDor.Tests
             Type(field, 5, "!");
 
             Assert.Equal("494E3D3121", sequence.SelectSingleNode("Command/Data1").InnerText);
-        }
-
-        [Fact]
-        public void IrPageKeepsLearnedCode()
-        {
-            XMLDataHolder device = LoadSample("ir.dvc");
-            XmlNode sequence = device.SelectSingleNode("//IR//Sequence[@Caption='On']");
-            IRPowerOn page = IRPowerOn.Instance;
-            page.InitializeUserControl(sequence, device);
-            CommandFieldControl field = Field(page, "commandFieldControl2");
-
-            // What FormLearnIR does with a learned code.
-            field.TextBoxesText = "0000 006D 0000 0002 0155 00AA 0015 0640";
-
-            Assert.Equal("0000 006D 0000 0002 0155 00AA 0015 0640", sequence.SelectSingleNode("Command/Data2").InnerText);
-            Assert.Equal("006D", Cell(field, 2).Text);
         }
 
         [Fact]

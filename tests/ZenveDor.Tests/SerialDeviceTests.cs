@@ -13,7 +13,8 @@ namespace ZenveDor.Tests
     /// <summary>
     /// IR learning and the RS232 test-send against the serial device stand-in
     /// (stubs/serialdevice/device.py), which each test starts on a pty linked to its own port name.
-    /// The test host needs the pty library (LD_PRELOAD in test.runsettings, built by .ci/run).
+    /// The test host needs the pty library (LD_PRELOAD in test.runsettings), which the test
+    /// project's BuildPtyShim target builds.
     /// </summary>
     public class SerialDeviceTests : IDisposable
     {
