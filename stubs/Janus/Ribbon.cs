@@ -70,9 +70,6 @@ namespace Janus.Windows.Ribbon
     public abstract class CommandBase : Component
     {
         private string text;
-        private Image image;
-        private string imageKey;
-        private string largeImageKey;
         private bool visible = true;
         private bool enabled = true;
         private bool isChecked;
@@ -124,45 +121,6 @@ namespace Janus.Windows.Ribbon
             set
             {
                 text = value;
-                OnChanged();
-            }
-        }
-
-        /// <summary>
-        /// The image shown; when not set, ImageKey and LargeImageKey name one in the ribbon's lists.
-        /// </summary>
-        public Image Image
-        {
-            get { return image; }
-            set
-            {
-                image = value;
-                OnChanged();
-            }
-        }
-
-        /// <summary>
-        /// Key of the small image in the ribbon's ImageList.
-        /// </summary>
-        public string ImageKey
-        {
-            get { return imageKey; }
-            set
-            {
-                imageKey = value;
-                OnChanged();
-            }
-        }
-
-        /// <summary>
-        /// Key of the large image in the ribbon's LargeImageList.
-        /// </summary>
-        public string LargeImageKey
-        {
-            get { return largeImageKey; }
-            set
-            {
-                largeImageKey = value;
                 OnChanged();
             }
         }
@@ -372,13 +330,6 @@ namespace Janus.Windows.Ribbon
         private bool isChecked;
 
         /// <summary>
-        /// Creates an empty item.
-        /// </summary>
-        public GalleryItem()
-        {
-        }
-
-        /// <summary>
         /// Creates an item with the given key and text.
         /// </summary>
         public GalleryItem(string key, string text)
@@ -396,11 +347,6 @@ namespace Janus.Windows.Ribbon
         /// The text shown.
         /// </summary>
         public string Text { get; set; }
-
-        /// <summary>
-        /// The image shown.
-        /// </summary>
-        public Image Image { get; set; }
 
         /// <summary>
         /// Any object the program keeps with the item.
@@ -457,19 +403,6 @@ namespace Janus.Windows.Ribbon
         {
             item.Gallery = gallery;
             List.Add(item);
-            gallery.OnItemsChanged();
-        }
-
-        /// <summary>
-        /// Adds several items.
-        /// </summary>
-        public void AddRange(GalleryItem[] items)
-        {
-            foreach (GalleryItem item in items)
-            {
-                item.Gallery = gallery;
-                List.Add(item);
-            }
             gallery.OnItemsChanged();
         }
     }
@@ -1023,12 +956,12 @@ namespace Janus.Windows.Ribbon
         public JanusSuperTip SuperTipComponent { get; private set; }
 
         /// <summary>
-        /// Small images of the commands (by ImageKey).
+        /// Small images of the commands. Stored only.
         /// </summary>
         public ImageList ImageList { get; set; }
 
         /// <summary>
-        /// Large images of the commands (by LargeImageKey).
+        /// Large images of the commands. Stored only.
         /// </summary>
         public ImageList LargeImageList { get; set; }
 
@@ -1119,7 +1052,7 @@ namespace Janus.Windows.Ribbon
             FillApplicationMenu();
             foreach (CommandBase command in QuickAccessCommands)
             {
-                headerStrip.Items.Add(CommandViews.CreateItem(command, this, true));
+                headerStrip.Items.Add(CommandViews.CreateItem(command, true));
             }
             headerStrip.Items.Add(new ToolStripSeparator());
 
@@ -1176,35 +1109,44 @@ namespace Janus.Windows.Ribbon
         }
 
         /// <summary>
-        /// Puts the visible groups of the selected tab side by side and hides all others.
+        /// Puts the visible groups of the selected tab side by side and hides all others. While
+        /// they are wider than the ribbon, groups shrink from the right, as the real ribbon's do.
         /// </summary>
         private void LayoutGroups()
         {
             RibbonTab selected = SelectedTab;
-            List<RibbonGroup> shown = new List<RibbonGroup>();
+            List<RibbonGroupPanel> shown = new List<RibbonGroupPanel>();
             if (selected != null && IsShown(selected))
             {
                 foreach (RibbonGroup group in selected.Groups)
                 {
-                    if (group.Visible)
-                        shown.Add(group);
+                    RibbonGroupPanel panel;
+                    if (group.Visible && groupPanels.TryGetValue(group, out panel))
+                        shown.Add(panel);
                 }
             }
-            int left = groupsPanel.AutoScrollPosition.X + 2;
-            foreach (RibbonGroup group in shown)
+            int width = 2;
+            foreach (RibbonGroupPanel panel in shown)
+                width += panel.MeasureWidth(false) + 2;
+            for (int i = shown.Count - 1; i >= 0; i--)
             {
-                RibbonGroupPanel panel;
-                if (!groupPanels.TryGetValue(group, out panel))
-                    continue;
+                bool shrink = width > groupsPanel.ClientSize.Width;
+                if (shrink)
+                    width += shown[i].MeasureWidth(true) - shown[i].MeasureWidth(false);
+                shown[i].Shrunk = shrink;
+            }
+            int left = groupsPanel.AutoScrollPosition.X + 2;
+            foreach (RibbonGroupPanel panel in shown)
+            {
                 panel.Location = new Point(left, groupsPanel.AutoScrollPosition.Y);
                 panel.Height = groupsPanel.ClientSize.Height;
                 panel.Visible = true;
                 left += panel.Width + 2;
             }
-            foreach (KeyValuePair<RibbonGroup, RibbonGroupPanel> pair in groupPanels)
+            foreach (RibbonGroupPanel panel in groupPanels.Values)
             {
-                if (!shown.Contains(pair.Key))
-                    pair.Value.Visible = false;
+                if (!shown.Contains(panel))
+                    panel.Visible = false;
             }
         }
 
@@ -1216,24 +1158,10 @@ namespace Janus.Windows.Ribbon
             ToolStripItemCollection items = applicationButton.DropDownItems;
             CommandViews.ClearItems(items);
             foreach (CommandBase command in ControlBoxMenu.LeftCommands)
-                items.Add(CommandViews.CreateItem(command, this, false));
+                items.Add(CommandViews.CreateItem(command, false));
             items.Add(new ToolStripSeparator());
             foreach (CommandBase command in ControlBoxMenu.BottomCommands)
-                items.Add(CommandViews.CreateItem(command, this, false));
-        }
-
-        /// <summary>
-        /// The image of a command: its Image, or the one its keys name in the ribbon's lists.
-        /// </summary>
-        internal Image GetImage(CommandBase command, bool large)
-        {
-            if (command.Image != null)
-                return command.Image;
-            if (large && LargeImageList != null && command.LargeImageKey != null && LargeImageList.Images.ContainsKey(command.LargeImageKey))
-                return LargeImageList.Images[command.LargeImageKey];
-            if (ImageList != null && command.ImageKey != null && ImageList.Images.ContainsKey(command.ImageKey))
-                return ImageList.Images[command.ImageKey];
-            return null;
+                items.Add(CommandViews.CreateItem(command, false));
         }
 
         /// <summary>
@@ -1263,13 +1191,12 @@ namespace Janus.Windows.Ribbon
         internal const int ContentHeight = 72;
         internal const int PanelHeight = ContentHeight + 20;
 
-        private readonly RibbonGroup group;
         private readonly Label caption = new Label();
         private readonly List<KeyValuePair<CommandBase, Control>> views = new List<KeyValuePair<CommandBase, Control>>();
+        private bool shrunk;
 
         internal RibbonGroupPanel(RibbonGroup group, Ribbon ribbon)
         {
-            this.group = group;
             caption.Text = group.Text;
             caption.TextAlign = ContentAlignment.MiddleCenter;
             caption.Dock = DockStyle.Bottom;
@@ -1292,12 +1219,35 @@ namespace Janus.Windows.Ribbon
         }
 
         /// <summary>
-        /// Puts the visible commands top-down in columns of the content height, and sizes the
-        /// panel to fit them and the caption.
+        /// Whether the group's large buttons show as small ones and its gallery with half its
+        /// columns, to leave room for other groups.
         /// </summary>
-        protected override void OnLayout(LayoutEventArgs levent)
+        internal bool Shrunk
         {
-            base.OnLayout(levent);
+            get { return shrunk; }
+            set
+            {
+                if (shrunk == value)
+                    return;
+                shrunk = value;
+                PerformLayout();
+            }
+        }
+
+        /// <summary>
+        /// The width the group takes, shrunk or not.
+        /// </summary>
+        internal int MeasureWidth(bool shrunk)
+        {
+            return Arrange(shrunk, false);
+        }
+
+        /// <summary>
+        /// Puts the visible commands top-down in columns of the content height (when place is
+        /// set), and returns the width of the panel that fits them and the caption.
+        /// </summary>
+        private int Arrange(bool shrunk, bool place)
+        {
             int left = 3;
             int top = 2;
             int columnWidth = 0;
@@ -1305,24 +1255,35 @@ namespace Janus.Windows.Ribbon
             {
                 if (!pair.Key.Visible)
                     continue;
-                Size size = pair.Value.Size;
+                Size size = CommandViews.GetSize(pair.Key, pair.Value, shrunk);
                 if (top > 2 && top + size.Height > ContentHeight)
                 {
                     left += columnWidth + 2;
                     top = 2;
                     columnWidth = 0;
                 }
-                pair.Value.Location = new Point(left, top);
+                if (place)
+                    pair.Value.Bounds = new Rectangle(new Point(left, top), size);
                 top += size.Height + 1;
                 columnWidth = Math.Max(columnWidth, size.Width);
             }
-            int width = Math.Max(left + columnWidth + 3, TextRenderer.MeasureText(caption.Text ?? "", caption.Font).Width + 10);
+            return Math.Max(left + columnWidth + 3, TextRenderer.MeasureText(caption.Text ?? "", caption.Font).Width + 10);
+        }
+
+        /// <summary>
+        /// Lays out the commands, sizes the panel to fit them and the caption, then docks the
+        /// caption to the new width.
+        /// </summary>
+        protected override void OnLayout(LayoutEventArgs levent)
+        {
+            int width = Arrange(shrunk, true);
             if (Width != width)
             {
                 Width = width;
                 if (Parent != null)
                     Parent.PerformLayout();
             }
+            base.OnLayout(levent);
         }
 
         /// <summary>
@@ -1341,7 +1302,8 @@ namespace Janus.Windows.Ribbon
     internal static class CommandViews
     {
         private const int LargeHeight = RibbonGroupPanel.ContentHeight - 4;
-        private const int SmallHeight = 23;
+        // Three small commands stack in a column of the content height.
+        private const int SmallHeight = 22;
         private const int LargeTextWidth = 80;
 
         /// <summary>
@@ -1357,7 +1319,7 @@ namespace Janus.Windows.Ribbon
             }
             else if (command is Gallery)
             {
-                view = CreateGalleryControl((Gallery)command, ribbon);
+                view = CreateGalleryControl((Gallery)command);
             }
             else if (command is LabelCommand)
             {
@@ -1374,7 +1336,7 @@ namespace Janus.Windows.Ribbon
                 button.Click += (sender, e) =>
                 {
                     command.PerformClick();
-                    ShowDropDown((DropDownCommand)command, button, ribbon);
+                    ShowDropDown((DropDownCommand)command, button);
                 };
                 view = button;
             }
@@ -1402,13 +1364,13 @@ namespace Janus.Windows.Ribbon
         /// <summary>
         /// Shows the sub-commands of a drop-down command in a menu under its button.
         /// </summary>
-        private static void ShowDropDown(DropDownCommand command, Control button, Ribbon ribbon)
+        private static void ShowDropDown(DropDownCommand command, Control button)
         {
             if (command.Commands.Count == 0)
                 return;
             ContextMenuStrip menu = new ContextMenuStrip();
             foreach (CommandBase sub in command.Commands)
-                menu.Items.Add(CreateItem(sub, ribbon, false));
+                menu.Items.Add(CreateItem(sub, false));
             menu.Closed += (sender, e) => button.BeginInvoke((MethodInvoker)menu.Dispose);
             menu.Show(button, new Point(0, button.Height));
         }
@@ -1438,25 +1400,8 @@ namespace Janus.Windows.Ribbon
 
             ButtonBase button = (ButtonBase)view;
             if (command is DropDownCommand && ((DropDownCommand)command).Commands.Count > 0)
-            {
                 text += " \u25BE";
-                textSize = TextRenderer.MeasureText(text, view.Font);
-            }
-            bool large = !command.IsSmall;
-            Image image = ribbon.GetImage(command, large);
             button.Text = text;
-            button.Image = image;
-            int imageWidth = image == null ? 0 : image.Width;
-            if (large)
-            {
-                button.TextImageRelation = TextImageRelation.ImageAboveText;
-                button.Size = new Size(Math.Max(Math.Min(textSize.Width, LargeTextWidth), imageWidth) + 12, LargeHeight);
-            }
-            else
-            {
-                button.TextImageRelation = TextImageRelation.ImageBeforeText;
-                button.Size = new Size(textSize.Width + imageWidth + 16, SmallHeight);
-            }
             if (button is CheckBox)
             {
                 ((CheckBox)button).Checked = command.Checked;
@@ -1466,9 +1411,43 @@ namespace Janus.Windows.Ribbon
         }
 
         /// <summary>
+        /// The size of a command's control in a group: a button's follows its text, and a large
+        /// button takes a small one's size while the group is shrunk; a gallery shows half its
+        /// columns then. Other controls keep their size.
+        /// </summary>
+        internal static Size GetSize(CommandBase command, Control view, bool shrunk)
+        {
+            if (command is Gallery)
+            {
+                Gallery gallery = (Gallery)command;
+                int columns = Math.Max(1, gallery.MaxGalleryColumns);
+                if (shrunk)
+                    columns = (columns + 1) / 2;
+                return new Size(columns * (GetItemWidth(gallery, view.Font) + 2) + SystemInformation.VerticalScrollBarWidth + 4, LargeHeight);
+            }
+            if (!(view is ButtonBase))
+                return view.Size;
+            Size textSize = TextRenderer.MeasureText(view.Text, view.Font);
+            if (command.IsSmall || shrunk)
+                return new Size(textSize.Width + 16, SmallHeight);
+            return new Size(Math.Min(textSize.Width, LargeTextWidth) + 12, LargeHeight);
+        }
+
+        /// <summary>
+        /// The width of a gallery's items: the widest text's.
+        /// </summary>
+        private static int GetItemWidth(Gallery gallery, Font font)
+        {
+            int itemWidth = 30;
+            foreach (GalleryItem item in gallery.GalleryItems)
+                itemWidth = Math.Max(itemWidth, TextRenderer.MeasureText(item.Text ?? "", font).Width + 10);
+            return itemWidth;
+        }
+
+        /// <summary>
         /// Makes the grid of a gallery's items; it is rebuilt when items are added.
         /// </summary>
-        private static Control CreateGalleryControl(Gallery gallery, Ribbon ribbon)
+        private static Control CreateGalleryControl(Gallery gallery)
         {
             FlowLayoutPanel panel = new FlowLayoutPanel();
             panel.AutoScroll = true;
@@ -1483,9 +1462,7 @@ namespace Janus.Windows.Ribbon
                     old.Dispose();
                 }
                 boxes.Clear();
-                int itemWidth = 30;
-                foreach (GalleryItem item in gallery.GalleryItems)
-                    itemWidth = Math.Max(itemWidth, TextRenderer.MeasureText(item.Text ?? "", panel.Font).Width + 10);
+                int itemWidth = GetItemWidth(gallery, panel.Font);
                 foreach (GalleryItem item in gallery.GalleryItems)
                 {
                     GalleryItem clicked = item;
@@ -1494,7 +1471,6 @@ namespace Janus.Windows.Ribbon
                     box.AutoCheck = false;
                     box.FlatStyle = FlatStyle.Flat;
                     box.Text = item.Text;
-                    box.Image = item.Image;
                     box.Checked = item.Checked;
                     box.TextAlign = ContentAlignment.MiddleCenter;
                     box.Size = new Size(itemWidth, SmallHeight);
@@ -1503,8 +1479,6 @@ namespace Janus.Windows.Ribbon
                     boxes[item] = box;
                     panel.Controls.Add(box);
                 }
-                int columns = Math.Max(1, gallery.MaxGalleryColumns);
-                panel.Size = new Size(columns * (itemWidth + 2) + SystemInformation.VerticalScrollBarWidth + 4, LargeHeight);
                 if (panel.Parent != null)
                     panel.Parent.PerformLayout();
             };
@@ -1523,7 +1497,7 @@ namespace Janus.Windows.Ribbon
         /// follow later changes of the command; menu items are made afresh each time a menu
         /// opens.
         /// </summary>
-        internal static ToolStripItem CreateItem(CommandBase command, Ribbon ribbon, bool tracked)
+        internal static ToolStripItem CreateItem(CommandBase command, bool tracked)
         {
             ToolStripItem item;
             if (command is SeparatorCommand)
@@ -1545,34 +1519,32 @@ namespace Janus.Windows.Ribbon
                 if (command is DropDownCommand)
                 {
                     foreach (CommandBase sub in ((DropDownCommand)command).Commands)
-                        menuItem.DropDownItems.Add(CreateItem(sub, ribbon, false));
+                        menuItem.DropDownItems.Add(CreateItem(sub, false));
                 }
                 menuItem.Click += (sender, e) => command.PerformClick();
                 item = menuItem;
             }
-            UpdateItem(command, item, ribbon);
+            UpdateItem(command, item);
             if (tracked)
-                command.Changed += (sender, e) => UpdateItem(command, item, ribbon);
+                command.Changed += (sender, e) => UpdateItem(command, item);
             return item;
         }
 
         /// <summary>
         /// Brings a strip item in line with its command.
         /// </summary>
-        private static void UpdateItem(CommandBase command, ToolStripItem item, Ribbon ribbon)
+        private static void UpdateItem(CommandBase command, ToolStripItem item)
         {
             item.Available = command.Visible;
             item.Enabled = command.Enabled;
             if (item is ToolStripSeparator)
                 return;
             item.Text = command.Text;
-            item.Image = ribbon == null ? command.Image : ribbon.GetImage(command, false);
             item.ToolTipText = command.SuperTipSettings.ToToolTipText();
             if (item is ToolStripButton)
             {
                 ToolStripButton button = (ToolStripButton)item;
                 button.Checked = command.Checked;
-                button.DisplayStyle = item.Image != null ? ToolStripItemDisplayStyle.Image : ToolStripItemDisplayStyle.Text;
             }
             if (item is ToolStripMenuItem)
                 ((ToolStripMenuItem)item).Checked = command.Checked;
@@ -1640,7 +1612,7 @@ namespace Janus.Windows.Ribbon
         {
             CommandViews.ClearItems(Items);
             foreach (CommandBase command in LeftPanelCommands)
-                Items.Add(CommandViews.CreateItem(command, null, true));
+                Items.Add(CommandViews.CreateItem(command, true));
         }
     }
 
