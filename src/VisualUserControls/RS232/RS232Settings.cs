@@ -85,9 +85,10 @@ namespace ZenveDor.VisualUserControls.RS232
 				// Setting Text selects the matching item, so item texts must equal the baud rate
 				// and the Parity name as written by ToString.
 				uiComboBoxBaudrate.Text = device.DeviceRS232BaudRate.ToString();
-				// Only Nine shows as 9; every other value selects 8.
 				if (device.DeviceRS232Databits == Settings.SerialPort.eDataBits.Nine)
 					uiComboBoxDatabit.Text = "9";
+				else if (device.DeviceRS232Databits == Settings.SerialPort.eDataBits.Seven)
+					uiComboBoxDatabit.Text = "7";
 				else
 					uiComboBoxDatabit.Text = "8";
 				uiComboBoxParity.Text = device.DeviceRS232Parity.ToString();
