@@ -1,11 +1,15 @@
 /* Stands in for the modem lines of a real serial port: an LD_PRELOAD library that lets Mono's
- * SerialPort set and read the modem lines on a pseudo-terminal, which has none.
+ * SerialPort set and read the modem lines on a pseudo-terminal, which has none, and set a parity,
+ * which a pseudo-terminal drops.
  * Build: gcc -shared -fPIC -o ptyshim.so ptyshim.c -ldl (stubs/serialdevice/build-shim does it). */
 #define _GNU_SOURCE
 #include <dlfcn.h>
 #include <errno.h>
 #include <stdarg.h>
+#include <string.h>
 #include <sys/ioctl.h>
+#include <termios.h>
+#include <unistd.h>
 
 /* The lines last set through the shim; a pty keeps no lines of its own. */
 static int lines = TIOCM_DTR | TIOCM_RTS;
@@ -43,5 +47,22 @@ int ioctl(int fd, unsigned long request, ...)
         lines &= ~*(int *)arg;
         return 0;
     }
+    return result;
+}
+
+/* A pty drops the parity-enable bit, and glibc then reports EINVAL: the settings count as set. */
+int tcsetattr(int fd, int optional_actions, const struct termios *termios_p)
+{
+    static int (*real_tcsetattr)(int, int, const struct termios *);
+    char name[64];
+    int result;
+
+    if (!real_tcsetattr)
+        real_tcsetattr = (int (*)(int, int, const struct termios *))dlsym(RTLD_NEXT, "tcsetattr");
+
+    result = real_tcsetattr(fd, optional_actions, termios_p);
+    if (result == -1 && errno == EINVAL && ttyname_r(fd, name, sizeof name) == 0
+        && strncmp(name, "/dev/pts/", 9) == 0)
+        return 0;
     return result;
 }
