@@ -235,9 +235,9 @@ namespace ZenveDor
         {
             try
             {
-                // Key values 67, 88 and 86 are C, X and V. Because this runs on key-up, Control
+                // Key codes 67, 88 and 86 are C, X and V. Because this runs on key-up, Control
                 // must still be held when the letter is released.
-                switch (e.KeyValue)
+                switch ((int)e.KeyCode)
                 {
                     case 67:
                         if (e.Control)

@@ -1670,6 +1670,7 @@ namespace ZenveDor
             this.Controls.Add(this.uiPanelMenu);
             this.Controls.Add(this.ribbonStatusBar1);
             this.Controls.Add(this.ribbonTop);
+            this.KeyPreview = true;
             this.Name = "FormMain";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormMain_FormClosing);
             this.Load += new System.EventHandler(this.FormMain_Load);
