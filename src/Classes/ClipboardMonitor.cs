@@ -42,7 +42,9 @@ namespace ZenveDor.Classes
                 if (text != lastText)
                 {
                     lastText = text;
-                    ClipboardChanged(this, new ClipboardChangedEventArgs(Clipboard.GetDataObject()));
+                    // The text read above, not Clipboard.GetDataObject(): under Mono the data object
+                    // of a clipboard whose owner has quit throws when asked for its formats.
+                    ClipboardChanged(this, new ClipboardChangedEventArgs(new DataObject(DataFormats.Text, text)));
                 }
             }
             catch (Exception) { }
