@@ -771,7 +771,7 @@ namespace ZenveDor.VisualUserControls.RS232
                     }
                 }
 
-                if (sName != "")
+                if (sName != "" && sName == typeName)
                 {
                     // The whole CheckSum node is replaced by a copy of the definition. ImportNode
                     // is required because a node from another XmlDocument cannot be inserted
