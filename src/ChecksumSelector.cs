@@ -64,7 +64,7 @@ namespace ZenveDor
           // stores SelectedValue here; reopening therefore reselects the same type.
           if (_typeCaption != "")
             uiComboBoxType.SelectedValue = _typeCaption;
-          else
+          if (uiComboBoxType.SelectedItem == null)
             uiComboBoxType.SelectedValue = "_";
         }
         catch (Exception)

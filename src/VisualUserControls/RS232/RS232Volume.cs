@@ -743,8 +743,10 @@ namespace ZenveDor.VisualUserControls.RS232
                 ChecksumFromByte = from;
                 ChecksumToByte = to;
                 ChecksumTargetByte = target;
-                ChecksumTypeCaption = typeCaption;
-                ChecksumTypeName = typeName;
+                // Stored as loading stores them: ChecksumTypeCaption holds the type's Name, and
+                // ChecksumTypeName its Caption.
+                ChecksumTypeCaption = typeName;
+                ChecksumTypeName = typeCaption;
 
                 // Equal from and to means there is no checksum range.
                 if (from != to) labelChecksum.Text = typeCaption + " " + Localization.Resources.ChecksumFromByte + " " + (from + 1) + " " + Localization.Resources.To + " " + (to + 1) + ". " + Localization.Resources.ResultInByte + " " + (target + 1) + ".";
