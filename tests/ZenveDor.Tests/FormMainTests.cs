@@ -7,10 +7,13 @@ using System.Reflection;
 using System.Windows.Forms;
 using System.Xml;
 using Janus.Windows.ButtonBar;
+using Janus.Windows.EditControls;
+using Janus.Windows.GridEX.EditControls;
 using Janus.Windows.Ribbon;
 using Xunit;
 using ZenveDor.Classes;
 using ZenveDor.VisualUserControls;
+using ZenveDor.VisualUserControls.RS232;
 
 namespace ZenveDor.Tests
 {
@@ -109,9 +112,19 @@ namespace ZenveDor.Tests
         /// </summary>
         private void Open(string name)
         {
+            Reopen(WriteDeviceFile(name));
+        }
+
+        /// <summary>
+        /// The pages are shared instances that outlive a window: the one shown is taken out
+        /// before the window (and all it holds) is disposed.
+        /// </summary>
+        private void Reopen(string path)
+        {
+            Get<Control>("uiGroupBoxPanelMain").Controls.Clear();
             form.Dispose();
             XMLDataHolder.Instance.New();
-            form = Program.MainForm = new FormMain(WriteDeviceFile(name));
+            form = Program.MainForm = new FormMain(path);
         }
 
         private void SelectGroup(string key)
@@ -234,6 +247,40 @@ namespace ZenveDor.Tests
                     }
             }
             Assert.DoesNotContain(shown, f => f.Text == Localization.Resources.Error);
+        }
+
+        [Fact]
+        public void Rs232Settings_LandInTheSavedFileAndShowAgainWhenReopened()
+        {
+            // A new device has the current format, which shows the byte delay (2.00 and later).
+            Call("buttonCommandNew_Click", null, null);
+            string path = Path.Combine(folder, "rs232settings.dvc");
+            Device.SaveFileAs(path);
+            string[] boxes = { "uiComboBoxBaudrate", "uiComboBoxDatabit", "uiComboBoxParity", "uiComboBoxStopbit" };
+            string[] chosen = { "28800", "7", "Even", "2" };
+            Func<string, Control> find = name => RS232Settings.Instance.Controls.Find(name, true).Single();
+            ButtonBar bar = Get<ButtonBar>("buttonBarLeft");
+            SelectGroup("GroupRS232");
+            Call("buttonBarLeft_GroupClick", bar, new GroupEventArgs(bar.SelectedGroup));
+            for (int i = 0; i < boxes.Length; i++)
+            {
+                UIComboBox box = (UIComboBox)find(boxes[i]);
+                box.SelectedItem = box.Items.Cast<UIComboBoxItem>().Single(item => item.Text == chosen[i]);
+            }
+            ((IntegerUpDown)find("integerUpDownByteDelay")).Value = 20;
+            Call("buttonCommandSave_Click", null, null);
+
+            XmlDocument saved = new XmlDocument();
+            saved.Load(path);
+            XmlNode settings = saved.SelectSingleNode("Root/Device/Connections/RS232/Settings");
+            Assert.Equal(new[] { "6", "2", "32", "4", "20" }, new[] { "BaudRate/@Value", "DataBit/@Value", "Parity/@Value", "StopBit/@Value", "ByteDelay/@value" }.Select(a => settings.SelectSingleNode(a).Value));
+
+            Reopen(path);
+            bar = Get<ButtonBar>("buttonBarLeft");
+            SelectGroup("GroupRS232");
+            Call("buttonBarLeft_GroupClick", bar, new GroupEventArgs(bar.SelectedGroup));
+            Assert.Equal(chosen, boxes.Select(b => find(b).Text));
+            Assert.Equal(20, ((IntegerUpDown)find("integerUpDownByteDelay")).Value);
         }
 
         [Fact]
