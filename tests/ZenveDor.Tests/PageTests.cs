@@ -126,6 +126,16 @@ namespace ZenveDor.Tests
                 onKeyPress.Invoke(Cell(field, cellNumber), new object[] { new KeyPressEventArgs(c) });
         }
 
+        private static void Click(Control owner, string button)
+        {
+            ((Button)owner.Controls.Find(button, true).Single()).PerformClick();
+        }
+
+        private static Janus.Windows.EditControls.UIComboBox TypeBox(ChecksumSelector selector)
+        {
+            return (Janus.Windows.EditControls.UIComboBox)selector.Controls.Find("uiComboBoxType", true).Single();
+        }
+
         [Fact]
         public void Rs232PageWritesTypedCommandIntoDevice()
         {
@@ -182,23 +192,36 @@ namespace ZenveDor.Tests
             Assert.Equal("6", sequence.SelectSingleNode("Command/CountStart").Attributes["Value"].Value);
 
             // The checksum over bytes 1 to 7, stored in byte 8, chosen in the checksum popup,
-            // comes back to the page and is marked in the field. (The type "None": the *.chk
-            // files are looked up beside the test host, not beside the program.)
+            // comes back to the page, is marked in the field and saved. The type box opens on
+            // None for the stored Name "None", which is not a value of its list.
+            TestEnvironment.DataBesideProgram();
             int[] chosen = null;
             field.OnChecksumDone += (from, to, target, caption, name) => chosen = new[] { from, to, target };
             page.OpenChecksumWindow();
             ChecksumSelector selector = Application.OpenForms.OfType<Popup>().Single().Controls.OfType<ChecksumSelector>().Single();
             selector.StartByte = 0;
             selector.EndByte = 6;
-            ((Button)selector.Controls.Find("uiButtonPage1Next", true).Single()).PerformClick();
+            Click(selector, "uiButtonPage1Next");
             selector.TargetByte = 7;
-            ((Button)selector.Controls.Find("uiButtonPage2Next", true).Single()).PerformClick();
-            ((Janus.Windows.EditControls.UIComboBox)selector.Controls.Find("uiComboBoxType", true).Single()).SelectedValue = "_";
-            ((Button)selector.Controls.Find("uiButtonPage3Done", true).Single()).PerformClick();
+            Click(selector, "uiButtonPage2Next");
+            Assert.Equal("_", TypeBox(selector).SelectedValue);
+            TypeBox(selector).SelectedValue = "TwosCompliment";
+            Click(selector, "uiButtonPage3Done");
 
             Assert.Equal(new[] { 0, 6, 7 }, chosen);
             Assert.Equal(field.ChecksumColor, Cell(field, 8).BackColor);
             Assert.Empty(Application.OpenForms.OfType<Popup>());
+            Assert.Equal("TwosCompliment", sequence.SelectSingleNode("Command/CheckSum/Type").InnerText);
+
+            // Defined again, the popup shows the type chosen; None removes the checksum.
+            page.OpenChecksumWindow();
+            selector = Application.OpenForms.OfType<Popup>().Single().Controls.OfType<ChecksumSelector>().Single();
+            Click(selector, "uiButtonPage1Next");
+            Click(selector, "uiButtonPage2Next");
+            Assert.Equal("TwosCompliment", TypeBox(selector).SelectedValue);
+            TypeBox(selector).SelectedValue = "_";
+            Click(selector, "uiButtonPage3Done");
+            Assert.Equal("_", sequence.SelectSingleNode("Command/CheckSum/Type").InnerText);
         }
 
         [Fact]
