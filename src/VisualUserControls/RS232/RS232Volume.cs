@@ -743,8 +743,10 @@ namespace ZenveDor.VisualUserControls.RS232
                 ChecksumFromByte = from;
                 ChecksumToByte = to;
                 ChecksumTargetByte = target;
-                ChecksumTypeCaption = typeCaption;
-                ChecksumTypeName = typeName;
+                // Stored as loading stores them: ChecksumTypeCaption holds the type's Name, and
+                // ChecksumTypeName its Caption.
+                ChecksumTypeCaption = typeName;
+                ChecksumTypeName = typeCaption;
 
                 // Equal from and to means there is no checksum range.
                 if (from != to) labelChecksum.Text = typeCaption + " " + Localization.Resources.ChecksumFromByte + " " + (from + 1) + " " + Localization.Resources.To + " " + (to + 1) + ". " + Localization.Resources.ResultInByte + " " + (target + 1) + ".";
@@ -771,7 +773,7 @@ namespace ZenveDor.VisualUserControls.RS232
                     }
                 }
 
-                if (sName != "")
+                if (sName != "" && sName == typeName)
                 {
                     // The whole CheckSum node is replaced by a copy of the definition. ImportNode
                     // is required because a node from another XmlDocument cannot be inserted
