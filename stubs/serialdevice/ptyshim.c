@@ -1,10 +1,12 @@
 /* Stands in for the modem lines of a real serial port: an LD_PRELOAD library that lets Mono's
- * SerialPort set and read the modem lines on a pseudo-terminal, which has none, and set a parity,
- * which a pseudo-terminal drops.
+ * SerialPort set and read the modem lines on a pseudo-terminal, which has none, set a parity,
+ * which a pseudo-terminal drops, and set a rate without a termios constant (14400, 28800, 76800),
+ * which Mono sets through the serial driver a pseudo-terminal has not.
  * Build: gcc -shared -fPIC -o ptyshim.so ptyshim.c -ldl (stubs/serialdevice/build-shim does it). */
 #define _GNU_SOURCE
 #include <dlfcn.h>
 #include <errno.h>
+#include <linux/serial.h>
 #include <stdarg.h>
 #include <string.h>
 #include <sys/ioctl.h>
@@ -31,7 +33,8 @@ int ioctl(int fd, unsigned long request, ...)
     if (result != -1 || (errno != ENOTTY && errno != EINVAL))
         return result;
 
-    /* A pty refuses the modem-line requests: they succeed here on the remembered lines. */
+    /* A pty refuses the modem-line and serial-driver requests: they succeed here, the lines
+     * remembered. */
     switch (request)
     {
     case TIOCMGET:
@@ -45,6 +48,11 @@ int ioctl(int fd, unsigned long request, ...)
         return 0;
     case TIOCMBIC:
         lines &= ~*(int *)arg;
+        return 0;
+    case TIOCGSERIAL:
+        memset(arg, 0, sizeof(struct serial_struct));
+        return 0;
+    case TIOCSSERIAL:
         return 0;
     }
     return result;
