@@ -154,22 +154,55 @@ namespace Janus.Windows.GridEX.EditControls
         private TextAlignment textAlignment;
 
         /// <summary>
-        /// The number shown. A typed text is taken first: Mono takes it by itself only from the
-        /// second keystroke on (its mark of a text it set stays up when that text was unchanged).
+        /// A key was typed into the box since the number was last taken. Mono takes a typed text by
+        /// itself only from the second keystroke on (its mark of a text it set stays up when that
+        /// text was unchanged).
+        /// </summary>
+        private bool typed;
+
+        /// <summary>
+        /// Creates the box; a key typed into its text box is noted.
+        /// </summary>
+        public IntegerUpDown()
+        {
+            foreach (Control c in Controls)
+                if (c is TextBox)
+                    c.KeyPress += delegate { typed = true; };
+        }
+
+        /// <summary>
+        /// The number shown. A typed text is taken first.
         /// </summary>
         public new int Value
         {
             get
             {
-                foreach (Control c in Controls)
-                    if (c is TextBox box && box.Modified)
-                    {
-                        box.Modified = false;
-                        UserEdit = true;
-                    }
+                if (typed)
+                {
+                    typed = false;
+                    UserEdit = true;
+                }
                 return (int)base.Value;
             }
             set { base.Value = Math.Min(Math.Max(value, Minimum), Maximum); }
+        }
+
+        /// <summary>
+        /// A number set by the spin buttons or in code replaces a typed text.
+        /// </summary>
+        protected override void OnValueChanged(EventArgs e)
+        {
+            typed = false;
+            base.OnValueChanged(e);
+        }
+
+        /// <summary>
+        /// Leaving the box takes a typed text, as the first keystroke alone is not taken by Mono.
+        /// </summary>
+        protected override void OnLeave(EventArgs e)
+        {
+            int taken = Value;
+            base.OnLeave(e);
         }
 
         /// <summary>
