@@ -180,11 +180,16 @@ namespace ZenveDor
                             }
                             else
                             {
-                                // The LAN deletion does not clear feedback MappedToSeq references
-                                // the way the RS232 path does.
                                 if (MessageBox.Show(Resources.ConfirmDeleteSequence, "Confirm", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                 {
                                     node.ParentNode.RemoveChild(node);
+                                    // As on RS232, LAN feedback replies linked to the deleted
+                                    // sequence are cleared.
+                                    if (new Version(device.DeviceVersion) >= new Version("2.20"))
+                                        foreach (XmlNode xmlNode in device.SelectNodes(
+                                            "Root/Device/Connections/LAN/Sequences/Group[@Caption='Feedback']/FeedbackSequence/Replies/Reply/MappedToSeq[@Value=" +
+                                            ToXPathLiteral(node.Attributes["Name"].Value) + "]"))
+                                            xmlNode.Attributes["Value"].Value = "";
                                     device.FillTreeView(treeViewLAN, XMLDataHolder.ConnectionType.LAN);
                                     ShowUserControlInPanel(UserControlActive.none);
                                 }
@@ -328,12 +333,8 @@ namespace ZenveDor
                                     // Name stay valid.
                                     node.Attributes["Caption"].Value = form.SequenceName;
                                     device.FillTreeView(treeViewRS232, XMLDataHolder.ConnectionType.RS232);
-                                    // The shared RS232 editor is told which connection it is
-                                    // showing before it is reloaded with the renamed node.
-                                    rs232Source.ConnectionType = XMLDataHolder.ConnectionType.RS232;
-                                    rs232Source.InitializeUserControl(node, device);
 
-                                    /*Select treeview node after rename*/
+                                    /*Select treeview node after rename; this reloads the page of the sequence's type*/
                                     TreeNode foundNode = FindXmlNodeInTreeView(treeViewRS232, node);
                                     if (foundNode != null)
                                         treeViewRS232.SelectedNode = foundNode;
@@ -391,12 +392,8 @@ namespace ZenveDor
                                 {
                                     node.Attributes["Caption"].Value = form.SequenceName;
                                     device.FillTreeView(treeViewLAN, XMLDataHolder.ConnectionType.LAN);
-                                    // LAN sequences are edited in the same RS232 source control;
-                                    // only ConnectionType differs.
-                                    rs232Source.ConnectionType = XMLDataHolder.ConnectionType.LAN;
-                                    rs232Source.InitializeUserControl(node, device);
 
-                                    /*Select treeview node after rename*/
+                                    /*Select treeview node after rename; this reloads the page of the sequence's type*/
                                     TreeNode foundNode = FindXmlNodeInTreeView(treeViewLAN, node);
                                     if (foundNode != null)
                                         treeViewLAN.SelectedNode = foundNode;
@@ -449,17 +446,11 @@ namespace ZenveDor
                                 {
                                     node.Attributes["Caption"].Value = form.SequenceName;
                                     device.FillTreeView(treeViewIR, XMLDataHolder.ConnectionType.IR);
-                                    // IR uses its own source control and has no ConnectionType to
-                                    // set.
-                                    irSource.InitializeUserControl(node, device);
 
-                                    /*Select treeview node after rename*/
+                                    /*Select treeview node after rename; this shows its own IR page*/
                                     TreeNode foundNode = FindXmlNodeInTreeView(treeViewIR, node);
                                     if (foundNode != null)
                                         treeViewIR.SelectedNode = foundNode;
-
-                                    string sequenceType = node.Attributes["SequenceType"].Value;
-                                    ShowPanelBySequenceType(sequenceType);
                                 }
                                 else
                                 {
@@ -482,7 +473,7 @@ namespace ZenveDor
 
         /// <summary>
         /// Any SequenceType other than "Source" or "Volume" opens the control editor. Only
-        /// RS232-style editors are used here, even after an IR rename.
+        /// RS232-style editors are used here.
         /// </summary>
         private void ShowPanelBySequenceType(string sequenceType)
         {

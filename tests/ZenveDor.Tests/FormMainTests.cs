@@ -280,6 +280,22 @@ namespace ZenveDor.Tests
         }
 
         [Fact]
+        public void Sequences_RenamedUpDownShowsItsVolumePage()
+        {
+            Call("buttonCommandNew_Click", null, null);
+            SelectGroup("GroupRS232");
+            sequenceName = "Level";
+            Call("buttonSequenceAddUpDown_Click", null, null);
+
+            sequenceName = "Gain";
+            Call("SequenceRename", Sequence("RS232", "Level"));
+
+            Assert.NotNull(Sequence("RS232", "Gain"));
+            Assert.Equal("rs232Volume", Get<object>("activeUserControl").ToString());
+            Assert.DoesNotContain(shown, f => f.Text == Localization.Resources.Error);
+        }
+
+        [Fact]
         public void Sequences_AddControlUpDownFeedback_AndCopyAllToLan()
         {
             Open("adders.dvc");
