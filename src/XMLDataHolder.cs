@@ -309,7 +309,7 @@ namespace ZenveDor
                         }
                     }
 
-                    foreach (XmlNode childNode in node.SelectNodes("/Reply[@Name]"))
+                    foreach (XmlNode childNode in node.SelectNodes("Reply[@Name]"))
                     {
                         childNode.Attributes["Name"].Value = Guid.NewGuid().ToString();
                     }
@@ -373,7 +373,7 @@ namespace ZenveDor
                         }
                     }
 
-                    foreach (XmlNode childNode in node.SelectNodes("/Reply[@Name]"))
+                    foreach (XmlNode childNode in node.SelectNodes("Reply[@Name]"))
                     {
                         childNode.Attributes["Name"].Value = Guid.NewGuid().ToString();
                     }

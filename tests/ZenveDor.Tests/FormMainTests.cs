@@ -318,6 +318,9 @@ namespace ZenveDor.Tests
             answer = DialogResult.Yes;
             Call("buttonCommandCopySequences_Click", null, null);
             Assert.NotNull(Sequence("LAN", "HDMI 1"));
+            // The copied replies get names of their own.
+            string[] replies = Device.SelectNodes("//Sequence/Reply/@Name").Cast<XmlNode>().Select(n => n.Value).ToArray();
+            Assert.Equal(replies.Length, replies.Distinct().Count());
             Assert.DoesNotContain(shown, f => f.Text == Localization.Resources.Error);
         }
 
