@@ -631,8 +631,11 @@ namespace ZenveDor
             else if (e.Group.Key == "GroupLAN")
             {
                 device.FillTreeView(treeViewLAN, XMLDataHolder.ConnectionType.LAN);
-                lanSettings.InitializeUserControl(device.SelectSingleNode("Root/Device/Connections/LAN/Settings"));
+                // The page is put into the panel before it is initialised: under Mono a text box
+                // whose panel is shown or hidden while the page is outside the window gets an X
+                // window of its own, and it never shows.
                 ShowUserControlInPanel(UserControlActive.lanSettings);
+                lanSettings.InitializeUserControl(device.SelectSingleNode("Root/Device/Connections/LAN/Settings"));
             }
             else if (e.Group.Key == "GroupCommission")
             {

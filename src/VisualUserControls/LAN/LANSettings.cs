@@ -155,7 +155,9 @@ namespace ZenveDor.VisualUserControls.LAN
 
                 // Both the control and the saved port take the stored value. A missing PortNumber
                 // node or Value attribute, or a non-numeric value, throws and ends the
-                // application.
+                // application. Port, protocol and byte delay are loaded in set mode, so their
+                // change handler writes nothing (a protocol change would reset the port).
+                inSetMode = true;
                 integerUpDownPort.Value = _previousPort = Int32.Parse(
                                                              xmlNode.SelectSingleNode("PortNumber").
                                                                  Attributes["Value"].Value);
@@ -172,11 +174,6 @@ namespace ZenveDor.VisualUserControls.LAN
                         panelPjLinkLogin.Visible = protocol.Attributes["Value"].Value == PjLink;
                         if (protocol.Attributes["Value"].Value == PjLink)
                         {
-                            // The Tag marks this selection as part of loading, so control_Changed
-                            // skips the PJLink defaults (port 4352, cleared password, timing
-                            // dialog) for a device already stored as PJLink. Only selecting a
-                            // non-PJLink protocol clears it again.
-                            uiComboBoxProtocol.Tag = "Initialize";
                             editBoxPassword.Text = xmlNode.SelectSingleNode("Password").Attributes["Default"].Value;
                         }
                         uiComboBoxProtocol.SelectedValue = protocol.Attributes["Value"].Value;
@@ -184,12 +181,13 @@ namespace ZenveDor.VisualUserControls.LAN
                     // Recorded after the selection so that ApplySelectedProtocol below sees no
                     // change of protocol and keeps the stored credentials.
                     _previousProtocol = uiComboBoxProtocol.SelectedValue.ToString();
-
+                    integerUpDownByteDelay.Value = Int32.Parse(xmlNode.SelectSingleNode("ByteDelay").Attributes["value"].Value);
                 }
                 else
                 {
                     panelProtocol.Visible = false;
                 }
+                inSetMode = false;
 
                 if (new Version(device.DeviceVersion) >= new Version("2.50"))
                 {
@@ -475,6 +473,8 @@ namespace ZenveDor.VisualUserControls.LAN
             {
                 XmlAttribute attribute;
 
+                if (inSetMode)
+                    return;
                 if (sender == integerUpDownPort)
                 {
                     attribute = xmlNode.SelectSingleNode("PortNumber").Attributes["Value"];
@@ -502,6 +502,7 @@ namespace ZenveDor.VisualUserControls.LAN
                     // On OK the node returned by the dialog replaces the edited one.
                     if (attribute.Value == PjLink && uiComboBoxProtocol.Tag == null)
                     {
+                        _previousPort = integerUpDownPort.Value;
                         integerUpDownPort.Value = 4352;
                         SetPjLinkPasswordValue(string.Empty);
                         using (LanTimings lanTimings = new LanTimings(xmlNode))
@@ -531,12 +532,12 @@ namespace ZenveDor.VisualUserControls.LAN
                     else if (attribute.Value == TCP || attribute.Value == UDP)
                     {
                         // TCP and UDP fall back to port 1, the control's minimum.
-                        integerUpDownPort.Value = _previousPort = 1;
+                        integerUpDownPort.Value = 1;
                         uiComboBoxProtocol.Tag = null;
                     }
                     else if (attribute.Value == SSH)
                     {
-                        integerUpDownPort.Value = _previousPort = 22;
+                        integerUpDownPort.Value = 22;
                         uiComboBoxProtocol.Tag = null;
                     }
                     else

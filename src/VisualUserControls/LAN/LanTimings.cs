@@ -163,7 +163,7 @@ namespace ZenveDor.VisualUserControls.LAN
                 {
                     if(node.Attributes != null) integerUpDownTimingControlChange.Value = Convert.ToInt32(node.Attributes["Value"].Value);
                 }
-                node = XmlNode.NextSibling.SelectSingleNode("Group[@Caption='Source']/Sequence[@Caption='RGB-1 (31)']/Command/Lock2");
+                node = XmlNode.NextSibling.SelectSingleNode("Group[@Caption='Source']/Sequence[@Caption='RGB-1 (11)']/Command/Lock2");
                 if (node != null)
                 {
                     if(node.Attributes != null) integerUpDownTimingSourceChange.Value = Convert.ToInt32(node.Attributes["Value"].Value);
