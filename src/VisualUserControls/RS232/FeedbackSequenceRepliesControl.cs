@@ -1064,13 +1064,15 @@ namespace ZenveDor.VisualUserControls.RS232
         public void AddReply()
         {
             FormAddSequence frm = new FormAddSequence(Resources.FeedbackSequenceReplyAdd, Resources.FeedbackSequenceReplyName + ":");
+            var illegalNames = new System.Collections.Generic.List<string>();
             var names = feedbackSequenceNode.SelectNodes("Replies/Reply");
             foreach (XmlNode node in names)
             {
                 // All existing captions, lowercased, are handed to the dialog as names already in
                 // use.
-                frm.IllegalNames.Add(node.Attributes["Caption"].Value.ToLower());
+                illegalNames.Add(node.Attributes["Caption"].Value.ToLower());
             }
+            frm.IllegalNames = illegalNames;
 
             if (frm.ShowDialog() == DialogResult.OK)
             {

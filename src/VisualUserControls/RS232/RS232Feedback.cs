@@ -460,14 +460,16 @@ namespace ZenveDor.VisualUserControls.RS232
                 form.SequenceName = selectedFeedbackSequence.Attributes["Caption"].Value;
                 // Other captions are lowercased into the illegal names. The current sequence is
                 // excluded, so keeping its own name is allowed.
+                List<string> illegalNames = new List<string>();
                 allFeedbackSequences.ForEach(seq =>
                     {
                         if (seq != selectedFeedbackSequence)
                         {
-                            form.IllegalNames.Add(seq.Attributes["Caption"].Value.ToLower());
+                            illegalNames.Add(seq.Attributes["Caption"].Value.ToLower());
                         }
                     }
                 );
+                form.IllegalNames = illegalNames;
                 if (form.ShowDialog() == DialogResult.OK)
                 {
                     selectedFeedbackSequence.Attributes["Caption"].Value = form.SequenceName;
