@@ -20,7 +20,7 @@ namespace ZenveDor.Tests
     /// timer (their captions and types are recorded), so nothing waits for a user. Run with
     /// MONO_IOMAP=all, as the program (its paths use backslashes).
     /// </summary>
-    public class FormMainTests : IDisposable
+    public partial class FormMainTests : IDisposable
     {
         private static readonly string folder = Path.Combine(Path.GetTempPath(), "ZenveDorFormMainTests");
 
@@ -71,9 +71,14 @@ namespace ZenveDor.Tests
             answerer.Start();
         }
 
+        /// <summary>
+        /// The pages are single instances shared by every window: the shown one is taken out of
+        /// the panel first, so it outlives the window (the program has only one).
+        /// </summary>
         public void Dispose()
         {
             answerer.Dispose();
+            Get<Control>("uiGroupBoxPanelMain").Controls.Clear();
             form.Dispose();
         }
 

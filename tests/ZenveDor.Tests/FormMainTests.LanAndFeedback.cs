@@ -1,0 +1,91 @@
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using System.Xml;
+using Janus.Windows.ButtonBar;
+using Janus.Windows.EditControls;
+using Janus.Windows.GridEX.EditControls;
+using Xunit;
+using ZenveDor.VisualUserControls.LAN;
+using ZenveDor.VisualUserControls.RS232;
+
+namespace ZenveDor.Tests
+{
+    /// <summary>
+    /// The LAN settings page with its PJLink timings (job 12) and the feedback sequences with
+    /// their replies (job 13), run through FormMain as the other window jobs.
+    /// </summary>
+    public partial class FormMainTests
+    {
+        private static T Field<T>(object owner, string field)
+        {
+            return (T)owner.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
+        }
+
+        [Fact]
+        public void LanPage_PjLinkTimingsRebuildTheLanSequences()
+        {
+            Call("buttonCommandNew_Click", null, null);
+            ButtonBar bar = Get<ButtonBar>("buttonBarLeft");
+            SelectGroup("GroupLAN");
+            Call("buttonBarLeft_GroupClick", bar, new GroupEventArgs(bar.SelectedGroup));
+
+            // The timings dialog is given a source change time and OK; anything else is recorded
+            // and cancelled as before.
+            answerer.Stop();
+            using (Timer timings = new Timer { Interval = 50 })
+            {
+                timings.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f != form && f.Visible && f.Modal).ToArray())
+                    {
+                        if (f is LanTimings)
+                        {
+                            Field<IntegerUpDown>(f, "integerUpDownTimingSourceChange").Value = 5;
+                            Field<Button>(f, "buttonOK").PerformClick();
+                            continue;
+                        }
+                        shown.Add(f);
+                        f.DialogResult = DialogResult.Cancel;
+                    }
+                };
+                timings.Start();
+                Field<UIComboBox>(LANSettings.Instance, "uiComboBoxProtocol").SelectedValue = "PJLink";
+            }
+
+            XmlNode lan = Device.SelectSingleNode("Root/Device/Connections/LAN");
+            XmlNode source = lan.SelectSingleNode("Sequences/Group[@Caption='Source']/Sequence[@Caption='RGB-1 (11)']");
+            Assert.Equal("4352", lan.SelectSingleNode("Settings/PortNumber/@Value").Value);
+            Assert.Equal("5", source.SelectSingleNode("Command/Lock2/@Value").Value);
+            Assert.Empty(shown);
+        }
+
+        [Fact]
+        public void Feedback_SequenceWithAReplyLinkedToASequenceIsSaved()
+        {
+            Open("feedback.dvc");
+            // Feedback sequences come with format 2.20.
+            Device.SetDeviceVersion("2.50", false);
+            SelectGroup("GroupRS232");
+            sequenceName = "Lamp";
+            Call("buttonCommandAddFeedback_Click", null, null);
+            sequenceName = "On state";
+            Call("buttonCommandAddReply_Click", null, null);
+
+            Control replies = Field<Panel>(Field<Control>(Get<Control>("rs232Feedback"), "repliesUC"), "panelReplies");
+            FeedbackSequenceReplyControl reply = replies.Controls.OfType<FeedbackSequenceReplyControl>()
+                .Single(r => r.replyNode.Attributes["Caption"].Value == "On state");
+            UIComboBox link = Field<UIComboBox>(reply, "uiComboBoxLinkToSequence");
+            link.SelectedItem = link.Items.Cast<UIComboBoxItem>().Single(i => i.Text == "On");
+            Call("buttonCommandSave_Click", null, null);
+
+            XmlDocument saved = new XmlDocument();
+            saved.Load(Path.Combine(folder, "feedback.dvc"));
+            XmlNode rs232 = saved.SelectSingleNode("Root/Device/Connections/RS232/Sequences");
+            Assert.Equal(rs232.SelectSingleNode("Group/Sequence[@Caption='On']/@Name").Value,
+                rs232.SelectSingleNode("Group[@Caption='Feedback']/FeedbackSequence[@Caption='Lamp']/Replies/Reply[@Caption='On state']/MappedToSeq/@Value").Value);
+            Assert.DoesNotContain(shown, f => f.Text == Localization.Resources.Error);
+        }
+    }
+}
