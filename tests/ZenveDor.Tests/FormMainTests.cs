@@ -23,7 +23,7 @@ namespace ZenveDor.Tests
     /// timer (their captions and types are recorded), so nothing waits for a user. Run with
     /// MONO_IOMAP=all, as the program (its paths use backslashes).
     /// </summary>
-    public class FormMainTests : IDisposable
+    public partial class FormMainTests : IDisposable
     {
         private static readonly string folder = Path.Combine(Path.GetTempPath(), "ZenveDorFormMainTests");
 
@@ -74,9 +74,14 @@ namespace ZenveDor.Tests
             answerer.Start();
         }
 
+        /// <summary>
+        /// The pages are single instances shared by every window: the shown one is taken out of
+        /// the panel first, so it outlives the window (the program has only one).
+        /// </summary>
         public void Dispose()
         {
             answerer.Dispose();
+            Get<Control>("uiGroupBoxPanelMain").Controls.Clear();
             form.Dispose();
         }
 
@@ -327,6 +332,22 @@ namespace ZenveDor.Tests
         }
 
         [Fact]
+        public void Sequences_RenamedUpDownShowsItsVolumePage()
+        {
+            Call("buttonCommandNew_Click", null, null);
+            SelectGroup("GroupRS232");
+            sequenceName = "Level";
+            Call("buttonSequenceAddUpDown_Click", null, null);
+
+            sequenceName = "Gain";
+            Call("SequenceRename", Sequence("RS232", "Level"));
+
+            Assert.NotNull(Sequence("RS232", "Gain"));
+            Assert.Equal("rs232Volume", Get<object>("activeUserControl").ToString());
+            Assert.DoesNotContain(shown, f => f.Text == Localization.Resources.Error);
+        }
+
+        [Fact]
         public void Sequences_AddControlUpDownFeedback_AndCopyAllToLan()
         {
             Open("adders.dvc");
@@ -349,6 +370,9 @@ namespace ZenveDor.Tests
             answer = DialogResult.Yes;
             Call("buttonCommandCopySequences_Click", null, null);
             Assert.NotNull(Sequence("LAN", "HDMI 1"));
+            // The copied replies get names of their own.
+            string[] replies = Device.SelectNodes("//Sequence/Reply/@Name").Cast<XmlNode>().Select(n => n.Value).ToArray();
+            Assert.Equal(replies.Length, replies.Distinct().Count());
             Assert.DoesNotContain(shown, f => f.Text == Localization.Resources.Error);
         }
 
