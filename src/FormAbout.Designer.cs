@@ -28,7 +28,7 @@ namespace ZenveDor
             this.labelProduct.Location = new System.Drawing.Point(20, 20);
             this.labelProduct.Name = "labelProduct";
             this.labelProduct.Size = new System.Drawing.Size(300, 30);
-            this.labelProduct.Text = "Device Editor";
+            this.labelProduct.Text = "ZenveDor device editor";
             // 
             // labelVersion
             // 

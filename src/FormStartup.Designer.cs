@@ -83,7 +83,7 @@ namespace ZenveDor
             this.MinimizeBox = false;
             this.Name = "FormStartup";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.Text = "Device Editor";
+            this.Text = "ZenveDor device editor";
             this.ResumeLayout(false);
 
         }

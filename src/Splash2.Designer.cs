@@ -27,7 +27,7 @@ namespace ZenveDor
             this.labelProduct.Location = new System.Drawing.Point(20, 60);
             this.labelProduct.Name = "labelProduct";
             this.labelProduct.Size = new System.Drawing.Size(360, 40);
-            this.labelProduct.Text = "Device Editor";
+            this.labelProduct.Text = "ZenveDor device editor";
             this.labelProduct.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // labelVersion
