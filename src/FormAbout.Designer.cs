@@ -2,8 +2,15 @@ namespace ZenveDor
 {
     partial class FormAbout
     {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
         private System.ComponentModel.IContainer components = null;
 
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))
@@ -15,8 +22,13 @@ namespace ZenveDor
 
         #region Windows Form Designer generated code
 
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
         private void InitializeComponent()
         {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormAbout));
             this.labelProduct = new System.Windows.Forms.Label();
             this.labelVersion = new System.Windows.Forms.Label();
             this.buttonOK = new System.Windows.Forms.Button();
@@ -24,32 +36,25 @@ namespace ZenveDor
             // 
             // labelProduct
             // 
-            this.labelProduct.Font = new System.Drawing.Font("Microsoft Sans Serif", 14F, System.Drawing.FontStyle.Bold);
-            this.labelProduct.Location = new System.Drawing.Point(20, 20);
+            resources.ApplyResources(this.labelProduct, "labelProduct");
             this.labelProduct.Name = "labelProduct";
-            this.labelProduct.Size = new System.Drawing.Size(300, 30);
-            this.labelProduct.Text = "ZenveDor device editor";
             // 
             // labelVersion
             // 
-            this.labelVersion.Location = new System.Drawing.Point(20, 60);
+            resources.ApplyResources(this.labelVersion, "labelVersion");
             this.labelVersion.Name = "labelVersion";
-            this.labelVersion.Size = new System.Drawing.Size(300, 20);
             // 
             // buttonOK
             // 
             this.buttonOK.DialogResult = System.Windows.Forms.DialogResult.OK;
-            this.buttonOK.Location = new System.Drawing.Point(245, 100);
+            resources.ApplyResources(this.buttonOK, "buttonOK");
             this.buttonOK.Name = "buttonOK";
-            this.buttonOK.Size = new System.Drawing.Size(75, 25);
-            this.buttonOK.TabIndex = 0;
-            this.buttonOK.Text = "OK";
             // 
             // FormAbout
             // 
             this.AcceptButton = this.buttonOK;
             this.CancelButton = this.buttonOK;
-            this.ClientSize = new System.Drawing.Size(340, 140);
+            resources.ApplyResources(this, "$this");
             this.Controls.Add(this.labelProduct);
             this.Controls.Add(this.labelVersion);
             this.Controls.Add(this.buttonOK);
@@ -58,7 +63,6 @@ namespace ZenveDor
             this.MinimizeBox = false;
             this.Name = "FormAbout";
             this.ShowInTaskbar = false;
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.ResumeLayout(false);
 
         }

@@ -2,8 +2,15 @@ namespace ZenveDor
 {
     partial class FormHelp
     {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
         private System.ComponentModel.IContainer components = null;
 
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))
@@ -15,25 +22,26 @@ namespace ZenveDor
 
         #region Windows Form Designer generated code
 
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
         private void InitializeComponent()
         {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormHelp));
             this.labelTopic = new System.Windows.Forms.Label();
             this.SuspendLayout();
             // 
             // labelTopic
             // 
-            this.labelTopic.Dock = System.Windows.Forms.DockStyle.Top;
-            this.labelTopic.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold);
+            resources.ApplyResources(this.labelTopic, "labelTopic");
             this.labelTopic.Name = "labelTopic";
-            this.labelTopic.Padding = new System.Windows.Forms.Padding(6);
-            this.labelTopic.Size = new System.Drawing.Size(484, 32);
             // 
             // FormHelp
             // 
-            this.ClientSize = new System.Drawing.Size(484, 361);
+            resources.ApplyResources(this, "$this");
             this.Controls.Add(this.labelTopic);
             this.Name = "FormHelp";
-            this.Text = "Help";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormHelp_FormClosing);
             this.ResumeLayout(false);
 

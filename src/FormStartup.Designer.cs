@@ -2,8 +2,15 @@ namespace ZenveDor
 {
     partial class FormStartup
     {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
         private System.ComponentModel.IContainer components = null;
 
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))
@@ -15,8 +22,13 @@ namespace ZenveDor
 
         #region Windows Form Designer generated code
 
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
         private void InitializeComponent()
         {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormStartup));
             this.radioButtonNormal = new System.Windows.Forms.RadioButton();
             this.radioButtonWizard = new System.Windows.Forms.RadioButton();
             this.checkBoxDontShowAgain = new System.Windows.Forms.CheckBox();
@@ -27,52 +39,37 @@ namespace ZenveDor
             // radioButtonNormal
             // 
             this.radioButtonNormal.Checked = true;
-            this.radioButtonNormal.Location = new System.Drawing.Point(20, 20);
+            resources.ApplyResources(this.radioButtonNormal, "radioButtonNormal");
             this.radioButtonNormal.Name = "radioButtonNormal";
-            this.radioButtonNormal.Size = new System.Drawing.Size(300, 24);
-            this.radioButtonNormal.TabIndex = 0;
             this.radioButtonNormal.TabStop = true;
-            this.radioButtonNormal.Text = "Open the editor";
             // 
             // radioButtonWizard
             // 
-            this.radioButtonWizard.Location = new System.Drawing.Point(20, 50);
+            resources.ApplyResources(this.radioButtonWizard, "radioButtonWizard");
             this.radioButtonWizard.Name = "radioButtonWizard";
-            this.radioButtonWizard.Size = new System.Drawing.Size(300, 24);
-            this.radioButtonWizard.TabIndex = 1;
-            this.radioButtonWizard.Text = "Create a device with the wizard";
             // 
             // checkBoxDontShowAgain
             // 
-            this.checkBoxDontShowAgain.Location = new System.Drawing.Point(20, 90);
+            resources.ApplyResources(this.checkBoxDontShowAgain, "checkBoxDontShowAgain");
             this.checkBoxDontShowAgain.Name = "checkBoxDontShowAgain";
-            this.checkBoxDontShowAgain.Size = new System.Drawing.Size(300, 24);
-            this.checkBoxDontShowAgain.TabIndex = 2;
-            this.checkBoxDontShowAgain.Text = "Don't show this window again";
             // 
             // buttonOK
             // 
             this.buttonOK.DialogResult = System.Windows.Forms.DialogResult.OK;
-            this.buttonOK.Location = new System.Drawing.Point(164, 130);
+            resources.ApplyResources(this.buttonOK, "buttonOK");
             this.buttonOK.Name = "buttonOK";
-            this.buttonOK.Size = new System.Drawing.Size(75, 25);
-            this.buttonOK.TabIndex = 3;
-            this.buttonOK.Text = "OK";
             // 
             // buttonCancel
             // 
             this.buttonCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.buttonCancel.Location = new System.Drawing.Point(245, 130);
+            resources.ApplyResources(this.buttonCancel, "buttonCancel");
             this.buttonCancel.Name = "buttonCancel";
-            this.buttonCancel.Size = new System.Drawing.Size(75, 25);
-            this.buttonCancel.TabIndex = 4;
-            this.buttonCancel.Text = "Cancel";
             // 
             // FormStartup
             // 
             this.AcceptButton = this.buttonOK;
             this.CancelButton = this.buttonCancel;
-            this.ClientSize = new System.Drawing.Size(340, 170);
+            resources.ApplyResources(this, "$this");
             this.Controls.Add(this.radioButtonNormal);
             this.Controls.Add(this.radioButtonWizard);
             this.Controls.Add(this.checkBoxDontShowAgain);
@@ -82,8 +79,6 @@ namespace ZenveDor
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "FormStartup";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.Text = "ZenveDor device editor";
             this.ResumeLayout(false);
 
         }

@@ -2,8 +2,15 @@ namespace ZenveDor
 {
     partial class TextDialog
     {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
         private System.ComponentModel.IContainer components = null;
 
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))
@@ -15,8 +22,13 @@ namespace ZenveDor
 
         #region Windows Form Designer generated code
 
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
         private void InitializeComponent()
         {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(TextDialog));
             this.labelHeadline = new System.Windows.Forms.Label();
             this.richTextBox = new System.Windows.Forms.RichTextBox();
             this.buttonClose = new System.Windows.Forms.Button();
@@ -24,40 +36,32 @@ namespace ZenveDor
             // 
             // labelHeadline
             // 
-            this.labelHeadline.Dock = System.Windows.Forms.DockStyle.Top;
-            this.labelHeadline.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold);
+            resources.ApplyResources(this.labelHeadline, "labelHeadline");
             this.labelHeadline.Name = "labelHeadline";
-            this.labelHeadline.Padding = new System.Windows.Forms.Padding(6);
-            this.labelHeadline.Size = new System.Drawing.Size(584, 32);
             // 
             // richTextBox
             // 
-            this.richTextBox.Dock = System.Windows.Forms.DockStyle.Fill;
+            resources.ApplyResources(this.richTextBox, "richTextBox");
             this.richTextBox.Name = "richTextBox";
             this.richTextBox.ReadOnly = true;
-            this.richTextBox.TabIndex = 1;
             // 
             // buttonClose
             // 
             this.buttonClose.DialogResult = System.Windows.Forms.DialogResult.OK;
-            this.buttonClose.Dock = System.Windows.Forms.DockStyle.Bottom;
+            resources.ApplyResources(this.buttonClose, "buttonClose");
             this.buttonClose.Name = "buttonClose";
-            this.buttonClose.Size = new System.Drawing.Size(584, 28);
-            this.buttonClose.TabIndex = 0;
-            this.buttonClose.Text = "OK";
             // 
             // TextDialog
             // 
             this.AcceptButton = this.buttonClose;
             this.CancelButton = this.buttonClose;
-            this.ClientSize = new System.Drawing.Size(584, 461);
+            resources.ApplyResources(this, "$this");
             this.Controls.Add(this.richTextBox);
             this.Controls.Add(this.buttonClose);
             this.Controls.Add(this.labelHeadline);
             this.MinimizeBox = false;
             this.Name = "TextDialog";
             this.ShowInTaskbar = false;
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.ResumeLayout(false);
 
         }
