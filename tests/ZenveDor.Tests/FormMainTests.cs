@@ -13,6 +13,7 @@ using Janus.Windows.Ribbon;
 using Xunit;
 using ZenveDor.Classes;
 using ZenveDor.VisualUserControls;
+using ZenveDor.VisualUserControls.LAN;
 using ZenveDor.VisualUserControls.RS232;
 
 namespace ZenveDor.Tests
@@ -51,7 +52,7 @@ namespace ZenveDor.Tests
             typeof(Program).GetMethod("CheckPrerequisites", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
             // XMLDataHolder is one shared instance; a device left by another test is dropped.
             XMLDataHolder.Instance.New();
-            form = Program.MainForm = new FormMain();
+            form = NewWindow(null);
 
             // Answers message boxes with 'answer', the sequence name dialog with 'sequenceName'
             // and closes any other dialog, recording each.
@@ -129,7 +130,19 @@ namespace ZenveDor.Tests
             Get<Control>("uiGroupBoxPanelMain").Controls.Clear();
             form.Dispose();
             XMLDataHolder.Instance.New();
-            form = Program.MainForm = new FormMain(path);
+            form = NewWindow(path);
+        }
+
+        /// <summary>
+        /// A window as the program opens it, once. The LAN page is a shared instance that each
+        /// window joins when it loads: the windows of earlier tests (their device closed) are
+        /// dropped from it first.
+        /// </summary>
+        private static FormMain NewWindow(string path)
+        {
+            typeof(LANSettings).GetField("OnRefreshLanTree", BindingFlags.Instance | BindingFlags.NonPublic)
+                .SetValue(LANSettings.Instance, (LANSettings.RefreshLanTree)(() => { }));
+            return Program.MainForm = path == null ? new FormMain() : new FormMain(path);
         }
 
         private void SelectGroup(string key)
