@@ -75,13 +75,18 @@ namespace ZenveDor.Tests
             answerer.Start();
         }
 
+        public void Dispose()
+        {
+            answerer.Dispose();
+            CloseWindow();
+        }
+
         /// <summary>
         /// The pages are single instances shared by every window: the shown one is taken out of
         /// the panel first, so it outlives the window (the program has only one).
         /// </summary>
-        public void Dispose()
+        private void CloseWindow()
         {
-            answerer.Dispose();
             Get<Control>("uiGroupBoxPanelMain").Controls.Clear();
             form.Dispose();
         }
@@ -122,13 +127,11 @@ namespace ZenveDor.Tests
         }
 
         /// <summary>
-        /// The pages are shared instances that outlive a window: the one shown is taken out
-        /// before the window (and all it holds) is disposed.
+        /// Replaces the window by one started with the device file at path.
         /// </summary>
         private void Reopen(string path)
         {
-            Get<Control>("uiGroupBoxPanelMain").Controls.Clear();
-            form.Dispose();
+            CloseWindow();
             XMLDataHolder.Instance.New();
             form = NewWindow(path);
         }
