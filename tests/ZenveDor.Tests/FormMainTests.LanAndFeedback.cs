@@ -86,6 +86,17 @@ namespace ZenveDor.Tests
             Assert.Equal(rs232.SelectSingleNode("Group/Sequence[@Caption='On']/@Name").Value,
                 rs232.SelectSingleNode("Group[@Caption='Feedback']/FeedbackSequence[@Caption='Lamp']/Replies/Reply[@Caption='On state']/MappedToSeq/@Value").Value);
             Assert.DoesNotContain(shown, f => f.Text == Localization.Resources.Error);
+
+            // Two sequences added while the page is open: the one selected, the last, may not be
+            // renamed to the other's name.
+            foreach (string name in new[] { "Input", "Output" })
+            {
+                sequenceName = name;
+                Call("buttonCommandAddFeedback_Click", null, null);
+            }
+            sequenceName = "Input";
+            Call("SequenceRename", (XmlNode)null);
+            Assert.Equal(new[] { "Lamp", "Input", "Output" }, Device.SelectNodes("Root/Device/Connections/RS232/Sequences/Group/FeedbackSequence/@Caption").Cast<XmlNode>().Select(c => c.Value));
         }
     }
 }

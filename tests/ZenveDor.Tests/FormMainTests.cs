@@ -67,6 +67,9 @@ namespace ZenveDor.Tests
                     {
                         add.SequenceName = sequenceName;
                         add.AcceptButton.PerformClick();
+                        // A refused name leaves the dialog open with its reason: it is cancelled.
+                        if (Field<Label>(add, "labelError").Text != "")
+                            Field<UIButton>(add, "uiButtonCancel").PerformClick();
                     }
                     else
                         f.DialogResult = f.GetType().Name == "MessageBoxForm" ? answer : DialogResult.Cancel;

@@ -278,6 +278,7 @@ namespace ZenveDor.VisualUserControls.RS232
                 feedbackSequence.FeedbackSequenceRequestCommandTextBoxEntered += new FeedbackSequenceControl.FeedbackSequenceRequestCommandTextBoxEnteredEventHandler(seqControl_FeedbackSequenceRequestCommandTextBoxEntered);
                 
                 panelSequences.Controls.Add(feedbackSequence);
+                allFeedbackSequences.Add(xml);
                 // Top-docked controls stack in reverse z-order, so bringing the new control to the
                 // front places it below the sequences already shown.
                 feedbackSequence.BringToFront();
