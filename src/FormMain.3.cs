@@ -104,27 +104,7 @@ namespace ZenveDor
                                 // afterwards, so the Name can still be read below to clear
                                 // references to it.
                                 node.ParentNode.RemoveChild(node);
-
-                                if (new Version(device.DeviceVersion) >= new Version("2.20"))
-                                {
-                                    // Feedback replies store the sequence Name, not its Caption,
-                                    // so references are matched by Name.
-                                    string XMLDeletedSeqAttributeName = node.Attributes["Name"].Value;
-
-                                    //Remove any reference to the deleted sequence in RS232 Feedback with Type= WhenConnectionChanges
-                                    XmlNodeList xmlNodeList =
-                                        device.SelectNodes(
-                                            "Root/Device/Connections/RS232/Sequences/Group[@Caption='Feedback']/FeedbackSequence/Replies/Reply/MappedToSeq[@Value=" +
-                                            ToXPathLiteral(XMLDeletedSeqAttributeName) + "]");
-
-                                    foreach (XmlNode xmlNode in xmlNodeList)
-                                    {
-                                        // References are blanked rather than removed, so the Reply
-                                        // and MappedToSeq elements keep their structure and just
-                                        // point nowhere.
-                                        xmlNode.Attributes["Value"].Value = "";
-                                    } 
-                                }
+                                ClearFeedbackLinks(XMLDataHolder.ConnectionType.RS232, node);
 
                                 // The tree items hold XmlNode objects in Tag, so the tree must be
                                 // rebuilt after a removal. The detail panel is then cleared so it
@@ -183,13 +163,7 @@ namespace ZenveDor
                                 if (MessageBox.Show(Resources.ConfirmDeleteSequence, "Confirm", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                 {
                                     node.ParentNode.RemoveChild(node);
-                                    // As on RS232, LAN feedback replies linked to the deleted
-                                    // sequence are cleared.
-                                    if (new Version(device.DeviceVersion) >= new Version("2.20"))
-                                        foreach (XmlNode xmlNode in device.SelectNodes(
-                                            "Root/Device/Connections/LAN/Sequences/Group[@Caption='Feedback']/FeedbackSequence/Replies/Reply/MappedToSeq[@Value=" +
-                                            ToXPathLiteral(node.Attributes["Name"].Value) + "]"))
-                                            xmlNode.Attributes["Value"].Value = "";
+                                    ClearFeedbackLinks(XMLDataHolder.ConnectionType.LAN, node);
                                     device.FillTreeView(treeViewLAN, XMLDataHolder.ConnectionType.LAN);
                                     ShowUserControlInPanel(UserControlActive.none);
                                 }
@@ -775,6 +749,32 @@ namespace ZenveDor
             {
                 MessageBox.Show(Resources.ApplicationError3, Resources.Error, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }           
+        }
+
+        /// <summary>
+        /// Removes any reference to a deleted sequence from the feedback replies of its connection
+        /// (feedback comes with format 2.20).
+        /// </summary>
+        private void ClearFeedbackLinks(XMLDataHolder.ConnectionType connectionType, XmlNode deletedSequence)
+        {
+            if (new Version(device.DeviceVersion) < new Version("2.20"))
+                return;
+
+            // Feedback replies store the sequence Name, not its Caption, so references are
+            // matched by Name.
+            string XMLDeletedSeqAttributeName = deletedSequence.Attributes["Name"].Value;
+
+            XmlNodeList xmlNodeList =
+                device.SelectNodes(
+                    "Root/Device/Connections/" + connectionType + "/Sequences/Group[@Caption='Feedback']/FeedbackSequence/Replies/Reply/MappedToSeq[@Value=" +
+                    ToXPathLiteral(XMLDeletedSeqAttributeName) + "]");
+
+            foreach (XmlNode xmlNode in xmlNodeList)
+            {
+                // References are blanked rather than removed, so the Reply and MappedToSeq
+                // elements keep their structure and just point nowhere.
+                xmlNode.Attributes["Value"].Value = "";
+            }
         }
 
         /// <summary>
