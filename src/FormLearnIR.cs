@@ -105,14 +105,17 @@ namespace ZenveDor
             {
                 labelInformation2.Text = Localization.Resources.ErrorComPortConnection;
                 ResetToggleLearning();
+                uiButtonLearn.Enabled = true;
             }
             catch (DalroriaException ne)
             {
                 labelInformation2.Text = ne.DalroriaMessage;
+                uiButtonLearn.Enabled = true;
             }
             catch (Exception ec)
             {
                 labelInformation2.Text = ec.Message;
+                uiButtonLearn.Enabled = true;
             }            
         }
 
