@@ -75,17 +75,16 @@ namespace ZenveDor
         {
             try
             {
-				// The "saved" message is shown before the save is attempted, so it also appears
-				// when saving fails.
-				MessageBox.Show(Localization.Resources.DeviceSaved, Localization.Resources.Finish, MessageBoxButtons.OK, MessageBoxIcon.Information);
-
 				// The file name is built as "Manufacturer - Model.dvc" in the first device
 				// directory. Characters that are not valid in a path make SaveFileAs throw, and
-				// the empty catch leaves the form open with no error shown.
+				// the catch shows the error and leaves the form open.
 				string deviceNameCaption = device.DeviceManufacturerName + " - " + device.DeviceCaption + ".dvc";	
 				string deviceDirPath = Settings.Paths.DeviceDirectoryPath[0];
 				string deviceSaveAsPath = deviceDirPath + "\\" + deviceNameCaption;
 	    		device.SaveFileAs(deviceSaveAsPath);
+
+				// The "saved" message is shown only after the save did not throw.
+				MessageBox.Show(Localization.Resources.DeviceSaved, Localization.Resources.Finish, MessageBoxButtons.OK, MessageBoxIcon.Information);
 
 				// Set only after a save that did not throw, so the caller can tell a finish from a
 				// cancel.
@@ -95,6 +94,7 @@ namespace ZenveDor
             }
             catch (Exception ex)
             {
+                MessageBox.Show("Error in application.\r\n\r\n" + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 		}
 
@@ -707,7 +707,7 @@ namespace ZenveDor
                     {
                         string sequenceType = "";
 						//Could be the device command sequence-element or the child element for the up/down command
-						if((lvi.Tag as XmlNode).Name == "Data1")
+						if((lvi.Tag as XmlNode).Name == "Data1" || (lvi.Tag as XmlNode).Name == "Data3")
 							sequenceType = ((lvi.Tag as XmlNode).ParentNode.ParentNode as XmlNode).Attributes["SequenceType"].Value;
 						else
                             sequenceType = (lvi.Tag as XmlNode).Attributes["SequenceType"].Value;
@@ -803,10 +803,11 @@ namespace ZenveDor
 									}	
 								}
 
-								// Deletes the XML node the tag points to, which is the Data node
-								// for entries that were added. The paired half of an up/down entry
-								// is removed only from the list.
-								x.ParentNode.RemoveChild(x);
+								// Deletes the sequence element holding the Data node the tag points
+								// to. The paired half of an up/down entry shares that element and
+								// is removed from the list above.
+								XmlNode sequenceNode = x.ParentNode.ParentNode;
+								sequenceNode.ParentNode.RemoveChild(sequenceNode);
                                 listViewIRAdded.Items.Remove(lvi);
                             }
                         }
