@@ -381,7 +381,7 @@ namespace ZenveDor
 							errorProvider1.SetError(editBoxModelName, Resources.EnterDeviceName);
 							isValid = false;
 						}
-						else
+						else if (uiComboBoxManufacturer.SelectedItem != null)
 						{
 							// The target file is "<manufacturer> - <model>.dvc" in the device
 							// directory. For example, manufacturer "Acme" and model "X1" give
