@@ -436,8 +436,8 @@ namespace ZenveDor
                 ArrayList inputArray = new ArrayList();
                 //IRcommand should start at Index 4
                 int freq = -1;
-                // ResBuffer is a field and is only cleared on the bit-count failure path, so a
-                // successful call leaves its words to be included in the next call's result.
+                // ResBuffer is a field, so it is cleared before each call builds its words.
+                ResBuffer.Clear();
                 ResBuffer.Add(0x5000);//begin with recreating command words
                 ResBuffer.Add(0);
                 ResBuffer.Add(0);
