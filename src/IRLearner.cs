@@ -508,10 +508,10 @@ namespace ZenveDor
                     }
 
                 }
-                // With no gap, the whole sequence counts as one burst. Count - 1 is
+                // With no gap, the whole sequence counts as one burst. Count is
                 // integer-divided by 2 below, which rounds down to whole pairs.
                 if (incBuffer.Count == 0)
-                    incBuffer.Add(gInputArray.Count - 1);
+                    incBuffer.Add(gInputArray.Count);
 
                 int repOneCount = 0;
                 int repTwoCount = 0;
