@@ -87,7 +87,7 @@ namespace ZenveDor
 			catch (Exception)
 			{
                 System.Diagnostics.Debug.WriteLine("serielport datareceived");
-				throw new DalroriaException(Localization.Resources.ErrorReceivingComPortData, DalroriaException.DalroriaExceptionType.Error);
+				ErrorReceived(Localization.Resources.ErrorReceivingComPortData);
 			}
 
         }
