@@ -274,7 +274,7 @@ namespace ZenveDor
                     if (RegSettings.GetProperty("StartupMode", "Advanced") == "Advanced") return FormStartup.StartMode.Normal;
                     else return FormStartup.StartMode.Wizard;
                 }
-                set { RegSettings.SetProperty("StartupMode", value.ToString()); }
+                set { RegSettings.SetProperty("StartupMode", value == FormStartup.StartMode.Normal ? "Advanced" : value.ToString()); }
             }
 
             public static int DelayBetweenBytesRS232TestButton
@@ -486,7 +486,7 @@ namespace ZenveDor
 
                 if (!info.Exists)
                 {
-                    info.Create();
+                    info.Create().Dispose();
                 }
             }
 
@@ -496,7 +496,7 @@ namespace ZenveDor
 
                 if (!info.Exists)
                 {
-                    info.Create();
+                    info.Create().Dispose();
                 }
             }
 
