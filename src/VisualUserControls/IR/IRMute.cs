@@ -105,6 +105,11 @@ namespace ZenveDor.VisualUserControls.IR
                     this.integerUpDownTimebetweenOff.Maximum = Int32.MaxValue;
                     this.integerUpDownTimebetweenOn.Maximum = Int32.MaxValue;
                 }
+                else
+                {
+                    this.integerUpDownTimebetweenOff.Maximum = 25500;
+                    this.integerUpDownTimebetweenOn.Maximum = 25500;
+                }
 
                 methods.InitControl(editBoxDescription, xmlNode, "Description");
                 // Field 4 holds MuteOff Data1 and field 3 holds MuteOff Data2. The learn buttons
