@@ -119,6 +119,10 @@ namespace ZenveDor.VisualUserControls.IR
                 {
                     integerUpDownTimebetween.Maximum = Int32.MaxValue;
                 }
+                else
+                {
+                    integerUpDownTimebetween.Maximum = 25500;
+                }
 
                 // These calls run while isDrawing is true. The ValueChanged and TextChanged events
                 // they raise are therefore ignored by control_Changed and are not written back to
