@@ -99,6 +99,8 @@ namespace ZenveDor.VisualUserControls.IR
                 // DeviceVersion string throws here and ends in the general error message.
                 if (new System.Version(device.DeviceVersion) >= new System.Version("1.90")) {
                     integerUpDownTimebetween.Maximum = int.MaxValue;
+                } else {
+                    integerUpDownTimebetween.Maximum = 25500;
                 }
                 // A node without a Caption attribute throws here, before any control is filled.
                 Headline = xmlNode.Attributes["Caption"].Value;
