@@ -250,9 +250,10 @@ namespace ZenveDor.VisualUserControls.IR
                     {
                         if (value == eSelectedType.Continuous)
                         {
-                            // Reloads the up field from Data1 so it shows edits made in the other
-                            // mode's field, which uses the same node.
+                            // Reloads the up and down fields from Data1 and Data3 so they show edits
+                            // made in the other mode's fields, which use the same nodes.
                             methods.InitControl(commandFieldControlContVolumeUp, xmlNode, "Command/Data1");
+                            methods.InitControl(commandFieldControlContVolumeDown, xmlNode, "Command/Data3");
                             xmlNode.SelectSingleNode("Type").Attributes["Value"].Value = "Continous";
                             panelContinuous.Visible = true;
                             panelStartStop.Visible = false;
@@ -261,6 +262,7 @@ namespace ZenveDor.VisualUserControls.IR
                         else if (value == eSelectedType.StartStop)
                         {
                             methods.InitControl(commandFieldControlStartStopVolumeUp1, xmlNode, "Command/Data1");
+                            methods.InitControl(commandFieldControlStartStopVolumeDown1, xmlNode, "Command/Data3");
                             xmlNode.SelectSingleNode("Type").Attributes["Value"].Value = "StartStop";
                             panelContinuous.Visible = false;
                             panelStartStop.Visible = true;
