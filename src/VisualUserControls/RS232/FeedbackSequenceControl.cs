@@ -61,6 +61,7 @@ namespace ZenveDor.VisualUserControls.RS232
             feedbackSequence = feedbackSequenceNode;
 
             commandFieldControlRequestData.LoadSpecialChars();
+            commandFieldControlRequestData.SetInputFormat(inputFormat);
 
             // Runs last because loading the controls reads feedbackSequence and _showTestButton,
             // which must already be set.
