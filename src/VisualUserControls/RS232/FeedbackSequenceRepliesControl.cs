@@ -884,7 +884,7 @@ namespace ZenveDor.VisualUserControls.RS232
                     OnDataValueChanged(uiComboBoxDataType.SelectedValue.ToString() == "String");
                 }
 
-                //Sequence mapping is cleared and hidden unless the data type is Time
+                //Sequence mapping is cleared and hidden only when the data type is Time
                 foreach (var reply in panelReplies.Controls.OfType<FeedbackSequenceReplyControl>())
                 {
                     reply.ClearAndHideMappedToSequence(uiComboBoxDataType.SelectedValue.ToString() != "Time");
