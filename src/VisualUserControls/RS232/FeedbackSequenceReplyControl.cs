@@ -205,6 +205,7 @@ namespace ZenveDor.VisualUserControls.RS232
                     if (linkedSeq != null && linkedSeq.ParentNode != replyNode)
                     {
                         MessageBox.Show(String.Format(Resources.LinkAlreadyUsed, linkedSeq.ParentNode.Attributes["Caption"].Value, linkedSeq.ParentNode.ParentNode.ParentNode.Attributes["Caption"].Value), Resources.CanOnlyLinkOnce, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        this.isUpdating = true;
                         uiComboBoxLinkToSequence.SelectedIndex = 0;
 
                         foreach (UIComboBoxItem n in uiComboBoxLinkToSequence.Items)
@@ -215,6 +216,7 @@ namespace ZenveDor.VisualUserControls.RS232
                                 break;
                             }
                         }
+                        this.isUpdating = false;
                         return;
                     }
 
