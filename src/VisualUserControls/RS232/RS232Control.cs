@@ -157,6 +157,10 @@ namespace ZenveDor.VisualUserControls.RS232
                     //Parameter Timebetween-Control Chars is too small here
                     integerUpDownTimebetween.Maximum = Int32.MaxValue;
                 }
+                else
+                {
+                    integerUpDownTimebetween.Maximum = 25500;
+                }
 
                 Headline = xmlNode.Attributes["Caption"].Value;
 
