@@ -401,10 +401,9 @@ namespace ZenveDor.VisualUserControls.RS232
                         // start inside the matched bytes.
                         int currentLength = cfc.TextBoxesText.Length/2;
                         integerUpDownSeekOffset.Minimum = currentLength;
-                        // Minimum was just set to currentLength, so only the Maximum (1000 in the
-                        // designer) limits this. Every edit of the match bytes therefore moves the
-                        // offset to the end of the match.
-                        if (currentLength >= integerUpDownSeekOffset.Minimum && currentLength <= integerUpDownSeekOffset.Maximum)
+                        // Only an offset that now lies inside the match is moved to the end of the
+                        // match, within the Maximum (1000 in the designer). A larger offset is kept.
+                        if (integerUpDownSeekOffset.Value < currentLength && currentLength <= integerUpDownSeekOffset.Maximum)
                         {
                             integerUpDownSeekOffset.Value = currentLength;
                         }
