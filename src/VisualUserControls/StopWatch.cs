@@ -101,6 +101,8 @@ namespace ZenveDor.VisualUserControls
 			if (timer.Enabled)
 			{
 				timer.Stop();
+				offset = (DateTime.Now - startTime) + offset;
+				startTime = DateTime.Now;
 				// The timer is stopped before the event fires so no further tick overwrites the
 				// display while the owner handles it.
 				Stopped();
@@ -108,9 +110,8 @@ namespace ZenveDor.VisualUserControls
 			}
 			else
 			{
-				// Resuming continues from the value on screen, so a stop followed by a start adds
-				// to the earlier time; after reset this parses back to zero.
-				offset = TimeSpan.Parse(editBoxTime.Text);
+				// Resuming continues from the time accumulated at the last stop, so a stop followed
+				// by a start adds to the earlier time; after reset this is zero.
 				startTime = DateTime.Now;
 
 				timer.Start();
@@ -157,8 +158,8 @@ namespace ZenveDor.VisualUserControls
 
 			try
 			{
-				// Cut to the first 12 chars ("00:00:00.000")
-				string text = ts.ToString().Substring(0, 12);
+				// Format as 12 chars ("00:00:00.000")
+				string text = string.Format("{0:00}:{1:00}:{2:00}.{3:000}", ts.Hours, ts.Minutes, ts.Seconds, ts.Milliseconds);
 				SetText(text);
 			}
 			catch (Exception)
