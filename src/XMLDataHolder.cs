@@ -405,7 +405,7 @@ namespace ZenveDor
 
             XmlNodeList nl = Instance.SelectNodes("Root/Device/Connections//Sequences/Group[@Caption='Miscellaneous']/Sequence");
 
-            foreach (XmlNode n in nl)
+            foreach (XmlNode n in nl.Cast<XmlNode>().ToList())
             {
                 if (n.Attributes["SequenceType"] != null)
                 {
