@@ -88,6 +88,10 @@ namespace ZenveDor.VisualUserControls.IR
                 {
                     this.integerUpDownTimebetween.Maximum = int.MaxValue;
                 }
+                else
+                {
+                    this.integerUpDownTimebetween.Maximum = 25500;
+                }
 
                 //Set the headline to the caption which is read from the xml file
                 Headline = xmlNode.Attributes["Caption"].Value;

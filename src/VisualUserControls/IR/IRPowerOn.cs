@@ -131,6 +131,10 @@ namespace ZenveDor.VisualUserControls.IR
                 {
                     integerUpDownTimebetween.Maximum = int.MaxValue;
                 }
+                else
+                {
+                    integerUpDownTimebetween.Maximum = 25500;
+                }
 
                 methods.InitControl(editBoxDescription, xmlNode, "Description");
 

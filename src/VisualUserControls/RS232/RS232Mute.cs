@@ -129,6 +129,11 @@ namespace ZenveDor.VisualUserControls.RS232
 					this.integerUpDownTimebetweenOff.Maximum = int.MaxValue;
 					this.integerUpDownTimebetweenOn.Maximum = int.MaxValue;
 				}
+				else
+				{
+					this.integerUpDownTimebetweenOff.Maximum = 25500;
+					this.integerUpDownTimebetweenOn.Maximum = 25500;
+				}
 
 				methods.InitControl(this.editBoxDescription, xmlNode, "Description");
 

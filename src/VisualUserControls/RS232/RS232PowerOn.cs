@@ -145,6 +145,10 @@ namespace ZenveDor.VisualUserControls.RS232
                 {
                     integerUpDownTimebetween.Maximum = int.MaxValue;
                 }
+                else
+                {
+                    integerUpDownTimebetween.Maximum = 25500;
+                }
 
                 methods.InitControl( editBoxDescription, xmlNode, "Description" );
                 methods.InitControl( commandFieldControl1, xmlNode, "Command/Data1" );

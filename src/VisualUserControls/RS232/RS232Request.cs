@@ -161,6 +161,10 @@ namespace ZenveDor.VisualUserControls.RS232
                     // Allow the user to select such values if they exist in the XML.
                     integerUpDownRequestInterval.Maximum = int.MaxValue;
                 }
+                else
+                {
+                    integerUpDownRequestInterval.Maximum = 25500;
+                }
                 methods.InitControl(integerUpDownRequestInterval, xmlNode, "Interval");
 
                 commandFieldControl1.RemoveTextBoxSelection();

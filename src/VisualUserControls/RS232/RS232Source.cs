@@ -131,9 +131,13 @@ namespace ZenveDor.VisualUserControls.RS232
                 // throws, and the general catch then exits the application.
                 if (new Version(device.DeviceVersion) >= new Version("1.90"))
                 {
-                    // The designer sets this maximum to 25500. It is raised here and never lowered
-                    // again in this class.
+                    // The designer sets this maximum to 25500. It is raised here and set back for
+                    // an older device.
                     integerUpDownTimebetween.Maximum = int.MaxValue;
+                }
+                else
+                {
+                    integerUpDownTimebetween.Maximum = 25500;
                 }
 
                 // A missing Caption attribute throws, and the general catch exits the application.
