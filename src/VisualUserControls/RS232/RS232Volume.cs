@@ -562,8 +562,10 @@ namespace ZenveDor.VisualUserControls.RS232
                         {
                             // Reloads Data1 into the field of the new mode, since Continuous,
                             // StartStop and InDecrement all keep their first command in
-                            // Command/Data1.
+                            // Command/Data1. Continuous and StartStop keep the down command in
+                            // Command/Data3.
                             methods.InitControl(commandFieldControlContVolumeUp, xmlNode, "Command/Data1");
+                            methods.InitControl(commandFieldControlContVolumeDown, xmlNode, "Command/Data3");
                             xmlNode.SelectSingleNode("Type").Attributes["Value"].Value = "Continous";
                             panelContinuous.Visible = true;
                             panelStartStop.Visible = false;
@@ -575,6 +577,7 @@ namespace ZenveDor.VisualUserControls.RS232
                         else if (value == eSelectedType.StartStop)
                         {
                             methods.InitControl(commandFieldControlStartStopVolumeUp1, xmlNode, "Command/Data1");
+                            methods.InitControl(commandFieldControlStartStopVolumeDown1, xmlNode, "Command/Data3");
                             xmlNode.SelectSingleNode("Type").Attributes["Value"].Value = "StartStop";
                             panelContinuous.Visible = false;
                             panelStartStop.Visible = true;
