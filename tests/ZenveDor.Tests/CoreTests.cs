@@ -100,6 +100,8 @@ namespace ZenveDor.Tests
 
             Assert.Equal("5000 0000 0000 0001 0005 0035", string.Join(" ", rc5));
             Assert.Equal(IRConverting.IRFeedback.CodeIsRC5Format, ir.IsValidToggleIRCode(rc5));
+            // The learning dialog keeps one converter: a second code holds only its own words.
+            Assert.Equal(rc5, ir.ConvertRawCodeToRC5(raw));
         }
 
         [Fact]

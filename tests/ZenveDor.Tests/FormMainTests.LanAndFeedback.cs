@@ -78,6 +78,13 @@ namespace ZenveDor.Tests
                 .Single(r => r.replyNode.Attributes["Caption"].Value == "On state");
             UIComboBox link = Field<UIComboBox>(reply, "uiComboBoxLinkToSequence");
             link.SelectedItem = link.Items.Cast<UIComboBoxItem>().Single(i => i.Text == "On");
+            // A second reply linked to "Off" keeps that link when it is refused "On", linked once.
+            sequenceName = "Off state";
+            Call("buttonCommandAddReply_Click", null, null);
+            UIComboBox link2 = Field<UIComboBox>(replies.Controls.OfType<FeedbackSequenceReplyControl>()
+                .Single(r => r.replyNode.Attributes["Caption"].Value == "Off state"), "uiComboBoxLinkToSequence");
+            link2.SelectedItem = link2.Items.Cast<UIComboBoxItem>().Single(i => i.Text == "Off");
+            link2.SelectedItem = link2.Items.Cast<UIComboBoxItem>().Single(i => i.Text == "On");
             Call("buttonCommandSave_Click", null, null);
 
             XmlDocument saved = new XmlDocument();
@@ -85,6 +92,8 @@ namespace ZenveDor.Tests
             XmlNode rs232 = saved.SelectSingleNode("Root/Device/Connections/RS232/Sequences");
             Assert.Equal(rs232.SelectSingleNode("Group/Sequence[@Caption='On']/@Name").Value,
                 rs232.SelectSingleNode("Group[@Caption='Feedback']/FeedbackSequence[@Caption='Lamp']/Replies/Reply[@Caption='On state']/MappedToSeq/@Value").Value);
+            Assert.Equal(rs232.SelectSingleNode("Group/Sequence[@Caption='Off']/@Name").Value,
+                rs232.SelectSingleNode("Group[@Caption='Feedback']/FeedbackSequence[@Caption='Lamp']/Replies/Reply[@Caption='Off state']/MappedToSeq/@Value").Value);
             Assert.DoesNotContain(shown, f => f.Text == Localization.Resources.Error);
 
             // Two sequences added while the page is open: the one selected, the last, may not be

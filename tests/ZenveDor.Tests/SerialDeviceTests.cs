@@ -108,6 +108,20 @@ namespace ZenveDor.Tests
         }
 
         [Fact]
+        public void CaptureWithoutAGapIsOneBurstOfAllItsPairs()
+        {
+            StartDevice("GC-IRL,40000,100,50,10,10");
+            IRLearner learner = new IRLearner();
+            BlockingCollection<string> codes = new BlockingCollection<string>();
+            learner.IRReceived = words => codes.Add(string.Join(" ", words));
+
+            learner.StartLearning();
+
+            Assert.True(codes.TryTake(out string code, 5000));
+            Assert.Equal("0000 0067 0002 0000 0064 0032 000A 000A", code);
+        }
+
+        [Fact]
         public void LearnedCodeIsWrittenIntoTheCommandField()
         {
             StartDevice("GC-IRL,40000,100,50,10,10,10,900");

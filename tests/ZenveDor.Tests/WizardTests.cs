@@ -52,15 +52,21 @@ namespace ZenveDor.Tests
             // XMLDataHolder is one shared instance; a device left by another test is dropped.
             XMLDataHolder.Instance.New();
 
-            // Answers every message box with No (OK where it has only OK), recording its caption.
+            // Answers a confirmation with Yes and every other message box with No (OK where it has
+            // only OK), recording its caption; the sequence name dialog gets "Zoom".
             answerer.Interval = 50;
             answerer.Tick += (s, e) =>
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
                 {
+                    if (f is FormAddSequence add && add.Visible)
+                    {
+                        add.SequenceName = "Zoom";
+                        add.AcceptButton.PerformClick();
+                    }
                     if (f.GetType().Name != "MessageBoxForm" || !f.Visible) continue;
                     messages.Add(f.Text);
-                    f.DialogResult = DialogResult.No;
+                    f.DialogResult = f.Text == Localization.Resources.Confirm ? DialogResult.Yes : DialogResult.No;
                 }
             };
             answerer.Start();
@@ -197,6 +203,15 @@ namespace ZenveDor.Tests
             Assert.Equal(Localization.Resources.SelectControlType, errors.GetError(Get<Panel>("panelBasicInformationControlTypes")));
             Assert.Equal("", errors.GetError(Get<UIComboBox>("uiComboBoxType")));
             Assert.False(XMLDataHolder.Instance.IsLoaded);
+
+            // A model name with no manufacturer: the manufacturer is asked for, and no error.
+            EnterBasicInformation("X2", true);
+            Get<UIComboBox>("uiComboBoxManufacturer").SelectedItem = null;
+            Click("Next >");
+
+            Assert.Equal(1, Wizard.CurrentStepIndex);
+            Assert.Equal(Localization.Resources.SelectManufacturer, errors.GetError(Get<UIComboBox>("uiComboBoxManufacturer")));
+            Assert.Empty(messages);
         }
 
         [Fact]
@@ -222,6 +237,12 @@ namespace ZenveDor.Tests
             foreach (ListViewItem item in Get<ListView>("listViewIRNotAdded").Items)
                 item.Selected = item.Text == "HDMI 1" || item.Text == "On";
             Get<UIButton>("uiButtonIRToAdd").PerformClick();
+            // An up/down sequence added here and removed again leaves nothing in the device.
+            Get<UIButton>("uiButtonIRAddUpDown").PerformClick();
+            foreach (ListViewItem item in Get<ListView>("listViewIRAdded").Items)
+                item.Selected = item.Text == "Zoom down";
+            Get<UIButton>("uiButtonIRToRemove").PerformClick();
+            Assert.Equal(2, Get<ListView>("listViewIRAdded").Items.Count);
             Click("Next >");
             Assert.Equal(3, Wizard.CurrentStepIndex);
             for (DateTime end = DateTime.Now.AddSeconds(5); !File.Exists(Port) && DateTime.Now < end; )
@@ -249,6 +270,7 @@ namespace ZenveDor.Tests
             foreach (string caption in new[] { "HDMI 1", "On" })
                 Assert.Equal("0000 0067 0000 0003 0064 0032 000A 000A 000A 0384", saved.SelectSingleNode(
                     "Root/Device/Connections/IR/Sequences/Group/Sequence[@Caption='" + caption + "']/Command/Data1").InnerText.Trim());
+            Assert.Null(saved.SelectSingleNode("//Sequence[@Caption='Zoom']"));
         }
     }
 }
