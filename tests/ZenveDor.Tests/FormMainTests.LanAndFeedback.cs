@@ -13,8 +13,8 @@ using ZenveDor.VisualUserControls.RS232;
 namespace ZenveDor.Tests
 {
     /// <summary>
-    /// The LAN settings page with its PJLink timings (job 12) and the feedback sequences with
-    /// their replies (job 13), run through FormMain as the other window jobs.
+    /// The LAN settings page with its PJLink timings and the feedback sequences with
+    /// their replies, run through FormMain as the other window jobs.
     /// </summary>
     public partial class FormMainTests
     {

@@ -12,7 +12,7 @@ using Xunit;
 namespace ZenveDor.Tests
 {
     /// <summary>
-    /// The start (job 1), run through Program.Main as the program starts: a timer answers the
+    /// The start, run through Program.Main as the program starts: a timer answers the
     /// startup chooser and the wizard's close question and closes each window Main opens (after its
     /// tick, so the timer answers the question), recording each window once. Run with MONO_IOMAP=all, as the program (its paths use backslashes).
     /// </summary>
