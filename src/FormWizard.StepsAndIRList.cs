@@ -625,7 +625,7 @@ namespace ZenveDor
 							// must sit two levels below it (a Data node under Command). A missing
 							// SequenceType attribute throws a NullReferenceException, which is not
 							// caught here and ends the whole loop through the outer catch.
-							string sequenceType = ((lvi.Tag as XmlNode).ParentNode.ParentNode as XmlNode).Attributes["SequenceType"].Value;
+							string sequenceType = (lvi.Tag as XmlNode).ParentNode.ParentNode.Attributes["SequenceType"].Value;
 							if (sequenceType == "Mute")
 							{
 								string caption = (lvi.Tag as XmlNode).ParentNode.Attributes["Name"].Value;
@@ -654,7 +654,7 @@ namespace ZenveDor
 							}
 							else if (sequenceType == "Volume")
 							{
-								string caption = ((lvi.Tag as XmlNode).ParentNode.ParentNode as XmlNode).Attributes["Caption"].Value;	//Caption of the parent
+								string caption = (lvi.Tag as XmlNode).ParentNode.ParentNode.Attributes["Caption"].Value;	//Caption of the parent
 
 								// Takes the last two characters of the item name. "Vol up" gives
 								// "up", while "Vol down" gives "wn", so every name that does not
@@ -708,7 +708,7 @@ namespace ZenveDor
                         string sequenceType = "";
 						//Could be the device command sequence-element or the child element for the up/down command
 						if((lvi.Tag as XmlNode).Name == "Data1" || (lvi.Tag as XmlNode).Name == "Data3")
-							sequenceType = ((lvi.Tag as XmlNode).ParentNode.ParentNode as XmlNode).Attributes["SequenceType"].Value;
+							sequenceType = (lvi.Tag as XmlNode).ParentNode.ParentNode.Attributes["SequenceType"].Value;
 						else
                             sequenceType = (lvi.Tag as XmlNode).Attributes["SequenceType"].Value;
 
@@ -726,7 +726,7 @@ namespace ZenveDor
 								{
 									// Reads Name from the tag's parent. This matches the add path
 									// only when the tag is a Data node under Command.
-									string caption = ((lvi.Tag as XmlNode).ParentNode as XmlNode).Attributes["Name"].Value;
+									string caption = (lvi.Tag as XmlNode).ParentNode.Attributes["Name"].Value;
 									if (caption == "MuteOn")
 									{
 										ListViewItem lvi2 = listViewIRAdded.Items["Mute off"];
@@ -752,7 +752,7 @@ namespace ZenveDor
 									//get access to the the parent node with the caption value, 
 									//therefore do it like this
 									
-									string caption = ((lvi.Tag as XmlNode).ParentNode.ParentNode as XmlNode).Attributes["Caption"].Value;	//Caption of the parent
+									string caption = (lvi.Tag as XmlNode).ParentNode.ParentNode.Attributes["Caption"].Value;	//Caption of the parent
 
 									string type = lvi.Name.Substring(lvi.Name.Length - 2, 2);	//Up or down
 
@@ -785,7 +785,7 @@ namespace ZenveDor
 
 								if (sequenceType == "Volume")
 								{
-									string caption = ((lvi.Tag as XmlNode).ParentNode.ParentNode as XmlNode).Attributes["Caption"].Value;	//Caption of the parent
+									string caption = (lvi.Tag as XmlNode).ParentNode.ParentNode.Attributes["Caption"].Value;	//Caption of the parent
 	
 									string type = lvi.Name.Substring(lvi.Name.Length - 2, 2);	//Up or down
 									ListViewItem lvi2 = null;
