@@ -80,8 +80,8 @@ namespace ZenveDor.VisualUserControls.RS232
         private void UpdateControls()
         {
             // The node must carry both "Mode" and "Caption" attributes, or this throws.
-            string mode = feedbackSequence.Attributes["Mode"].Value.ToString();
-            labelCaption.Text = feedbackSequence.Attributes["Caption"].Value.ToString();
+            string mode = feedbackSequence.Attributes["Mode"].Value;
+            labelCaption.Text = feedbackSequence.Attributes["Caption"].Value;
             // The combo box's SelectedItemChanged handler shows or hides the pull fields and loads
             // the command and interval. A Mode that is neither "Pull" nor "Push" changes no
             // visibility.
@@ -228,7 +228,7 @@ namespace ZenveDor.VisualUserControls.RS232
 
         public void UpdateCaption()
         {
-            labelCaption.Text = feedbackSequence.Attributes["Caption"].Value.ToString(); 
+            labelCaption.Text = feedbackSequence.Attributes["Caption"].Value; 
         }
 
         //FeedbackSequence Stringgrößen gegebenenfalls anpassen

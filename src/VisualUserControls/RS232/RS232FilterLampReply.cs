@@ -184,17 +184,17 @@ namespace ZenveDor.VisualUserControls.RS232
         /// </summary>
         private void UpdateGUI()
         {
-            string valueType = uiComboBoxValueType.Text.ToString();
+            string valueType = uiComboBoxValueType.Text;
             if (!string.IsNullOrEmpty(valueType))
             {
                 
                 
                 if (valueType.Equals("String"))
                 {
-                    string valueFormat = uiComboBoxStringValueFormat.Text.ToString();
-                    string tSep = uiComboBoxStringThousandSeparator.Text.ToString();
-                    string timeFormat = uiComboBoxStringTimeFormat.Text.ToString();
-                    string maxBytes = uiComboBoxStringMaxBytes.Text.ToString();
+                    string valueFormat = uiComboBoxStringValueFormat.Text;
+                    string tSep = uiComboBoxStringThousandSeparator.Text;
+                    string timeFormat = uiComboBoxStringTimeFormat.Text;
+                    string maxBytes = uiComboBoxStringMaxBytes.Text;
 
                     panelString.Visible = true;
                     panelBinary.Visible = false;
@@ -269,9 +269,9 @@ namespace ZenveDor.VisualUserControls.RS232
                 }
                 else if(uiComboBoxValueType.SelectedValue.ToString().Equals("Binary"))
                 {
-                    string timeFormat = uiComboBoxBinaryTimeFormat.Text.ToString();
-                    string numberOfBytes = uiComboBoxBinaryNumberOfBytes.Text.ToString();
-                    string byteOrder = uiComboBoxBinaryByteOrder.Text.ToString();
+                    string timeFormat = uiComboBoxBinaryTimeFormat.Text;
+                    string numberOfBytes = uiComboBoxBinaryNumberOfBytes.Text;
+                    string byteOrder = uiComboBoxBinaryByteOrder.Text;
 
                     panelString.Visible = false;
                     panelBinary.Visible = true;
