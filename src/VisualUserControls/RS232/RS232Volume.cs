@@ -319,7 +319,7 @@ namespace ZenveDor.VisualUserControls.RS232
                     VolumeCountToSecondByte = Int32.Parse(xmlNode.SelectSingleNode("Command/SecondCountStop").Attributes["Value"].Value) - 1;
 
                     /// Vilken checksumma
-                    ChecksumTypeCaption = xmlNode.SelectSingleNode("Command/CheckSum").Attributes["Name"].Value;
+                    ChecksumTypeName = xmlNode.SelectSingleNode("Command/CheckSum").Attributes["Name"].Value;
 
                     // Checksum positions are stored as element text rather than attributes, and
                     // are also 1-based.
@@ -327,7 +327,7 @@ namespace ZenveDor.VisualUserControls.RS232
                     ChecksumToByte = Int32.Parse(xmlNode.SelectSingleNode("Command/CheckSum/ToByte").InnerText) - 1;
                     ChecksumTargetByte = Int32.Parse(xmlNode.SelectSingleNode("Command/CheckSum/TargetByte").InnerText) - 1;
 
-                    ChecksumTypeName = xmlNode.SelectSingleNode("Command/CheckSum").Attributes["Caption"].Value;
+                    ChecksumTypeCaption = xmlNode.SelectSingleNode("Command/CheckSum").Attributes["Caption"].Value;
 
                     methods.InitControl(uiComboBoxCountType, xmlNode, "Command/CountType");
                     methods.InitControl(uiComboBoxCountFormat, xmlNode, "Command/CountFormat");
@@ -380,14 +380,14 @@ namespace ZenveDor.VisualUserControls.RS232
                     commandFieldControlInDecrement.ChecksumStartIndex = (uint)ChecksumFromByte;
                     commandFieldControlInDecrement.ChecksumStopIndex = (uint)ChecksumToByte;
                     commandFieldControlInDecrement.ChecksumTargetIndex = (uint)ChecksumTargetByte;
-                    commandFieldControlInDecrement.ChecksumType = ChecksumTypeCaption;
+                    commandFieldControlInDecrement.ChecksumType = ChecksumTypeName;
                     commandFieldControlInDecrement.ReIndexTextBoxes(0, true, false);
 
                     // A checksum counts as defined only when its start differs from its end and
                     // the start is set. Reset values of 0/0 or -1/-1 both show the no-checksum
                     // text.
                     if (ChecksumFromByte != ChecksumToByte && ChecksumFromByte != -1)
-                        labelChecksum.Text = checksumTypeName+" "+Localization.Resources.ChecksumFromByte +" "+ (ChecksumFromByte+1)+" "+Localization.Resources.To+" "+(ChecksumToByte+1) +". "+Localization.Resources.ResultInByte+" "+(ChecksumTargetByte+1)+".";
+                        labelChecksum.Text = checksumTypeCaption+" "+Localization.Resources.ChecksumFromByte +" "+ (ChecksumFromByte+1)+" "+Localization.Resources.To+" "+(ChecksumToByte+1) +". "+Localization.Resources.ResultInByte+" "+(ChecksumTargetByte+1)+".";
                     else
                         labelChecksum.Text = "There is no checksum defined.";
                 }
@@ -676,18 +676,18 @@ namespace ZenveDor.VisualUserControls.RS232
             set { checksumTargetByte = value; }
         }
 
-        private string checksumTypeCaption = "";
-        private string ChecksumTypeCaption
-        {
-            get { return checksumTypeCaption; }
-            set { checksumTypeCaption = value; }
-        }
-
         private string checksumTypeName = "";
         private string ChecksumTypeName
         {
             get { return checksumTypeName; }
             set { checksumTypeName = value; }
+        }
+
+        private string checksumTypeCaption = "";
+        private string ChecksumTypeCaption
+        {
+            get { return checksumTypeCaption; }
+            set { checksumTypeCaption = value; }
         }
 
         /// <summary>
@@ -699,7 +699,7 @@ namespace ZenveDor.VisualUserControls.RS232
             try
             {
                 commandFieldControlInDecrement.OnChecksumDone += commandFieldControlInDecrement_OnChecksumDone;
-                commandFieldControlInDecrement.OpenChecksum(checksumFromByte, checksumToByte, checksumTargetByte, checksumTypeCaption);
+                commandFieldControlInDecrement.OpenChecksum(checksumFromByte, checksumToByte, checksumTargetByte, checksumTypeName);
             }
             catch (DalroriaException ne)
             {
@@ -746,10 +746,9 @@ namespace ZenveDor.VisualUserControls.RS232
                 ChecksumFromByte = from;
                 ChecksumToByte = to;
                 ChecksumTargetByte = target;
-                // Stored as loading stores them: ChecksumTypeCaption holds the type's Name, and
-                // ChecksumTypeName its Caption.
-                ChecksumTypeCaption = typeName;
-                ChecksumTypeName = typeCaption;
+                // Stored as loading stores them.
+                ChecksumTypeName = typeName;
+                ChecksumTypeCaption = typeCaption;
 
                 // Equal from and to means there is no checksum range.
                 if (from != to) labelChecksum.Text = typeCaption + " " + Localization.Resources.ChecksumFromByte + " " + (from + 1) + " " + Localization.Resources.To + " " + (to + 1) + ". " + Localization.Resources.ResultInByte + " " + (target + 1) + ".";
@@ -1386,7 +1385,7 @@ namespace ZenveDor.VisualUserControls.RS232
                                     ChecksumFromByte = 0;
                                     ChecksumToByte = 0;
                                     ChecksumTargetByte = 0;
-                                    ChecksumTypeCaption = "None";
+                                    ChecksumTypeName = "None";
                                     labelChecksum.Text = Localization.Resources.NoChecksumDefined;
 
                                     xmlNode.SelectSingleNode("Command/CheckSum/Type").InnerText = "_";
@@ -1404,7 +1403,7 @@ namespace ZenveDor.VisualUserControls.RS232
                                 ChecksumFromByte = 0;
                                 ChecksumToByte = 0;
                                 ChecksumTargetByte = 0;
-                                ChecksumTypeCaption = "None";
+                                ChecksumTypeName = "None";
                                 labelChecksum.Text = Localization.Resources.NoChecksumDefined;
 
                                 xmlNode.SelectSingleNode("Command/CheckSum/Type").InnerText = "_";
