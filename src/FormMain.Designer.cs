@@ -1171,7 +1171,7 @@ namespace ZenveDor
             this.comboBoxCommandComports.ComboBox.TabIndex = ((int)(resources.GetObject("comboBoxCommandComports.ComboBox.TabIndex")));
             this.comboBoxCommandComports.ComboBox.TabStop = false;
             this.comboBoxCommandComports.ComboBox.VisualStyle = Janus.Windows.UI.VisualStyle.Office2010;
-            this.comboBoxCommandComports.ComboBox.SelectedIndexChanged += new System.EventHandler(this.comboBoxCommand1_ComboBox_SelectedIndexChanged);
+            this.comboBoxCommandComports.ComboBox.SelectedIndexChanged += new System.EventHandler(this.comboBoxCommandComports_ComboBox_SelectedIndexChanged);
             resources.ApplyResources(this.comboBoxCommandComports, "comboBoxCommandComports");
             this.comboBoxCommandComports.Key = "comports";
             this.comboBoxCommandComports.Name = "comboBoxCommandComports";

@@ -168,8 +168,8 @@ namespace ZenveDor
             Cut();
         }
         #endregion
-        #region comboBoxCommand1_ComboBox_SelectedIndexChanged (v)
-        private void comboBoxCommand1_ComboBox_SelectedIndexChanged(object sender, EventArgs e)
+        #region comboBoxCommandComports_ComboBox_SelectedIndexChanged (v)
+        private void comboBoxCommandComports_ComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
             try
             {

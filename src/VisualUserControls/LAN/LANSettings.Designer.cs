@@ -127,7 +127,7 @@ namespace ZenveDor.VisualUserControls.LAN
             this.integerUpDownPort.Value = 1;
             this.integerUpDownPort.VisualStyle = Janus.Windows.GridEX.VisualStyle.Office2010;
             this.integerUpDownPort.ValueChanged += new System.EventHandler(this.control_Changed);
-            this.integerUpDownPort.Enter += new System.EventHandler(this.IntegerUpDown1Enter);
+            this.integerUpDownPort.Enter += new System.EventHandler(this.IntegerUpDownPortEnter);
             // 
             // label1
             // 

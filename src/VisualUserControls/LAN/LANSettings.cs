@@ -631,7 +631,7 @@ namespace ZenveDor.VisualUserControls.LAN
         /// <summary>
         /// Speicher den letzten Wert vor der Änderung.
         /// </summary>
-        private void IntegerUpDown1Enter(object sender, EventArgs e)
+        private void IntegerUpDownPortEnter(object sender, EventArgs e)
         {
             _previousPort = integerUpDownPort.Value;
         }
