@@ -31,6 +31,7 @@ namespace ZenveDor
             try
             {
                 string selectedButtonGroup = buttonBarLeft.SelectedGroup.Key;
+                TreeView groupTreeView = selectedButtonGroup == "GroupLAN" ? treeViewLAN : treeViewRS232;
 
                 // new Version throws if DeviceVersion is not a valid version string. That ends up
                 // in the general error catch at the bottom.
@@ -44,9 +45,9 @@ namespace ZenveDor
                     return;
                 }
 
-                // This test always reads treeViewRS232, even when the LAN group is selected. A
-                // Group with Caption "Feedback" ends the call here without any message.
-                if(versionGreaterThan230 && (selectedButtonGroup == "GroupRS232" || selectedButtonGroup == "GroupLAN") && treeViewRS232.SelectedNode != null && treeViewRS232.SelectedNode.Tag is XmlNode && (treeViewRS232.SelectedNode.Tag as XmlNode).Name == "Group" && (treeViewRS232.SelectedNode.Tag as XmlNode).Attributes["Caption"] != null && (treeViewRS232.SelectedNode.Tag as XmlNode).Attributes["Caption"].Value == "Feedback")
+                // This test reads the tree of the selected group. A Group with Caption "Feedback"
+                // ends the call here without any message.
+                if(versionGreaterThan230 && (selectedButtonGroup == "GroupRS232" || selectedButtonGroup == "GroupLAN") && groupTreeView.SelectedNode != null && groupTreeView.SelectedNode.Tag is XmlNode && (groupTreeView.SelectedNode.Tag as XmlNode).Name == "Group" && (groupTreeView.SelectedNode.Tag as XmlNode).Attributes["Caption"] != null && (groupTreeView.SelectedNode.Tag as XmlNode).Attributes["Caption"].Value == "Feedback")
                 {
                     //RS232 Group Feedback can not be deleted
                     return;
@@ -236,6 +237,7 @@ namespace ZenveDor
             try
             {
                 string selectedButtonGroup = buttonBarLeft.SelectedGroup.Key;
+                TreeView groupTreeView = selectedButtonGroup == "GroupLAN" ? treeViewLAN : treeViewRS232;
 
                 bool versionGreaterThan230 = new Version(device.DeviceVersion) >= new Version("2.20");
 
@@ -246,8 +248,8 @@ namespace ZenveDor
                     return;
                 }
 
-                // A Feedback group in treeViewRS232 ends the rename without any message.
-                if (versionGreaterThan230 && (selectedButtonGroup == "GroupRS232" || selectedButtonGroup == "GroupLAN") && treeViewRS232.SelectedNode != null && treeViewRS232.SelectedNode.Tag is XmlNode && (treeViewRS232.SelectedNode.Tag as XmlNode).Name == "Group" && (treeViewRS232.SelectedNode.Tag as XmlNode).Attributes["Caption"] != null && (treeViewRS232.SelectedNode.Tag as XmlNode).Attributes["Caption"].Value == "Feedback")
+                // A Feedback group in the selected group's tree ends the rename without any message.
+                if (versionGreaterThan230 && (selectedButtonGroup == "GroupRS232" || selectedButtonGroup == "GroupLAN") && groupTreeView.SelectedNode != null && groupTreeView.SelectedNode.Tag is XmlNode && (groupTreeView.SelectedNode.Tag as XmlNode).Name == "Group" && (groupTreeView.SelectedNode.Tag as XmlNode).Attributes["Caption"] != null && (groupTreeView.SelectedNode.Tag as XmlNode).Attributes["Caption"].Value == "Feedback")
                 {
                     //RS232 Group Feedback can not be renamed
                     return;
@@ -477,6 +479,7 @@ namespace ZenveDor
             try
             {
                 string selectedButtonGroup = buttonBarLeft.SelectedGroup.Key;
+                TreeView groupTreeView = selectedButtonGroup == "GroupLAN" ? treeViewLAN : treeViewRS232;
                 // Any other selected group leaves without a message.
                 if (selectedButtonGroup != "GroupRS232" && selectedButtonGroup != "GroupLAN" && selectedButtonGroup != "GroupIR" && selectedButtonGroup != "Feedback")
                     return;
@@ -501,7 +504,7 @@ namespace ZenveDor
                 }
 
                 // Feedback groups are never cloned through the tree path.
-                if ((selectedButtonGroup == "GroupRS232" || selectedButtonGroup == "GroupLAN") && treeViewRS232.SelectedNode != null && treeViewRS232.SelectedNode.Tag is XmlNode && (treeViewRS232.SelectedNode.Tag as XmlNode).Name == "Group" && (treeViewRS232.SelectedNode.Tag as XmlNode).Attributes["Caption"] != null && (treeViewRS232.SelectedNode.Tag as XmlNode).Attributes["Caption"].Value == "Feedback")
+                if ((selectedButtonGroup == "GroupRS232" || selectedButtonGroup == "GroupLAN") && groupTreeView.SelectedNode != null && groupTreeView.SelectedNode.Tag is XmlNode && (groupTreeView.SelectedNode.Tag as XmlNode).Name == "Group" && (groupTreeView.SelectedNode.Tag as XmlNode).Attributes["Caption"] != null && (groupTreeView.SelectedNode.Tag as XmlNode).Attributes["Caption"].Value == "Feedback")
                 {
                     //RS232 and LAN Group Feedback can not be duplicated
                     return;

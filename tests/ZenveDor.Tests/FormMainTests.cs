@@ -325,7 +325,7 @@ namespace ZenveDor.Tests
         }
 
         [Fact]
-        public void Sequences_AddRenameDuplicateDelete_OnRS232()
+        public void Sequences_AddRenameDuplicateDelete_OnRS232_AndDeleteOnLan()
         {
             // A new device has the current format, which duplicating needs (2.30 and later).
             Call("buttonCommandNew_Click", null, null);
@@ -347,6 +347,16 @@ namespace ZenveDor.Tests
             answer = DialogResult.Yes;
             Call("SequenceDelete", added);
             Assert.Null(Sequence("RS232", "Input 3"));
+
+            // The RS232 tree left on its Feedback group does not stop a delete on LAN.
+            SelectGroup("GroupLAN");
+            Call("buttonSequenceAddSource_Click", null, null);
+            TreeView rs232 = Get<TreeView>("treeViewRS232");
+            rs232.SelectedNode = rs232.Nodes.Cast<TreeNode>().Single(n => (n.Tag as XmlNode)?.Attributes["Caption"]?.Value == "Feedback");
+            ButtonBar bar = Get<ButtonBar>("buttonBarLeft");
+            Call("buttonBarLeft_GroupClick", bar, new GroupEventArgs(bar.SelectedGroup));
+            Call("SequenceDelete", Sequence("LAN", "Input 3"));
+            Assert.Null(Sequence("LAN", "Input 3"));
             Assert.DoesNotContain(shown, f => f.Text == Localization.Resources.Error);
         }
 
