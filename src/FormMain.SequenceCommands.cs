@@ -812,6 +812,8 @@ namespace ZenveDor
                 if (MessageBox.Show(Resources.ConfirmCopyAllRS232Sequences, Resources.Confirm, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
                     device.SequenceCopyFromRS232ToLan();
+                    // The feedback page reloads the replaced feedback sequences when it is opened again.
+                    rs232Feedback.IsInitialized = false;
                 }
             }
             catch (DalroriaException nex)
@@ -835,6 +837,8 @@ namespace ZenveDor
                 if (MessageBox.Show(Resources.ConfirmCopyAllLANSequences, Resources.Confirm, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
                     device.SequenceCopyFromLanToRS232();
+                    // The feedback page reloads the replaced feedback sequences when it is opened again.
+                    rs232Feedback.IsInitialized = false;
                 }
             }
             catch (DalroriaException nex)

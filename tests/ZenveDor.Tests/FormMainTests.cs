@@ -380,6 +380,8 @@ namespace ZenveDor.Tests
         public void Sequences_AddControlUpDownFeedback_AndCopyAllToLan()
         {
             Open("adders.dvc");
+            // The feedback pages come with format 2.20.
+            Device.SetDeviceVersion("2.50", false);
 
             SelectGroup("GroupLAN");
             sequenceName = "Zoom";
@@ -396,9 +398,21 @@ namespace ZenveDor.Tests
             Call("buttonCommandAddFeedback_Click", null, null);
             Assert.NotNull(Device.SelectSingleNode("Root/Device/Connections/RS232/Sequences/Group[@Caption='Feedback']/FeedbackSequence[@Caption='Lamp']"));
 
+            // The LAN feedback page, opened before the copy, shows the copied sequences after it.
+            Action openLanFeedback = () =>
+            {
+                SelectGroup("GroupLAN");
+                Call("buttonBarLeft_GroupClick", Get<ButtonBar>("buttonBarLeft"), new GroupEventArgs(Get<ButtonBar>("buttonBarLeft").SelectedGroup));
+                TreeView lanTree = Get<TreeView>("treeViewLAN");
+                Call("treeView_AfterSelect", lanTree, new TreeViewEventArgs(lanTree.Nodes.Cast<TreeNode>().Single(n => (n.Tag as XmlNode)?.Attributes["Caption"]?.Value == "Feedback")));
+            };
+            openLanFeedback();
+            SelectGroup("GroupRS232");
             answer = DialogResult.Yes;
             Call("buttonCommandCopySequences_Click", null, null);
             Assert.NotNull(Sequence("LAN", "HDMI 1"));
+            openLanFeedback();
+            Assert.Equal("Lamp", Field<Panel>(Get<Control>("rs232Feedback"), "panelSequences").Controls.OfType<FeedbackSequenceControl>().Single().Name);
             // The copied replies get names of their own.
             string[] replies = Device.SelectNodes("//Sequence/Reply/@Name").Cast<XmlNode>().Select(n => n.Value).ToArray();
             Assert.Equal(replies.Length, replies.Distinct().Count());
