@@ -292,10 +292,10 @@ namespace ZenveDor
 
             // The feedback page asks the window to add a sequence and reports the selected
             // sequence or reply; the LAN page asks for the tree again after the PJLink sequences
-            // were rebuilt.
+            // were rebuilt, and the feedback page then loads the new feedback sequences.
             rs232Feedback.OnAddFeedbackSequenceRequested += SequenceAddFeedback;
             rs232Feedback.OnFeedbackSequenceSelected += ShowReplyCommands;
-            lanSettings.OnRefreshLanTree += () => device.FillTreeView(treeViewLAN, XMLDataHolder.ConnectionType.LAN);
+            lanSettings.OnRefreshLanTree += () => { rs232Feedback.IsInitialized = false; device.FillTreeView(treeViewLAN, XMLDataHolder.ConnectionType.LAN); };
 
             WriteStatusMessage(Localization.Resources.ApplicationLoaded);
         }

@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -26,9 +27,15 @@ namespace ZenveDor.Tests
         [Fact]
         public void LanPage_PjLinkTimingsRebuildTheLanSequences()
         {
+            // As the program does when it shows the window: the window joins the LAN page.
+            Call("FormMain_Load", form, EventArgs.Empty);
             Call("buttonCommandNew_Click", null, null);
             ButtonBar bar = Get<ButtonBar>("buttonBarLeft");
             SelectGroup("GroupLAN");
+            // The LAN feedback page is opened before the PJLink sequences replace its sequences.
+            TreeView lanTree = Get<TreeView>("treeViewLAN");
+            Action openFeedback = () => Call("treeView_AfterSelect", lanTree, new TreeViewEventArgs(lanTree.Nodes.Cast<TreeNode>().Single(n => (n.Tag as XmlNode)?.Attributes["Caption"]?.Value == "Feedback")));
+            openFeedback();
             Call("buttonBarLeft_GroupClick", bar, new GroupEventArgs(bar.SelectedGroup));
 
             // The timings dialog is given a source change time and OK; anything else is recorded
@@ -52,12 +59,20 @@ namespace ZenveDor.Tests
                 };
                 timings.Start();
                 Field<UIComboBox>(LANSettings.Instance, "uiComboBoxProtocol").SelectedValue = "PJLink";
+                // Chosen again, the timings replace every feedback sequence of the first run.
+                Field<UIComboBox>(LANSettings.Instance, "uiComboBoxProtocol").SelectedValue = "TCP";
+                Field<UIComboBox>(LANSettings.Instance, "uiComboBoxProtocol").SelectedValue = "PJLink";
             }
 
             XmlNode lan = Device.SelectSingleNode("Root/Device/Connections/LAN");
             XmlNode source = lan.SelectSingleNode("Sequences/Group[@Caption='Source']/Sequence[@Caption='RGB-1 (11)']");
             Assert.Equal("4352", lan.SelectSingleNode("Settings/PortNumber/@Value").Value);
             Assert.Equal("5", source.SelectSingleNode("Command/Lock2/@Value").Value);
+            Assert.Equal(4, lan.SelectNodes("Sequences/Group[@Caption='Feedback']/FeedbackSequence").Count);
+            openFeedback();
+            Assert.Equal(4, Field<Panel>(Get<Control>("rs232Feedback"), "panelSequences").Controls.OfType<FeedbackSequenceControl>().Count(c => ((XmlNode)c.Tag).ParentNode != null));
+            // Each power state has its own reply: %1POWR=0 to 3, ERR3 and ERR4.
+            Assert.Equal(6, lan.SelectNodes("Sequences/Group/FeedbackSequence[@Caption='Power status']/Replies/Reply/Data").Cast<XmlNode>().Select(d => d.InnerText).Distinct().Count());
             Assert.Empty(shown);
         }
 

@@ -519,8 +519,8 @@ namespace ZenveDor.VisualUserControls.LAN
                             {
                                 { "Power Off", "2531504F57523D300D"},
                                 { "Power On", "2531504F57523D310D"},
-                                { "Cooling Status", "2531504F57523D310D"},
-                                { "WarmUp Time", "2531504F57523D300D"},
+                                { "Cooling Status", "2531504F57523D320D"},
+                                { "WarmUp Time", "2531504F57523D330D"},
                                 { "Unavailable Time", "2531504F57523D455252330D"},
                                 { "Projector/Display Failure", "2531504F57523D455252340D"},
                             };
