@@ -121,6 +121,11 @@ namespace ZenveDor.Tests
             sequenceName = "Input";
             Call("SequenceRename", (XmlNode)null);
             Assert.Equal(new[] { "Lamp", "Input", "Output" }, Device.SelectNodes("Root/Device/Connections/RS232/Sequences/Group/FeedbackSequence/@Caption").Cast<XmlNode>().Select(c => c.Value));
+
+            // Rebuilding the list, as Duplicate does, disposes the sequence controls it replaces.
+            FeedbackSequenceControl first = Field<Panel>(Get<Control>("rs232Feedback"), "panelSequences").Controls.OfType<FeedbackSequenceControl>().First();
+            Call("SequenceDuplicate", (XmlNode)null);
+            Assert.True(first.IsDisposed);
         }
     }
 }

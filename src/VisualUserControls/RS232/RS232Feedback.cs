@@ -610,6 +610,7 @@ namespace ZenveDor.VisualUserControls.RS232
                 // selectedFeedbackSequence first does no harm.
                 FeedbackSequenceControl selfCtrl = panelSequences.Controls.OfType<FeedbackSequenceControl>().First(control => control.IsSelected);
                 panelSequences.Controls.Remove(selfCtrl);
+                selfCtrl.Dispose();
                 // The replies control is in the panel whenever a control is selected, because
                 // SelectItem adds it. First throws if it is absent. No OnFeedbackSequenceSelected
                 // is raised after the delete.
@@ -632,9 +633,10 @@ namespace ZenveDor.VisualUserControls.RS232
         {
             if (allFeedbackSequences == null) return;
             panelSequences.SuspendLayout();
-            // Cleans up the old command fields before Clear drops them. Clear also removes the
-            // replies control, which SelectItem adds back.
+            // Cleans up and disposes the old sequence controls before Clear drops them. Clear also
+            // removes the replies control, which SelectItem adds back.
             CleanUp();
+            foreach (FeedbackSequenceControl oldControl in panelSequences.Controls.OfType<FeedbackSequenceControl>().ToList()) oldControl.Dispose();
             panelSequences.Controls.Clear();
             CommandFieldControl.TextBoxInputFormat tbFormat = Settings.GeneralSettings.CommandFieldInputFormat;
             foreach (XmlNode xml in allFeedbackSequences)
