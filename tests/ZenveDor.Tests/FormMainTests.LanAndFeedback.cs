@@ -34,8 +34,7 @@ namespace ZenveDor.Tests
             SelectGroup("GroupLAN");
             // The LAN feedback page is opened before the PJLink sequences replace its sequences.
             TreeView lanTree = Get<TreeView>("treeViewLAN");
-            Action openFeedback = () => Call("treeView_AfterSelect", lanTree, new TreeViewEventArgs(lanTree.Nodes.Cast<TreeNode>().Single(n => (n.Tag as XmlNode)?.Attributes["Caption"]?.Value == "Feedback")));
-            openFeedback();
+            OpenFeedbackPage(lanTree);
             Call("buttonBarLeft_GroupClick", bar, new GroupEventArgs(bar.SelectedGroup));
 
             // The timings dialog is given a source change time and OK; anything else is recorded
@@ -69,7 +68,7 @@ namespace ZenveDor.Tests
             Assert.Equal("4352", lan.SelectSingleNode("Settings/PortNumber/@Value").Value);
             Assert.Equal("5", source.SelectSingleNode("Command/Lock2/@Value").Value);
             Assert.Equal(4, lan.SelectNodes("Sequences/Group[@Caption='Feedback']/FeedbackSequence").Count);
-            openFeedback();
+            OpenFeedbackPage(lanTree);
             Assert.Equal(4, Field<Panel>(Get<Control>("rs232Feedback"), "panelSequences").Controls.OfType<FeedbackSequenceControl>().Count(c => ((XmlNode)c.Tag).ParentNode != null));
             // Each power state has its own reply: %1POWR=0 to 3, ERR3 and ERR4.
             Assert.Equal(6, lan.SelectNodes("Sequences/Group/FeedbackSequence[@Caption='Power status']/Replies/Reply/Data").Cast<XmlNode>().Select(d => d.InnerText).Distinct().Count());

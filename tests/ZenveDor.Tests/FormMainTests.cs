@@ -162,6 +162,20 @@ namespace ZenveDor.Tests
             return Device.SelectSingleNode("Root/Device/Connections/" + connection + "/Sequences/Group/Sequence[@Caption='" + caption + "']");
         }
 
+        private static TreeNode FeedbackNode(TreeView tree)
+        {
+            return tree.Nodes.Cast<TreeNode>().Single(n => (n.Tag as XmlNode)?.Attributes["Caption"]?.Value == "Feedback");
+        }
+
+        /// <summary>
+        /// Opens the feedback page as selecting the tree's Feedback group does: a window that is
+        /// never shown raises no AfterSelect for a selection made in code.
+        /// </summary>
+        private void OpenFeedbackPage(TreeView tree)
+        {
+            Call("treeView_AfterSelect", tree, new TreeViewEventArgs(FeedbackNode(tree)));
+        }
+
         [Fact]
         public void NewFile_LoadsTheBuiltInDeviceAndOpensItsSettingsPage()
         {
@@ -352,7 +366,7 @@ namespace ZenveDor.Tests
             SelectGroup("GroupLAN");
             Call("buttonSequenceAddSource_Click", null, null);
             TreeView rs232 = Get<TreeView>("treeViewRS232");
-            rs232.SelectedNode = rs232.Nodes.Cast<TreeNode>().Single(n => (n.Tag as XmlNode)?.Attributes["Caption"]?.Value == "Feedback");
+            rs232.SelectedNode = FeedbackNode(rs232);
             ButtonBar bar = Get<ButtonBar>("buttonBarLeft");
             Call("buttonBarLeft_GroupClick", bar, new GroupEventArgs(bar.SelectedGroup));
             Call("SequenceDelete", Sequence("LAN", "Input 3"));
@@ -399,12 +413,12 @@ namespace ZenveDor.Tests
             Assert.NotNull(Device.SelectSingleNode("Root/Device/Connections/RS232/Sequences/Group[@Caption='Feedback']/FeedbackSequence[@Caption='Lamp']"));
 
             // The LAN feedback page, opened before the copy, shows the copied sequences after it.
+            // The group click fills the LAN tree again, as after the copy.
             Action openLanFeedback = () =>
             {
                 SelectGroup("GroupLAN");
                 Call("buttonBarLeft_GroupClick", Get<ButtonBar>("buttonBarLeft"), new GroupEventArgs(Get<ButtonBar>("buttonBarLeft").SelectedGroup));
-                TreeView lanTree = Get<TreeView>("treeViewLAN");
-                Call("treeView_AfterSelect", lanTree, new TreeViewEventArgs(lanTree.Nodes.Cast<TreeNode>().Single(n => (n.Tag as XmlNode)?.Attributes["Caption"]?.Value == "Feedback")));
+                OpenFeedbackPage(Get<TreeView>("treeViewLAN"));
             };
             openLanFeedback();
             SelectGroup("GroupRS232");
